@@ -1,0 +1,9 @@
+namespace NormyOceli
+{
+    /// <summary>
+    /// Empty class; it declares no members and holds no state.
+    /// </summary>
+    class ObfuscationSettings
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Globalization;
+using System.Resources;
+using System.Runtime.CompilerServices;
+
+[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
+[DebuggerNonUserCode]
+internal sealed class Resources2{
+	// Fields
+	static ResourceManager resourceMan;
+	static CultureInfo resourceCulture;
+
+	internal Resources2(){
+	}
+}
