@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SQLite;	
 using System.Security.Cryptography;
+using System.Text.RegularExpressions;
 
 namespace tpv
 {
@@ -187,6 +188,19 @@ namespace tpv
 		public Hashtable AddParameters
 		{
 			get { return htParameters; }
+		}
+
+		/// <summary>
+		/// System.Data.SQLite matches parameter names case-sensitively, so the name takes the
+		/// spelling the query uses: "@id" binds "@ID". The key "@:NAME" that AddParameter makes of
+		/// ":NAME" binds the query's ":NAME".
+		/// </summary>
+		private string NazevParametru(string sKey)
+		{
+			if (string.IsNullOrEmpty(sQuery)) return sKey;
+			string sNazev = sKey.StartsWith("@:") ? sKey.Substring(1) : sKey;
+			Match m = Regex.Match(sQuery, Regex.Escape(sNazev) + @"(?!\w)", RegexOptions.IgnoreCase);
+			return m.Success ? m.Value : sKey;
 		}
 
 		/// <summary>
@@ -434,7 +448,7 @@ namespace tpv
 				{
 					// The prefix '@' is necessary in order to create the parameters 
 					// Example e.g '@FirstName'
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				// A non-empty query takes precedence over the procedure name.
 				if (!string.IsNullOrEmpty(sQuery))
@@ -478,7 +492,7 @@ namespace tpv
 				{
 					// The prefix '@' is necessary in order to create the parameters 
 					// Example e.g '@FirstName'
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sQuery))
 				{
@@ -519,7 +533,7 @@ namespace tpv
 			{
 				// The prefix '@' is necessary in order to create the parameters 
 				// Example e.g '@FirstName'
-				oCommandTransaction.Parameters.AddWithValue((string)item.Key, item.Value);
+				oCommandTransaction.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 			}
 			if (!string.IsNullOrEmpty(sQuery))
 			{
@@ -556,7 +570,7 @@ namespace tpv
 
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sQuery))
 				{
@@ -607,7 +621,7 @@ namespace tpv
 				{
 					foreach (DictionaryEntry item in htParameters)
 					{
-						oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+						oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 					}
 					if (sQuery != string.Empty && sQuery != null)
 					{
@@ -662,7 +676,7 @@ namespace tpv
 			{
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommandTransaction.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommandTransaction.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (sQuery != string.Empty && sQuery != null)
 				{
@@ -714,7 +728,7 @@ namespace tpv
 
 			foreach (DictionaryEntry item in htParameters)
 			{
-				oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+				oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 			}
 			if (!string.IsNullOrEmpty(sQuery))
 			{
@@ -743,7 +757,7 @@ namespace tpv
 
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sQuery))
 				{
@@ -791,7 +805,7 @@ namespace tpv
 
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sQuery))
 				{
@@ -851,7 +865,7 @@ namespace tpv
 
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sQuery))
 				{
@@ -909,7 +923,7 @@ namespace tpv
 
 				foreach (DictionaryEntry item in htParameters)
 				{
-					oCommand.Parameters.AddWithValue((string)item.Key, item.Value);
+					oCommand.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 				}
 				if (!string.IsNullOrEmpty(sOutputValueName))
 				{
@@ -982,7 +996,7 @@ namespace tpv
 
 			foreach (DictionaryEntry item in htParameters)
 			{
-				oCommandTransaction.Parameters.AddWithValue((string)item.Key, item.Value);
+				oCommandTransaction.Parameters.AddWithValue(NazevParametru((string)item.Key), item.Value);
 			}
 			if (!string.IsNullOrEmpty(sOutputValueName))
 			{

@@ -8,6 +8,31 @@ namespace tpv
     /// Handler for cell owner-draw events, following the sender plus event-args pattern.
     /// </summary>
     public delegate void CellOwnerDrawEventHandler(object sender, DGVCellDrawingEventArgs e);
+
+    public class DGVCellDrawingEventArgs : EventArgs
+    {
+    }
+
+    /// <summary>
+    /// tlacitko se zaoblenymi rohy
+    /// </summary>
+    public class CustomButton : Button
+    {
+        private int cornerRadius = 8;
+        private Corners roundCorners = Corners.All;
+
+        public int CornerRadius
+        {
+            get { return cornerRadius; }
+            set { cornerRadius = value; Invalidate(); }
+        }
+
+        public Corners RoundCorners
+        {
+            get { return roundCorners; }
+            set { roundCorners = value; Invalidate(); }
+        }
+    }
     /// <summary>
     /// Describes a button state
     /// </summary>

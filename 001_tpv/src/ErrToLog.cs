@@ -50,10 +50,10 @@ namespace tpv
             WriteToFile();
         }
 
-        public ErrToLog(System.Exception objExc, bool bMsg, string title)
+        public ErrToLog(System.Exception objExc, bool bMessage, string title)
         {   //constructor
             objEx = objExc;
-            bGetMessage = bMsg;
+            bGetMessage = bMessage;
             sTitle = title;
             WriteToFile();
         }

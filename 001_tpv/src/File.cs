@@ -76,7 +76,21 @@ namespace tpv
             _OptDel = 4096,
             _Profily = 8192,
             _Stehovani = 16384,
-            _Frezovani = 32768
+            _Frezovani = 32768,
+            Frezovani_Edit = 65536,
+            Frezovani_Horak_FrezovaniPlechuPlocheOceli = 131072,
+            NormyOceli3 = 262144,
+            NormySpoj = 524288,
+            Paleni = 1048576,
+            Soustruzeni_Renrario_Velky = 2097152,
+            Stehovani_Stehovani = 4194304,
+            Svarovani_Svarovani = 8388608,
+            TV_Profily = 16777216,
+            Tolerance = 33554432,
+            Vrtani_Renrario_Velky = 67108864,
+            VypocetSvarovani = 134217728,
+            VypoctyHmotnosti = 268435456,
+            Obrobitelnost = 536870912
         }
     }
 

@@ -41,7 +41,7 @@ namespace tpv
             }
             catch
             {
-                xml.LoadXml("<Settings></Settings>");
+                xml.LoadXml("<Nastaveni></Nastaveni>");
             }
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace tpv
             }
             catch
             {
-                xml.LoadXml("<Settings></Settings>");
+                xml.LoadXml("<Nastaveni></Nastaveni>");
             }
         }
         #endregion
@@ -541,8 +541,8 @@ namespace tpv
         private XmlNode ForceXPath(string xPath)
         {
             string RezervePath = xPath;
-            string[] sXpath = RezervePath.Split('/');
-            string t = string.Empty;
+            string[] sXpath = RezervePath.Trim('/').Split('/');
+            string t = "/";
             XmlNode node = null;
             XmlNode parent = xml.SelectSingleNode("/Nastaveni");
             foreach (string s in sXpath)

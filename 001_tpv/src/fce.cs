@@ -28,7 +28,7 @@ namespace tpv
         /// </summary>
         /// <param name="hodnota"></param>
         /// <returns></returns>
-		public static bool IsDouble(String hodnota)
+		public static bool IsDouble(this String hodnota)
 		{
 			try
 			{
@@ -144,7 +144,7 @@ namespace tpv
         /// </summary>
         /// <param name="gv"></param>
         /// <returns></returns>
-        public static int SelectedRow(DataGridView gv)
+        public static int SelectedRow(this DataGridView gv)
         {
             int IDRow = -1;
             if (gv.CurrentCell!= null)
@@ -299,6 +299,11 @@ namespace tpv
 
             return false;
         }
+
+        /// <summary>
+        /// navratove hodnoty IsRegistryModule2
+        /// </summary>
+        public enum Lic { FreeVersion = 0, Neregistr = 1, Ultimate = 2 }
 
         public static int IsRegistryModule2(string modul)
         {

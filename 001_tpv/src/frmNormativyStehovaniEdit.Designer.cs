@@ -102,7 +102,7 @@ namespace tpv
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Location = new System.Drawing.Point(283, 123);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.RoundCorners = MyButton.Corners.All;
+            this.btnCancel.RoundCorners = tpv.Corners.All;
             this.btnCancel.Size = new System.Drawing.Size(101, 23);
             this.btnCancel.TabIndex = 5;
             this.btnCancel.Text = "Zrušit";
@@ -114,7 +114,7 @@ namespace tpv
             this.btnOk.CornerRadius = 3;
             this.btnOk.Location = new System.Drawing.Point(283, 91);
             this.btnOk.Name = "btnOk";
-            this.btnOk.RoundCorners = MyButton.Corners.All;
+            this.btnOk.RoundCorners = tpv.Corners.All;
             this.btnOk.Size = new System.Drawing.Size(101, 23);
             this.btnOk.TabIndex = 4;
             this.btnOk.Text = "Uložit";
@@ -144,7 +144,7 @@ namespace tpv
             this.btnNovy.CornerRadius = 3;
             this.btnNovy.Location = new System.Drawing.Point(283, 59);
             this.btnNovy.Name = "btnNovy";
-            this.btnNovy.RoundCorners = MyButton.Corners.All;
+            this.btnNovy.RoundCorners = tpv.Corners.All;
             this.btnNovy.Size = new System.Drawing.Size(101, 23);
             this.btnNovy.TabIndex = 13;
             this.btnNovy.Text = "Nový";

@@ -144,7 +144,7 @@ namespace tpv
             this.btnCancel.CornerRadius = 3;
             this.btnCancel.Location = new System.Drawing.Point(358, 96);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.RoundCorners = MyButton.Corners.All;
+            this.btnCancel.RoundCorners = tpv.Corners.All;
             this.btnCancel.Size = new System.Drawing.Size(101, 23);
             this.btnCancel.TabIndex = 13;
             this.btnCancel.Text = "Zavřít";
@@ -156,7 +156,7 @@ namespace tpv
             this.btnUlozit.CornerRadius = 3;
             this.btnUlozit.Location = new System.Drawing.Point(358, 62);
             this.btnUlozit.Name = "btnUlozit";
-            this.btnUlozit.RoundCorners = MyButton.Corners.All;
+            this.btnUlozit.RoundCorners = tpv.Corners.All;
             this.btnUlozit.Size = new System.Drawing.Size(101, 23);
             this.btnUlozit.TabIndex = 12;
             this.btnUlozit.Text = "Uložit";

@@ -1100,7 +1100,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     { 
         // Sets the window title before the renderer colours and toolbar are set up. The same call
         // is repeated after registration.
-        tpv.AppHelpers.TitleForm(this, string.Empty);
+        tpv.fce.TitleForm(this, string.Empty);
         (this.ribbon.Renderer as System.Windows.Forms.RibbonProfessionalRenderer).ColorTable = new System.Windows.Forms.RibbonProfesionalRendererColorTableBlack();
 
         // The combo is created in the field initializer and only attached here, after the
@@ -1146,7 +1146,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
             return false;
         }
 
-        string verzeJednoduche = tpv.AppHelpers.AssemblyFileVersion;
+        string verzeJednoduche = tpv.fce.AssemblyFileVersion;
         Version currentVersion;
         // The version comparison is numeric when the assembly file version parses as a Version.
         // Only otherwise does it fall back to a culture-sensitive string comparison with tt.aw's
@@ -1261,7 +1261,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
 
                 // An unreadable date is replaced by today and the check runs. The interval is left
                 // as stored.
-                if ( false == tpv.AppHelpers.IsDate(bezValue) ) {
+                if ( false == tpv.fce.IsDate(bezValue) ) {
 
                     XML.WriteValue(StringResolver.DecodeString(-1957166510), System.DateTime.Today.ToShortDateString());
                     tpv.App.bKontrolaAktQuiet = true;
@@ -1270,7 +1270,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
                 }
 
                 // An unreadable interval resets both values, interval first, and the check runs.
-                if ( false == tpv.AppHelpers.IsInteger(bezNumer) ) {
+                if ( false == tpv.fce.IsInteger(bezNumer) ) {
 
                     XML.WriteValue(StringResolver.DecodeString(-1957151356), StringResolver.DecodeString(-1957151273));
                     XML.WriteValue(StringResolver.DecodeString(-1957166510), System.DateTime.Today.ToShortDateString());
@@ -1584,7 +1584,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
         frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         frm.ShowDialog();
         // The title is rebuilt after the dialog, since registration may change what it shows.
-        tpv.AppHelpers.TitleForm(this, string.Empty);
+        tpv.fce.TitleForm(this, string.Empty);
     }
     private void OrbRegistration_Click(object sender, EventArgs e)
     {
@@ -1592,9 +1592,9 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonLogin_Click(object sender, EventArgs e)
     {
-        // Login requires the version that tpv.AppHelpers.IsUltimate accepts. A non-empty LogonName
+        // Login requires the version that tpv.fce.IsUltimate accepts. A non-empty LogonName
         // means a user is logged in, and clicking again offers to log out.
-        if ( !tpv.AppHelpers.IsUltimate() ) {
+        if ( !tpv.fce.IsUltimate() ) {
             System.Windows.Forms.MessageBox.Show(StringResolver.DecodeString(-1957166818), StringResolver.DecodeString(-1957154814), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return;
         }
@@ -1636,7 +1636,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     {
         // The checks run in this order: version, then logged in, then admin. Each shows its own
         // warning and stops.
-        if ( !tpv.AppHelpers.IsUltimate() ) {
+        if ( !tpv.fce.IsUltimate() ) {
 
             System.Windows.Forms.MessageBox.Show(StringResolver.DecodeString(-1957166818), StringResolver.DecodeString(-1957154814), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return;
@@ -1745,12 +1745,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
         // HlaskaONeregModulu, then EnableEditForUltimateVersion. Either returning false stops
         // before the dialog is created. All editors in the flame-cutting, density and
         // cutting-conditions groups, and the machinability database, pass the same module key.
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1760,12 +1760,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTorches_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1775,12 +1775,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonBurnOffNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1790,12 +1790,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonDensity_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1805,12 +1805,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonGrindingNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1820,12 +1820,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonCuttingNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1835,12 +1835,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonSlittingNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1850,12 +1850,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonBlastingNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1865,12 +1865,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonSawNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1880,12 +1880,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonProfilesDb_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1895,12 +1895,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTubeCuttingCoefficients_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
         tpv.frmTrubkyKoefRezani frm = new tpv.frmTrubkyKoefRezani();
@@ -1909,12 +1909,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonMachinabilityDb_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Horak_FrezovaniPlechuPlocheOceli.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
         tpv.frmNormativyObrobitelnost frm = new tpv.frmNormativyObrobitelnost();
@@ -1925,12 +1925,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     {
         // The turning editors all pass Soustruzeni_Renrario_Velky, so registering that one module
         // enables all five.
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1940,12 +1940,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTurningClamping_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1955,12 +1955,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTurningOther_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1970,12 +1970,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTurningTa101_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -1985,12 +1985,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonLatheDrilling_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Soustruzeni_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2002,11 +2002,11 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     private void ButtonDrillingEdit_Click(object sender, EventArgs e)
     {
         // The drilling editors all share the Vrtani_Renrario_Velky key.
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false ) {
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false ) {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2016,12 +2016,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonDrillingClamping_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2031,12 +2031,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonDrillingDeburring_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtani_Renrario_Velky.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2048,12 +2048,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     {
         // Both milling editors check Frezovani_Edit. Their drop-down button is hidden in
         // InitializeComponent.
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Edit.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Edit.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2063,12 +2063,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonMillingOther_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Edit.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Frezovani_Edit.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2080,12 +2080,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     {
         // The welding editors share Svarovani_Svarovani, and the tacking editors below share
         // Stehovani_Stehovani.
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Svarovani_Svarovani.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Svarovani_Svarovani.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2095,12 +2095,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonWeldingCoefficients_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Svarovani_Svarovani.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Svarovani_Svarovani.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false )
+        if ( tpv.fce.EnableEditForUltimateVersion() == false )
         {
             return;
         }
@@ -2111,12 +2111,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTackingNorms_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Stehovani_Stehovani.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Stehovani_Stehovani.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2126,12 +2126,12 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     }
     private void ButtonTackingCoefficients_Click(object sender, EventArgs e)
     {
-        if ( tpv.AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Stehovani_Stehovani.ToString()) == false )
+        if ( tpv.fce.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Stehovani_Stehovani.ToString()) == false )
         {
             return;
         }
 
-        if ( tpv.AppHelpers.EnableEditForUltimateVersion() == false ) {
+        if ( tpv.fce.EnableEditForUltimateVersion() == false ) {
             return;
         }
 
@@ -2197,7 +2197,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
     {
         // An empty result from RegistrationUser shows the frmHlaska message. Anything else opens
         // the external target through the shell.
-        if ( tpv.AppHelpers.RegistrationUser() == string.Empty ) {
+        if ( tpv.fce.RegistrationUser() == string.Empty ) {
 
             tpv.frmHlaska frm = new tpv.frmHlaska();
             frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;

@@ -176,7 +176,7 @@ public sealed class RegistrationForm : Form {
             try {
                 // A code is rejected when Decrypt throws. The inner catch then shows the message,
                 // and nothing is stored.
-                decrypted = AppHelpers.Decrypt(nameTextBox.Text, "TPV neplatný kód", true);
+                decrypted = fce.Decrypt(nameTextBox.Text, "TPV neplatný kód", true);
                 cXML xml = new cXML();
                 string value = xml.GetValueFromNod("jinaMasinaAdminTuto_masinu_nelze_registrovat_bez_polozky_JinaMasinaAdmin_-_pouze_vyvoj_od_2022");
                 if (value != null && value.ToUpper() == "ANO") {

@@ -15,7 +15,7 @@ public sealed partial class SettingsForm : Form {
 		try {
 			tpv.cXML xml = new tpv.cXML();
 			eprDb.Clear();
-			if (!tpv.AppHelpers.IsUltimate()) {
+			if (!tpv.fce.IsUltimate()) {
 				tpv.App.PathToDb = string.Empty;
 			} else if (radDbD.Checked) {
 				xml.WriteValue(StringResolver.DecodeString(-1957151045), string.Empty);
@@ -29,7 +29,7 @@ public sealed partial class SettingsForm : Form {
 				}
 				// Both database files must be in the folder. DbFileExists sets the error and shows
 				// the tab itself.
-				if (!DbFileExists(tpv.AppHelpers.dbName()) || !DbFileExists(tpv.AppHelpers.dbSaveName())) {
+				if (!DbFileExists(tpv.fce.dbName()) || !DbFileExists(tpv.fce.dbSaveName())) {
 					return;
 				}
 				xml.WriteValue(StringResolver.DecodeString(-1957151045), boxPathToDb.Text);
@@ -104,7 +104,7 @@ public sealed partial class SettingsForm : Form {
 		cmbSaveDb.DisplayMember = formats.Columns[1].ToString();
 		// This combo takes its value from column 2, not column 0 as in BindCombo.
 		cmbSaveDb.ValueMember = formats.Columns[2].ToString();
-		string format = tpv.AppHelpers.GetFormat();
+		string format = tpv.fce.GetFormat();
 		try {
 			// A format not in the list leaves the index at -1. The fallback index 2 needs at least
 			// three rows.
@@ -117,48 +117,48 @@ public sealed partial class SettingsForm : Form {
 		}
 		
 		BindCombo(cmPila, data.Tables[1]);
-		tpv.AppHelpers.SetComboPila(cmPila);
+		tpv.fce.SetComboPila(cmPila);
 		
 		cmSmer.DataSource = data.Tables[2];
 		cmSmer.DisplayMember = StringResolver.DecodeString(-1957153176);
-		tpv.AppHelpers.SetComboObrob(cmSmer);
+		tpv.fce.SetComboObrob(cmSmer);
 		
 		DataTable density = data.Tables[3];
 		cmHusFe.DataSource = density;
 		cmHusFe.DisplayMember = density.Columns[StringResolver.DecodeString(-1957152634)].ToString();
 		cmHusFe.ValueMember = density.Columns[StringResolver.DecodeString(-1957152591)].ToString();
-		tpv.AppHelpers.SetComboHustota(cmHusFe);
+		tpv.fce.SetComboHustota(cmHusFe);
 		
 		BindCombo(cmTryskCara, data.Tables[4]);
-		tpv.AppHelpers.SetComboTryskani(cmTryskCara);
+		tpv.fce.SetComboTryskani(cmTryskCara);
 		
 		BindCombo(cmHoraky, data.Tables[5]);
-		tpv.AppHelpers.SetComboHoraky(cmHoraky);
+		tpv.fce.SetComboHoraky(cmHoraky);
 		
 		ado.ReturnDataTable();
 		BindCombo(cmPalZpu, data.Tables[6]);
-		tpv.AppHelpers.SetComboZpusobPal(cmPalZpu);
+		tpv.fce.SetComboZpusobPal(cmPalZpu);
 		
 		nozzleComboBox.DataSource = data.Tables[7];
 		nozzleComboBox.DisplayMember = StringResolver.DecodeString(-1957152582);
 		nozzleComboBox.ValueMember = StringResolver.DecodeString(-1957152604);
-		tpv.AppHelpers.SetComboNuz(nozzleComboBox);
+		tpv.fce.SetComboNuz(nozzleComboBox);
 		
 		resistanceComboBox.DisplayMember = StringResolver.DecodeString(-1957152595);
 		resistanceComboBox.DataSource = data.Tables[8];
-		tpv.AppHelpers.SetComboDrsnost(resistanceComboBox);
+		tpv.fce.SetComboDrsnost(resistanceComboBox);
 		
 		BindCombo(cmbDb, data.Tables[9]);
-		tpv.AppHelpers.SetComboZpusobSvar(cmbDb);
+		tpv.fce.SetComboZpusobSvar(cmbDb);
 		
 		BindCombo(cmProfil, data.Tables[10]);
-		tpv.AppHelpers.SetComboProfil(cmProfil);
+		tpv.fce.SetComboProfil(cmProfil);
 		
 		BindCombo(cmProfOst, data.Tables[11]);
-		tpv.AppHelpers.SetComboProfilOst(cmProfOst);
+		tpv.fce.SetComboProfilOst(cmProfOst);
 		
 		BindCombo(cmSteh, data.Tables[12]);
-		tpv.AppHelpers.SetComboZpusobSteh(cmSteh);
+		tpv.fce.SetComboZpusobSteh(cmSteh);
 		
 		tpv.cXML xml = new tpv.cXML();
 		string value = xml.GetValueFromNod(StringResolver.DecodeString(-1957151154));
@@ -179,7 +179,7 @@ public sealed partial class SettingsForm : Form {
 		
 		// Without the ultimate edition the predefined location is forced, and any stored path is
 		// never shown.
-		if (!tpv.AppHelpers.IsUltimate()) {
+		if (!tpv.fce.IsUltimate()) {
 			boxPathToDb.Enabled = false;
 			radDbD.Enabled = false;
 			radDbD.Checked = true;

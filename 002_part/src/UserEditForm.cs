@@ -93,7 +93,7 @@ public sealed class UserEditForm : Form
         ado.SetQuery = StringResolver.DecodeString(- 1957155066);
         ado.AddParameter(StringResolver.DecodeString(- 1957155132), tbUserName.Text.Trim());
         // The trimmed text is hashed, matching what was validated.
-        string passwordHash = AppHelpers.GeneratePasswordHash2(tbPassword.Text.Trim());
+        string passwordHash = fce.GeneratePasswordHash2(tbPassword.Text.Trim());
         ado.AddParameter(StringResolver.DecodeString(- 1957155084), passwordHash);
         ado.AddParameter(StringResolver.DecodeString(- 1957155073), chbIsAdmin.Checked);
         ado.AddParameter(StringResolver.DecodeString(- 1957155092), !chbEditors.Checked);

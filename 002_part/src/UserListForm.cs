@@ -251,7 +251,7 @@ public sealed class UserListForm : Form
 	}
 	private void btnEdit_Click(object sender, System.EventArgs e)
 	{
-		int rowIndex = AppHelpers.SelectedRow(dgvUsers);
+		int rowIndex = fce.SelectedRow(dgvUsers);
 		//Není označený nějaký řádek
 		if (rowIndex == - 1)
 		{
@@ -278,7 +278,7 @@ public sealed class UserListForm : Form
 	}
 	private void btnChangePassword_Click(object sender, System.EventArgs e)
 	{
-		int rowIndex = AppHelpers.SelectedRow(dgvUsers);
+		int rowIndex = fce.SelectedRow(dgvUsers);
 		if (rowIndex == - 1)
 		{
 			return;
@@ -295,7 +295,7 @@ public sealed class UserListForm : Form
 			}
 
 			AdoSQLite ado = new tpv.AdoSQLite();
-			string passwordHash = AppHelpers.GeneratePasswordHash2(input.Text);
+			string passwordHash = fce.GeneratePasswordHash2(input.Text);
 			ado.SetQuery = StringResolver.DecodeString(- 1957158670);
 			ado.AddParameter(StringResolver.DecodeString(- 1957158908), userId);
 			ado.AddParameter(StringResolver.DecodeString(- 1957158898), passwordHash);
@@ -304,7 +304,7 @@ public sealed class UserListForm : Form
 	}
 	private void btnDelete_Click(object sender, System.EventArgs e)
 	{
-		int rowIndex = AppHelpers.SelectedRow(dgvUsers);
+		int rowIndex = fce.SelectedRow(dgvUsers);
 		if (rowIndex == - 1)
 		{
 			return;

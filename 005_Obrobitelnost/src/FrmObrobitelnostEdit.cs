@@ -507,6 +507,7 @@ namespace Obrobitelnost
                     sqlconn.AddParameter("@Soustruzeni", txtSoustruzeni.Text.Trim());
                     sqlconn.AddParameter("@Frezovani", txtFVR.Text.Trim());
                     sqlconn.AddParameter("@Brouseni", txtBrouseni.Text.Trim());
+                    sqlconn.AddParameter("@Vymaz", 0);
                     sqlconn.AddParameter("@datum", DateTime.Now);
                     sqlconn.AddParameter("@MachineName", System.Environment.MachineName);
                     sqlconn.AddParameter("@UserName", System.Environment.UserName);

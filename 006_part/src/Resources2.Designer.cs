@@ -13,4 +13,9 @@ internal sealed class Resources2{
 
 	internal Resources2(){
 	}
+
+	// The icon resource is not in the repo: a blank placeholder.
+	internal static System.Drawing.Bitmap GetIconBitmap(){
+		return new System.Drawing.Bitmap(32, 32);
+	}
 }

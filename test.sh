@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds everything and runs all tests under Mono and Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build TPV.sln -nologo -v q
+cd tests/bin
+LANG=cs_CZ.UTF-8 MONO_IOMAP=all xvfb-run -a mono xunit.console.exe TPV.Tests.dll -noappdomain -parallel none -xml results.xml "$@"
