@@ -11,14 +11,12 @@ namespace TPV.Tests
 		[Fact]
 		public void MainWindowBuildsItsRibbonAndOpensWeightAsChild()
 		{
-			var main = new MainForm();
-			Ui.Modal(() => main.Show());
+			var main = Ui.Main();
 			Assert.Equal(4, Ui.Get<Ribbon>(main, "ribbon").Tabs.Count);
-			Ui.Get<RibbonButton>(main, "buttonWeight").PerformClick();
-			Ui.Pump();
+			Ui.OpenModule(main, "buttonWeight");
 			Assert.Equal(new[] { "frmVypoctyHmotnosti" }, main.MdiChildren.Select(f => f.Name));
 			Assert.Single(Ui.Get<RibbonPanel>(main, "panelOpenWindows").Items);
-			Ui.Modal(() => main.Close(), f => { f.DialogResult = DialogResult.Yes; return false; });
+			Ui.Close(main);
 		}
 
 		[Theory]

@@ -96,6 +96,28 @@ namespace TPV.Tests
 			return seen.Where(x => !x.StartsWith("#")).ToList();
 		}
 
+		/// <summary>Starts the main window as TPV.exe does.</summary>
+		public static MainForm Main()
+		{
+			var main = new MainForm();
+			Modal(() => main.Show());
+			return main;
+		}
+
+		/// <summary>Opens a module as MainForm does: its ribbon button (e.g. "buttonWeight") opens it as a child window.</summary>
+		public static Form OpenModule(MainForm main, string button)
+		{
+			Modal(() => Get<RibbonButton>(main, button).PerformClick());
+			return main.ActiveMdiChild ?? main.MdiChildren.Last();
+		}
+
+		/// <summary>Closes the main window and its children, answering Yes when it asks.</summary>
+		public static void Close(MainForm main)
+		{
+			Modal(() => main.Close(), f => { f.DialogResult = DialogResult.Yes; return false; });
+			main.Dispose();
+		}
+
 		static IEnumerable<string> Texts(Control c)
 		{
 			foreach (Control x in c.Controls)
