@@ -219,6 +219,10 @@ INSERT INTO tb_Pily (id, Pila, Koeficient) VALUES (1, 'Pásová pila', 1.0), (2,
 -- machinability classes: time coefficient 1.26 per class step, 14b = 1
 INSERT INTO tb_Koeficient_obrobitelnosti (id, Obrobitelnost, Koeficient_R) VALUES
   (1, '12b', 1.59), (2, '13b', 1.26), (3, '14b', 1.0), (4, '15b', 0.79);
+-- machinability by steel grade for the frmObrob picker (entering rows is behind the licence gate)
+INSERT INTO tb_Obrobitelnost (Znacka_oceli, Stav, Pevnost_Mpa_Od, Pevnost_Mpa_Do, Soustruzeni, Frezovani, Brouseni) VALUES
+  ('11 373', '.0', 360, 440, '15b', '15b', '14b'), ('12 050', '.1', 530, 680, '14b', '14b', '14b'),
+  ('14 220', '.3', 500, 640, '13b', '13b', '13b');
 INSERT INTO tb_ProfilyS (Id, Profil) VALUES (1, 'IPE'), (2, 'HEA'), (3, 'UPN');
 -- Hm1M kg/m at 7.85, Plocha m2 per metre, Prorez mm per cut, CasRez min per cut
 INSERT INTO tb_Profily (Id, IdProfil, Oznaceni, Hm1M, Plocha, Prorez, CasRez) VALUES

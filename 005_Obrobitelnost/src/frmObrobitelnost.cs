@@ -163,6 +163,14 @@ namespace Obrobitelnost
             if (MessageBox.Show("Opravdu odstranit obrobitelnost " + jakost + "?", "TPV výpočty",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
 
+            Odstranit(id);
+        }
+
+        /// <summary>
+        /// Zkopíruje řádek do historie a odstraní ho, obojí v jedné transakci.
+        /// </summary>
+        private void Odstranit(int id)
+        {
             AdoSQLite ado = new AdoSQLite();
             try
             {
