@@ -171,8 +171,9 @@ namespace Tolerance {
 
             tpv.AdoSQLite objDbRead = new tpv.AdoSQLite();
 
-            // An empty shaft combo skips this whole block, so the shaft fields keep whatever they
-            // showed before. The hole works the same way below.
+            // An empty shaft combo clears the shaft fields. The hole works the same way below.
+            txtHmu.Text = txtDmu.Text = txtHmuCelk.Text = txtDmuCelk.Text = "";
+            txtHridel.Visible = false;
             if (cboHridel.Text.Length > 0) {
                 Hd = "H";
                 tolpole = cboHridel.Text;
@@ -182,7 +183,7 @@ namespace Tolerance {
                 objDbRead.AddParameter("@typ", Hd);
                 objDbRead.AddParameter("@p", Pismeno(tolpole));
                 objDbRead.AddParameter("@c", Cislo(tolpole));
-                objDbRead.AddParameter("@r", txtRozmer.Text);
+                objDbRead.AddParameter("@r", double.Parse(txtRozmer.Text));
                 // The @r BETWEEN ODR AND DOR test picks the size range that contains the nominal
                 // size, and both ends count as inside. If two ranges share a boundary value, more
                 // than one row can match, and only Rows[0] is used below.
@@ -250,6 +251,8 @@ namespace Tolerance {
             }
 
 
+            txtHmuDira.Text = txtDmuDira.Text = txtHumDiraCelk.Text = txtDmuDiraCelk.Text = "";
+            txtDiraImg.Visible = false;
             if (cboDira.Text.Length > 0) {
                 // A new reader is created for the hole query instead of reusing the one that
                 // already holds the shaft parameters.
@@ -262,7 +265,7 @@ namespace Tolerance {
                 objDbRead.AddParameter("@typ", Hd);
                 objDbRead.AddParameter("@p", Pismeno(tolpole));
                 objDbRead.AddParameter("@c", Cislo(tolpole));
-                objDbRead.AddParameter("@r", txtRozmer.Text);
+                objDbRead.AddParameter("@r", double.Parse(txtRozmer.Text));
                 objDbRead.SetQuery = "SELECT HMU, DMU FROM tb_Tolerance \r\n                         WHERE Typ = @typ AND UPPER(Pismeno) = UPPER(@p)  AND cISLO = @c  AND  @r BETWEEN ODR AND DOR";
 
                 // read the data from the database

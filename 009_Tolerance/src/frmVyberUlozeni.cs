@@ -22,8 +22,8 @@ namespace Tolerance
 
             cmd.SetQuery = "SELECT DISTINCT Typ FROM tb_Tol_VybrUloz ORDER BY Id";
 
-            cboTyp.DataSource = cmd.ReturnDataTable();
             cboTyp.DisplayMember = "Typ";
+            cboTyp.DataSource = cmd.ReturnDataTable();
 
             // Selecting the first type raises cboTyp_SelectedIndexChanged, which fills dgvPopis
             // and cascades on to dgvSeznam and the note.
