@@ -96,7 +96,7 @@ namespace NormyOceli
                 Afnor.HeaderText = "FR.\nAFNOR";
                 UPS.HeaderText = "IT.\nUNI";
                 JIB.HeaderText = "JAP.\nJIS";
-                DIN.HeaderText = "NĚM.\n\rDIN";
+                DIN.HeaderText = "NĚM.\nDIN";
                 WNr.HeaderText = "NĚM.\nW.nr";
                 PN.HeaderText = "PL\nPN";
                 ONORM.HeaderText = "RAK.\nONORM";
@@ -136,7 +136,7 @@ namespace NormyOceli
             // range.
             string sQry = @"SELECT distinct o.id, o.Znacka_Oceli, o.Stav, (Pevnost_Mpa_Od || ' - ' || Pevnost_Mpa_Do) AS MPA, (Tvrdost_HB_od || ' - ' || Tvrdost_HB_do) AS HB, 
                      o.Soustruzeni, o.Frezovani, o.Brouseni 
-                    FROM tb_Obrobitelnost AS O INNER JOIN tb_Normy_oceli AS N ON n.CSN = O.Znacka_oceli  WHERE 1=1";
+                    FROM tb_Obrobitelnost AS O INNER JOIN tb_Normy_oceli_2 AS N ON n.CSN = O.Znacka_oceli  WHERE 1=1";
 
             // The grade is bound as a parameter, and the machinability rows are matched on the CSN
             // designation only.
@@ -230,13 +230,13 @@ namespace NormyOceli
 
             // The hidden Id column carries the database key that the edit dialog needs to update
             // the right record.
-            int id = int.Parse(dataGridView1["id", zaznam].Value.ToString());
+            int id = int.Parse(dataGridView1["Id", zaznam].Value.ToString());
             string sCsn = dataGridView1["CSN", zaznam].FormattedValue.ToString();
             string sEN = dataGridView1["EN", zaznam].FormattedValue.ToString();
             string sISO = dataGridView1["ISO", zaznam].FormattedValue.ToString();
             string sWNr = dataGridView1["WNr", zaznam].FormattedValue.ToString();
             string sDIN = dataGridView1["DIN", zaznam].FormattedValue.ToString();
-            string sAfnor = dataGridView1["AFNOR", zaznam].FormattedValue.ToString();
+            string sAfnor = dataGridView1["Afnor", zaznam].FormattedValue.ToString();
             string sUps = dataGridView1["UPS", zaznam].FormattedValue.ToString();
             string sJib = dataGridView1["JIB", zaznam].FormattedValue.ToString();
             string sPn = dataGridView1["PN", zaznam].FormattedValue.ToString();
@@ -255,8 +255,9 @@ namespace NormyOceli
             {
                 btnHledat_Click(null, null);
                 // The row is reselected by its index after the refresh. If the edit changed the
-                // sort position or the match set, a different row may end up selected.
-                dataGridView1.Rows[zaznam].Selected = true;
+                // sort position or the match set, a different row (or none) may end up selected.
+                if (zaznam < dataGridView1.Rows.Count)
+                    dataGridView1.Rows[zaznam].Selected = true;
             }
         }
 
@@ -270,7 +271,7 @@ namespace NormyOceli
             if (zaznam == -1)
                 return;
 
-            int id = int.Parse(dataGridView1["id", zaznam].Value.ToString());
+            int id = int.Parse(dataGridView1["Id", zaznam].Value.ToString());
 
             DialogResult result = MessageBox.Show("Opravdu odstranit?", "TPV výpočty", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (result != DialogResult.Yes)

@@ -156,8 +156,8 @@ namespace NormySpoj
             int i = fce.SelectedRow(dataGridView1);
             if (i == -1) return;
 
-            // The column indexer is case-insensitive, so "id" finds the column named "Id".
-            int id = int.Parse(dataGridView1["id", i].Value.ToString());
+            // The hidden Id column carries the database key of the row to edit.
+            int id = int.Parse(dataGridView1["Id", i].Value.ToString());
             string spoj = dataGridView1["NazevSpoj", i].FormattedValue.ToString();
             string csn = dataGridView1["CSN", i].FormattedValue.ToString();
             string din = dataGridView1["DIN", i].FormattedValue.ToString();
@@ -170,8 +170,9 @@ namespace NormySpoj
             {
                 btnHledat_Click(null, null);
                 // The row is reselected by its position i, not by its id. After the reload, that
-                // position holds whichever row the new result puts there.
-                dataGridView1.Rows[i].Selected = true;
+                // position holds whichever row the new result puts there, or none.
+                if (i < dataGridView1.Rows.Count)
+                    dataGridView1.Rows[i].Selected = true;
             }
         }
 
@@ -186,7 +187,7 @@ namespace NormySpoj
             int i = fce.SelectedRow(dataGridView1);
             if (i == -1) return;
 
-            int id = int.Parse(dataGridView1["id", i].Value.ToString());
+            int id = int.Parse(dataGridView1["Id", i].Value.ToString());
             string spoj = dataGridView1["NazevSpoj", i].FormattedValue.ToString();
             // The delete happens only after the user explicitly answers Yes.
             System.Windows.Forms.DialogResult vysledek = MessageBox.Show("Opravdu odstranit materiál " + spoj + "!", "TPV výpočty",
