@@ -386,11 +386,11 @@ namespace Profily
             // The Tag of the selected dialog tab decides which input set is copied and, later,
             // which calculation branch VypoctiCas takes.
             string text = frmZadaniProfily2.tabOperace.SelectedTab.Tag.ToString();
-            dgvOperace["col_Id_Operace", num].Value = text;
+            dgvOperace["col_id_Operace", num].Value = text;
             dgvOperace["col_Popis", num].Value = frmZadaniProfily2.tabOperace.SelectedTab.Text;
             if (text == "Profily")
             {
-                dgvOperace["col_pocet", num].Value = frmZadaniProfily2.numPocetProfil.Value.ToString();
+                dgvOperace["col_Pocet", num].Value = frmZadaniProfily2.numPocetProfil.Value.ToString();
                 dgvOperace["col_Profil", num].Value = frmZadaniProfily2.cboProfil.SelectedValue;
                 dgvOperace["col_RozmA", num].Value = frmZadaniProfily2.cboProfilRozmer.SelectedValue;
                 dgvOperace["col_Delka", num].Value = frmZadaniProfily2.txtProfilDelka.Text;
@@ -399,11 +399,11 @@ namespace Profily
                 dgvOperace["col_RozmC", num].Value = frmZadaniProfily2.txtProfilDelka.Text;
                 dgvOperace["col_Prorez", num].Value = ((!frmZadaniProfily2.chkProfilProrez.Checked) ? "NE" : "ANO");
                 dgvOperace["col_VypHmDelky", num].Value = frmZadaniProfily2.cboVypocetHmDel.SelectedIndex.ToString();
-                dgvOperace["col_popis", num].Value = $"Profil {frmZadaniProfily2.cboProfil.Text} {frmZadaniProfily2.cboProfilRozmer.Text}";
+                dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfil.Text} {frmZadaniProfily2.cboProfilRozmer.Text}";
             }
             if (text == "ProfilyOst")
             {
-                dgvOperace["col_pocet", num].Value = frmZadaniProfily2.numPocetProfilOst.Value.ToString();
+                dgvOperace["col_Pocet", num].Value = frmZadaniProfily2.numPocetProfilOst.Value.ToString();
                 dgvOperace["col_Profil", num].Value = frmZadaniProfily2.cboProfilOst.SelectedValue;
                 dgvOperace["col_RozmA", num].Value = frmZadaniProfily2.txtProfilOstR1.Text;
                 dgvOperace["col_RozmB", num].Value = frmZadaniProfily2.txtProfilOstR2.Text;
@@ -415,11 +415,11 @@ namespace Profily
                 // types show only A.
                 if (int.Parse(frmZadaniProfily2.cboProfilOst.SelectedValue.ToString()) <= 2)
                 {
-                    dgvOperace["col_popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}X{frmZadaniProfily2.txtProfilOstR2.Text}";
+                    dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}X{frmZadaniProfily2.txtProfilOstR2.Text}";
                 }
                 else
                 {
-                    dgvOperace["col_popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}";
+                    dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}";
                 }
             }
             VypoctiCas(num);
@@ -442,7 +442,7 @@ namespace Profily
             {
                 sFormat = fce.GetFormat();
                 dgvOperace.Rows[r].ErrorText = "";
-                string operace = dgvOperace["col_Id_Operace", r].FormattedValue.ToString();
+                string operace = dgvOperace["col_id_Operace", r].FormattedValue.ToString();
                 string text = dgvOperace["col_Pocet", r].Value.ToString();
                 string text2 = dgvOperace.Rows[r].Cells["col_RozmA"].FormattedValue.ToString();
                 string text3 = dgvOperace.Rows[r].Cells["col_RozmB"].FormattedValue.ToString();
@@ -554,7 +554,7 @@ namespace Profily
                         dgvOperace["col_NatPlocha", r].Value = (num15 * (num5 - num8) / 10.0 * (double)num).ToString(sFormat);
                         dgvOperace["col_Tryskani", r].Value = (num15 * (num5 - num8) / 10.0 * num12 * (double)num).ToString(sFormat);
                         dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                        dgvOperace["col_Hmotnost_ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
+                        dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
                         dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
                     }
                     else
@@ -636,7 +636,7 @@ namespace Profily
                                 dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
                                 dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
                                 dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
                                 dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
                                 break;
                             }
@@ -645,10 +645,10 @@ namespace Profily
                                 double num31 = num2;
                                 double num32 = num3;
                                 double num33 = num4;
-                                // For shape 2, a wall thickness at or above the diameter stops the
-                                // calculation. The row keeps its old values, and no error text is
-                                // set.
-                                if (num32 >= num31)
+                                // For shape 2, a wall thickness at or above half the diameter stops
+                                // the calculation. The row keeps its old values, and no error text
+                                // is set.
+                                if (num32 * 2.0 >= num31)
                                 {
                                     MessageBox.Show("Tloušťka trubky je větší něž průměr!", "Chyba zadání!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                     return;
@@ -715,7 +715,7 @@ namespace Profily
                                 dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
                                 dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
                                 dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
                                 dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
                                 break;
                             }
@@ -763,7 +763,7 @@ namespace Profily
                                 dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
                                 dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
                                 dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
                                 dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
                                 break;
                             }
@@ -811,7 +811,7 @@ namespace Profily
                                 dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
                                 dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
                                 dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
                                 dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
                                 break;
                             }
@@ -965,7 +965,7 @@ namespace Profily
         /// <summary>
         /// Loads a saved calculation. The header fields come from the first joined row. Each grid
         /// cell is stored as "ColumnName@value" and is written back to the column with that name.
-        /// Values that do not split into exactly two parts are skipped.
+        /// Values that do not split into exactly two parts, or name no grid column, are skipped.
         /// </summary>
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
@@ -982,8 +982,7 @@ namespace Profily
                         return;
                     }
                     // Recalculation is suppressed while the combo boxes and labels are set from
-                    // the saved data. If an exception occurs before the end of the block, the flag
-                    // stays set.
+                    // the saved data.
                     bDontRunHandler = true;
                     int num2 = int.Parse(frmLoad2.dgvMrizka["dgv_Col_Id", num].Value.ToString());
                     Ulozeni.Id = num2;
@@ -1016,7 +1015,7 @@ namespace Profily
                             if (text.IndexOf('@') != -1)
                             {
                                 string[] array = text.Split('@');
-                                if (array.Length == 2)
+                                if (array.Length == 2 && dgvOperace.Columns.Contains(array[0]))
                                 {
                                     dgvOperace[array[0], dgvOperace.Rows.Count - 1].Value = array[1];
                                 }
@@ -1030,6 +1029,7 @@ namespace Profily
             }
             catch (Exception e2)
             {
+                bDontRunHandler = false;
                 new ErrToLog(e2, bMessage: true, "TPV výpočty");
             }
         }
