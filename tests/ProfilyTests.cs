@@ -204,6 +204,27 @@ namespace TPV.Tests
 		}
 
 		[Fact]
+		public void DraggingARowMovesIt()
+		{
+			Pridej(Profil("IPE 100", 1, "1000"));
+			Pridej(Profil("IPE 120", 1, "1000"));
+			System.Drawing.Point Stred(int row)
+			{
+				var r = g.GetCellDisplayRectangle(g.Columns["col_Popis"].Index, row, false);
+				return new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2);
+			}
+			var z = Stred(0);
+			var na = g.PointToScreen(Stred(1));
+
+			Ui.Call(f, "dgvOperace_MouseDown", g, new MouseEventArgs(MouseButtons.Left, 1, z.X, z.Y, 0));
+			Ui.Modal(() => Ui.Call(f, "dgvOperace_DragDrop", g,
+				new DragEventArgs(new DataObject(g.Rows[0]), 0, na.X, na.Y, DragDropEffects.Move, DragDropEffects.Move)));
+
+			Assert.Equal(new[] { "Profil IPE IPE 120", "Profil IPE IPE 100" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["col_Popis"].Value));
+			Assert.Equal(8.1 + 10.4, Total("lblHmotnost"), 6);
+		}
+
+		[Fact]
 		public void ObnovitRecalculatesEveryRowFromTheTables()
 		{
 			Pridej(Profil("IPE 100", 2, "1000"));
@@ -258,6 +279,41 @@ namespace TPV.Tests
 
 			Assert.Equal("TPV výpočty|OK", seen.Last());
 			Assert.Equal(5L, Ui.Sql("SELECT COUNT(*) FROM tb_SaveHead", true));
+		}
+
+		[Fact]
+		public void ExportPastTheGateWritesTheGridRows()
+		{
+			Pridej(Profil("IPE 100", 2, "1000"));
+			string soubor = Path.Combine(Path.GetTempPath(), "tpv_profily_export.xlsx");
+			File.Delete(soubor);
+			var hlavicka = new System.Collections.Generic.Dictionary<string, string> { { "Hmotnost (kg):", Ui.Get<Label>(f, "lblHmotnost").Text } };
+
+			// what exportDoExceluToolStripMenuItem_Click runs once licensed, answering the save dialog with a file
+			Ui.Modal(() => new tpv.ExportToExcel { Nazev = "Profily" }.ExportDoExcelu1(hlavicka, g, "Profily"), d =>
+			{
+				if (!(d.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) is ComboBox jmeno)) return false;
+				jmeno.Text = soubor;
+				d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+				return true;
+			});
+
+			var radky = File.ReadAllLines(soubor);
+			Assert.Equal("Hmotnost (kg):\t16,2", radky[1]);
+			Assert.Equal("2\tProfil IPE IPE 100\t\t1000\tNE\t3\t1,6\t0,8\t8,1\t8,1\t16,2", radky[4]);
+		}
+
+		[Fact]
+		public void UnlicensedNewRowStopsAtFiveRows()
+		{
+			for (int i = 0; i < 5; i++)
+				Pridej(Profil("IPE 100", 1, "1000"));
+			var shown = new System.Collections.Generic.List<Type>();
+
+			Ui.Modal(() => Ui.Click(f, "bntNovyUkon_Click"), d => { shown.Add(d.GetType()); return false; });
+
+			Assert.Equal(new[] { typeof(tpv.frmHlaska) }, shown);
+			Assert.Equal(5, g.Rows.Count);
 		}
 
 		[Theory]
