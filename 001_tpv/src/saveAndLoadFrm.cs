@@ -146,7 +146,9 @@ namespace tpv
                         }
                         else
                         {
-                            cbo.SelectedValue = pair.Value;
+                            // Mono matches SelectedValue by type too: the text becomes the type
+                            // of the bound values (SQLite ids are Int64).
+                            cbo.SelectedValue = Convert.ChangeType(pair.Value, cbo.SelectedValue.GetType());
                         }
                     }
                     if (ctrl is NumericUpDown)

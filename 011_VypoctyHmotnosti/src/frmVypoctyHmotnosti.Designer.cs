@@ -528,7 +528,6 @@ namespace VypoctyHmotnosti
             this.numPocetOtvoru.Name = "numPocetOtvoru";
             this.numPocetOtvoru.Size = new System.Drawing.Size(100, 20);
             this.numPocetOtvoru.TabIndex = 4;
-            this.numPocetOtvoru.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPocetOtvoru.Value = new decimal(new int[] {
             1,
             0,
@@ -1240,7 +1239,6 @@ namespace VypoctyHmotnosti
             this.numPocKs.Name = "numPocKs";
             this.numPocKs.Size = new System.Drawing.Size(100, 20);
             this.numPocKs.TabIndex = 14;
-            this.numPocKs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPocKs.Value = new decimal(new int[] {
             1,
             0,

@@ -202,6 +202,7 @@ namespace VypoctyHmotnosti
                 // Restoring the profile raises cboProfil_SelectedIndexChanged, which rebinds the
                 // sizes and loads history before the explicit call below.
                 cboProfil.SelectedIndex = saveXml.GetSetting(this, cboProfil, 0);
+                cboProfilOst.SelectedIndex = saveXml.GetSetting(this, cboProfilOst, 0);
                 tpv.fce.SetComboProfil(cboProfil);
                 tpv.fce.SetComboProfilOst(cboProfilOst);
                 NactiHistoriiDoFrm();
@@ -449,6 +450,11 @@ namespace VypoctyHmotnosti
                             }
                         }
                     }
+
+                    if (!bNeniError)
+                    {
+                        MessageBox.Show("Vyplňte správně povinné údaje!", "TPV výpočty", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                     break;
                 default:
                     break;
@@ -539,8 +545,9 @@ namespace VypoctyHmotnosti
                 {
                     dPalOtvory = dCasPaleniOtvory * System.Convert.ToDouble(numPocetOtvoru.Value);
                     // Burning time for holes is a fixed time per hole plus the hole perimeter in
-                    // metres (diameter mm / 1000 × π) times the count and the torch coefficient.
-                    dPalOtvory += double.Parse(txtPrumer.Text) / 1000 * 3.141592653589793 * System.Convert.ToDouble(numPocetOtvoru.Value) * dKoefHoraku;
+                    // metres (diameter mm / 1000 × π) times the count, the time per metre and the
+                    // torch coefficient.
+                    dPalOtvory += double.Parse(txtPrumer.Text) / 1000 * 3.141592653589793 * System.Convert.ToDouble(numPocetOtvoru.Value) * dCasPaleni * dKoefHoraku;
                 }
 
                 //formatovani
@@ -747,12 +754,13 @@ namespace VypoctyHmotnosti
                 numPocKs.Value = System.Convert.ToDecimal(sVal);
 
             sVal = objX.GetValueFromNod(sPath + cboHustota.Name);
+            // The ids are Int64, and Mono does not match the text "1" with the value 1.
             if (sVal != null)
-                cboHustota.SelectedValue = sVal;
+                cboHustota.SelectedValue = long.Parse(sVal);
 
             sVal = objX.GetValueFromNod(sPath + cboTryskani.Name);
             if (sVal != null)
-                cboTryskani.SelectedValue = sVal;
+                cboTryskani.SelectedValue = long.Parse(sVal);
 
             sVal = objX.GetValueFromNod(sPath + cboFormat.Name);
             if (sVal != null)
@@ -828,7 +836,7 @@ namespace VypoctyHmotnosti
                     // length in mass mode, so in both modes the area below works on the net length
                     // (dDelkaVys − dProrezPr).
                     txtProfilyHmotnost_Delka.Text = ((dDelkaVys - dProrezPr) * dPocetKs).ToString(sFormat);
-                    sHist = "Výp. délky: " + numPocKs.Value + "ks - " + cboProfil.Text + " " + cboProfilRozmer.Text + "-" + dDelkaVys.ToString(sFormat) + " kg\r\n";
+                    sHist = "Výp. délky: " + numPocKs.Value + "ks - " + cboProfil.Text + " " + cboProfilRozmer.Text + "-" + txtProfilyDelka.Text + " kg\r\n";
                 }
                 else
                 {
@@ -1027,10 +1035,10 @@ namespace VypoctyHmotnosti
                             //tloušťka
                             dR1 = Double.Parse(txtProfOstR2.Text) / 100;
                             dVyslR2 = Double.Parse(txtProfOstR3.Text) / 100;
-                            // A wall at least as large as the diameter would give a zero or
+                            // Two walls at least as large as the diameter would give a zero or
                             // negative bore. The method returns here, so nothing is computed or
                             // saved.
-                            if (dR1 >= dVyslR1)
+                            if (dR1 * 2 >= dVyslR1)
                             {
                                 MessageBox.Show("Tloušťka trubky je větší něž průměr!", "Chyba zadání!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
@@ -1191,6 +1199,7 @@ namespace VypoctyHmotnosti
                             {
                                 dCas = double.Parse(dt.Rows[0][0].ToString());
                             }
+                            dCas = dCas * dKoefPily * dKoefObrob;
                             #endregion
                             txtProfOstHmZaM.Text = (dPrumer * dSirka * 10 * dHustota).ToString(sFormat);
                             if (rbProfOstDelka.Checked)
