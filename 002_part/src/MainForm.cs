@@ -947,6 +947,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
         this.orbUserList.Image = ((System.Drawing.Image)(resources.GetObject(StringResolver.DecodeString(-1957160469))));
         this.orbUserList.SmallImage = ((System.Drawing.Image)(resources.GetObject(StringResolver.DecodeString(-1957160655))));
         this.orbUserList.Text = StringResolver.DecodeString(-1957155568);
+        this.orbUserList.Click += new System.EventHandler(this.OrbUserList_Click);
         // 
         // orbSettings
         // 
@@ -1430,9 +1431,16 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
             }
         }
 
-        // It stays -1 when the closed form is no longer found in MdiChildren, and then no panel
-        // button is removed. Any failure while removing is swallowed, so the panel can be left out
-        // of step without an error.
+        // Under Mono the closed form has already left MdiChildren here. Its button is then the first
+        // one whose title is out of step with the remaining children. Any failure while removing
+        // is swallowed, so the panel can be left out of step without an error.
+        if ( indexPanel1 == -1 ) {
+            System.Windows.Forms.Form[] zbyvajici = this.MdiChildren;
+            indexPanel1 = 0;
+            while ( indexPanel1 < zbyvajici.Length && this.panelOpenWindows.Items[indexPanel1].Text == zbyvajici[indexPanel1].Text ) {
+                indexPanel1++;
+            }
+        }
         if ( indexPanel1 != -1 ) {
             try {
                 this.panelOpenWindows.Items[indexPanel1].Visible = false;
@@ -1657,6 +1665,10 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
         UserListForm frm = new UserListForm();
         frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         frm.ShowDialog();
+    }
+    private void OrbUserList_Click(object sender, EventArgs e)
+    {
+        this.ButtonUserList_Click(null, null);
     }
     private void QuickRegistration_Click(object sender, EventArgs e)
     {

@@ -148,8 +148,8 @@ public sealed class RegistrationForm : Form {
             // node (null) or any other value falls back to the registry.
             string value = xml.GetValueFromNod("jinaMasinaAdminTuto_masinu_nelze_registrovat_bez_polozky_JinaMasinaAdmin_-_pouze_vyvoj_od_2022");
             if (value != null && value.ToUpper() == "ANO") {
-                xml.WriteValue("JinaMasinaAdmin_-_pouze_vyvoj_od_2022_jmeno", codeTextBox.Text.Trim());
-                xml.WriteValue("JinaMasinaAdmin_-_pouze_vyvoj_od_2022_kod", nameTextBox.Text.Trim());
+                xml.WriteValue("JinaMasinaAdmin_-_pouze_vyvoj_od_2022_jmeno", string.Empty);
+                xml.WriteValue("JinaMasinaAdmin_-_pouze_vyvoj_od_2022_kod", string.Empty);
             }
             else {
                 Utility.ModifyRegistry.ModifyRegistry registry = new Utility.ModifyRegistry.ModifyRegistry();

@@ -451,7 +451,7 @@ public sealed partial class SettingsForm : System.Windows.Forms.Form {
 		this.btnOK.Size = new System.Drawing.Size(101, 23);
 		this.btnOK.TabIndex = 23;
 		this.btnOK.Text = "Uložit";
-		this.btnOK.Click += new System.EventHandler(this.BtnCancelClick);
+		this.btnOK.Click += new System.EventHandler(this.BtnOKClick);
 		// 
 		// btnCancel
 		// 
@@ -465,7 +465,7 @@ public sealed partial class SettingsForm : System.Windows.Forms.Form {
 		this.btnCancel.Size = new System.Drawing.Size(101, 23);
 		this.btnCancel.TabIndex = 22;
 		this.btnCancel.Text = "Zùstat";
-		this.btnCancel.Click += new System.EventHandler(this.BtnOKClick);
+		this.btnCancel.Click += new System.EventHandler(this.BtnCancelClick);
 		// 
 		// myRtbSubSrcipt
 		// 
