@@ -58,17 +58,25 @@ namespace TPV.Tests
 		[Fact]
 		public void StartShowsTitleClosesSplashAndStaysQuietWhenUpdateUnreachable()
 		{
+			int logged = Logged("CheckDbVersion");
 			var main = new MainForm();
 			var (messages, error) = Messages(() => { main.Show(); Ui.Pump(1500); });
 			Assert.Null(error);
 			Assert.Empty(messages);
+			// The database check stops at its hidden query and only logs that.
+			Assert.True(Logged("CheckDbVersion") > logged);
 			Assert.True(main.Visible);
 			Assert.Contains(tpv.fce.AssemblyInformationalProductVersion, main.Text);
-			Assert.True(SplashHostClosed());
+			Assert.DoesNotContain(Application.OpenForms.OfType<SplashForm>(), f => f.Visible);
 			Ui.Close(main);
 		}
 
-		static bool SplashHostClosed() => !Application.OpenForms.OfType<SplashForm>().Any(f => f.Visible);
+		/// <summary>How many times error.log names what.</summary>
+		static int Logged(string what)
+		{
+			string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "error.log");
+			return File.Exists(log) ? File.ReadAllText(log).Split(new[] { what }, StringSplitOptions.None).Length - 1 : 0;
+		}
 
 		[Fact]
 		public void UpdateCheckReportsNewerVersionFromVersionFile()
@@ -273,7 +281,7 @@ namespace TPV.Tests
 			Ui.Modal(() => Ui.Call(Ui.Get<tpv.MyButton>(form, "btnCancel"), "OnClick", EventArgs.Empty));
 			Assert.Null(new tpv.cXML().GetValueFromNod("_-1957151154"));
 			// Save writes the settings in order until the first empty combo (no data without the query).
-			var (messages, error) = Messages(() => Ui.Call(Ui.Get<tpv.MyButton>(form, "btnOK"), "OnClick", EventArgs.Empty));
+			var (_, error) = Messages(() => Ui.Call(Ui.Get<tpv.MyButton>(form, "btnOK"), "OnClick", EventArgs.Empty));
 			Assert.Null(error);
 			Assert.Equal("_-1957151123", new tpv.cXML().GetValueFromNod("_-1957151154"));
 			form.Dispose();

@@ -21,6 +21,14 @@ public sealed partial class AboutForm : Form {
         InitializeComponent();
     }
 
+    private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+        System.Diagnostics.Process.Start(App.WebAddress);
+    }
+
+    private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+        System.Diagnostics.Process.Start(App.WebAddressOrder);
+    }
+
     /// <summary>
     /// Designer components are disposed only on an explicit Dispose. A finalizer call (disposing
     /// false) leaves managed objects alone.
