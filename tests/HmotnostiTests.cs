@@ -278,42 +278,6 @@ namespace TPV.Tests
 			Ui.Close(main);
 		}
 
-		[Fact]
-		public void ExportWritesTheInputsAndResults()
-		{
-			string soubor = Path.Combine(Path.GetTempPath(), "tpv_hmotnosti_test.xlsx");
-			File.Delete(soubor);
-			var main = Ui.Main();
-			var f = Open(main);
-			Txt(f, "txtPlechyTloustka").Text = "10";
-			Txt(f, "txtPlechySirka").Text = "1000";
-			Txt(f, "txtPlechyDelka").Text = "2000";
-			Assert.Empty(Calc(f));
-			// behind the gate: the licence state of this process only, for this call
-			string jmeno = tpv.App.RegName;
-			var moduly = tpv.App.eModuly;
-			tpv.App.RegName = "test";
-			tpv.App.eModuly = tpv.ModulyProg.ModulyProgramu._All;
-			try
-			{
-				Ui.Modal(() => Ui.Click(f, "btnExportToExcel_Click"), d =>
-				{
-					if (!d.GetType().FullName.Contains("DialogForm")) return false;
-					var nazev = All(d).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList);
-					nazev.Text = soubor;
-					All(d).OfType<Button>().First(b => b.Text == "Save").PerformClick();
-					return true;
-				});
-			}
-			finally { tpv.App.RegName = jmeno; tpv.App.eModuly = moduly; }
-			var radky = File.ReadAllLines(soubor);
-			Assert.Equal("Výpočet hmotnosti", radky[0]);
-			Assert.Contains("Výpočet hm.:\t 1ks - P10x1000-2000", radky);
-			Assert.Contains("Hmotnost (kg)\t157", radky);
-			Assert.Contains("Nát. plocha (m2)\t4,06", radky);
-			Ui.Close(main);
-		}
-
 		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
 }

@@ -23,9 +23,10 @@ namespace TPV.Tests
 			Application.ThreadException += (s, e) => Errors.Add(e.Exception);
 		}
 
-		/// <summary>Makes both databases anew from their schema.</summary>
+		/// <summary>Makes both databases anew from their schema, and forgets the run count kept in the registry, as on a fresh install.</summary>
 		public static void FreshDb()
 		{
+			Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("_845106003", false);
 			foreach (var (name, sql) in new[] { ("_845109219", "main.sql"), ("_845109233", "save.sql") })
 			{
 				string file = Path.Combine(Dir, name);
