@@ -6,7 +6,8 @@ using System.Windows.Forms;
 namespace tpv
 	{
 	/// <summary>
-	/// Lists saved trees under a filter row whose columns mirror the grid columns by index.
+	/// Lists the saved calculations of one type (tb_SaveHead) under a filter row whose columns mirror
+	/// the grid columns by index.
 	/// </summary>
 	public class frmLoad : System.Windows.Forms.Form
 		{
@@ -17,18 +18,14 @@ namespace tpv
 		private MyButton myButton3;
 		public System.Windows.Forms.DataGridView dgvMrizka;
 		private System.Windows.Forms.DataGridView myFilter;
-		private System.Windows.Forms.DataGridViewTextBoxColumn IdEvCis;
+		private System.Windows.Forms.DataGridViewTextBoxColumn dgv_Col_Id;
 		private System.Windows.Forms.DataGridViewTextBoxColumn Nazev;
-		private System.Windows.Forms.DataGridViewTextBoxColumn DatVyr;
-		private System.Windows.Forms.DataGridViewTextBoxColumn NazKat;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Storno;
-		private System.Windows.Forms.DataGridViewTextBoxColumn TypPol;
-		private System.Windows.Forms.DataGridViewTextBoxColumn NazVys;
-		private System.Windows.Forms.DataGridViewTextBoxColumn HutKod;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Tloust;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Sirka;
-		private System.Windows.Forms.DataGridViewTextBoxColumn Delka;
-		private System.Windows.Forms.DataGridViewTextBoxColumn UserUpd;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Datum;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Cis_Zak;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Cis_Vykr;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Typ;
+		private System.Windows.Forms.DataGridViewTextBoxColumn Poznamka;
+		private System.Windows.Forms.DataGridViewTextBoxColumn UserName;
 		private string typ = string.Empty;
 		public frmLoad( string typ)
 			{
@@ -40,11 +37,11 @@ namespace tpv
 			{
 			// This runs before any filter columns exist, so the first load is unfiltered.
 			LoadGridMyFilter();
-			// TypPol is hidden before the filter columns are copied, so MujFilterSetSize hides its
+			// Typ is hidden before the filter columns are copied, so MujFilterSetSize hides its
 			// filter cell too.
 			if ( fce.IsUltimate() == false )
 				{
-				 dgvMrizka.Columns["TypPol"].Visible = false;
+				 dgvMrizka.Columns["Typ"].Visible = false;
 				}
 			wid = dgvMrizka.Columns.Count;
 			for ( int i = 0; i < wid; i++ )
@@ -52,7 +49,7 @@ namespace tpv
 				myFilter.Columns.Add( dgvMrizka.Columns[i].Name,dgvMrizka.Columns[i].HeaderText );
 				}
 			myFilter.Rows.Add( 1 );
-			// Only the first five filter cells, Id to Storno, stay editable; the rest are greyed
+			// Only the first five filter cells, Id to Cis_Vykr, stay editable; the rest are greyed
 			// and read-only.
 			for ( int i = 5; i < myFilter.Columns.Count; i++ )
 				{
@@ -74,7 +71,7 @@ namespace tpv
 			AdoSQLite Ado = new AdoSQLite();
 			Ado.SetConnStringToSaveDb();
 
-			string dotaz = "SELECT * FROM IDE_EvCis_Tab WHERE Typ <> 'odpadsit' ";
+			string dotaz = "SELECT * FROM tb_SaveHead WHERE Typ = @modul ";
 			
 			// Each non-empty filter cell adds a substring match on that grid column's
 			// DataPropertyName. Typing 12 under Id matches 12, 112 and 120, and the cast to text
@@ -127,26 +124,16 @@ namespace tpv
 		private void InitializeComponent()
 			{
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
-			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
 			this.dgvMrizka = new System.Windows.Forms.DataGridView();
-			this.IdEvCis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dgv_Col_Id = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.Nazev = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.DatVyr = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.NazKat = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Storno = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.TypPol = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.NazVys = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.HutKod = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Tloust = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Sirka = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.Delka = new System.Windows.Forms.DataGridViewTextBoxColumn();
-			this.UserUpd = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Datum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Cis_Zak = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Cis_Vykr = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Typ = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.Poznamka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.UserName = new System.Windows.Forms.DataGridViewTextBoxColumn();
 			this.myButton3 = new tpv.MyButton();
 			this.myButton2 = new tpv.MyButton();
 			this.myButton1 = new tpv.MyButton();
@@ -165,18 +152,14 @@ namespace tpv
             | System.Windows.Forms.AnchorStyles.Right)));
 			this.dgvMrizka.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvMrizka.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.IdEvCis,
+            this.dgv_Col_Id,
             this.Nazev,
-            this.DatVyr,
-            this.NazKat,
-            this.Storno,
-            this.TypPol,
-            this.NazVys,
-            this.HutKod,
-            this.Tloust,
-            this.Sirka,
-            this.Delka,
-            this.UserUpd});
+            this.Datum,
+            this.Cis_Zak,
+            this.Cis_Vykr,
+            this.Typ,
+            this.Poznamka,
+            this.UserName});
 			this.dgvMrizka.Location = new System.Drawing.Point(12, 43);
 			this.dgvMrizka.Name = "dgvMrizka";
 			this.dgvMrizka.ReadOnly = true;
@@ -197,16 +180,16 @@ namespace tpv
 				string lineNo = ( e.RowIndex + 1 ).ToString();
 				e.Graphics.DrawString( lineNo.ToString(), this.Font, SystemBrushes.ControlText, new Rectangle( e.RowBounds.Left, e.RowBounds.Top, grid.RowHeadersWidth, e.RowBounds.Height ) , new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center } );
 			});
+					// 
+			// dgv_Col_Id
 			// 
-			// IdEvCis
-			// 
-			this.IdEvCis.DataPropertyName = "IdEvCis";
+			this.dgv_Col_Id.DataPropertyName = "Id";
 			dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.IdEvCis.DefaultCellStyle = dataGridViewCellStyle1;
-			this.IdEvCis.HeaderText = "Id";
-			this.IdEvCis.Name = "IdEvCis";
-			this.IdEvCis.ReadOnly = true;
-			this.IdEvCis.Width = 45;
+			this.dgv_Col_Id.DefaultCellStyle = dataGridViewCellStyle1;
+			this.dgv_Col_Id.HeaderText = "Id";
+			this.dgv_Col_Id.Name = "dgv_Col_Id";
+			this.dgv_Col_Id.ReadOnly = true;
+			this.dgv_Col_Id.Width = 45;
 			// 
 			// Nazev
 			// 
@@ -217,106 +200,52 @@ namespace tpv
 			this.Nazev.Name = "Nazev";
 			this.Nazev.ReadOnly = true;
 			// 
-			// DatVyr
+			// Datum
 			// 
-			this.DatVyr.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			this.DatVyr.DataPropertyName = "DatVyr";
-			this.DatVyr.HeaderText = "Datum výroby";
-			this.DatVyr.Name = "DatVyr";
-			this.DatVyr.ReadOnly = true;
+			this.Datum.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			this.Datum.DataPropertyName = "Datum";
+			this.Datum.HeaderText = "Datum";
+			this.Datum.Name = "Datum";
+			this.Datum.ReadOnly = true;
 			// 
-			// NazKat
+			// Cis_Zak
 			// 
-			this.NazKat.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			this.NazKat.DataPropertyName = "NazKat";
-			this.NazKat.HeaderText = "Název kategorie";
-			this.NazKat.Name = "NazKat";
-			this.NazKat.ReadOnly = true;
+			this.Cis_Zak.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			this.Cis_Zak.DataPropertyName = "Cis_Zak";
+			this.Cis_Zak.HeaderText = "Číslo zakázky";
+			this.Cis_Zak.Name = "Cis_Zak";
+			this.Cis_Zak.ReadOnly = true;
 			// 
-			// Storno
+			// Cis_Vykr
 			// 
-			this.Storno.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-			this.Storno.DataPropertyName = "Storno";
-			this.Storno.HeaderText = "Storno";
-			this.Storno.Name = "Storno";
-			this.Storno.ReadOnly = true;
+			this.Cis_Vykr.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			this.Cis_Vykr.DataPropertyName = "Cis_Vykr";
+			this.Cis_Vykr.HeaderText = "Číslo výkresu";
+			this.Cis_Vykr.Name = "Cis_Vykr";
+			this.Cis_Vykr.ReadOnly = true;
 			// 
-			// TypPol
+			// Typ
 			// 
-			this.TypPol.DataPropertyName = "TypPol";
-			this.TypPol.HeaderText = "Typ polotovaru";
-			this.TypPol.Name = "TypPol";
-			this.TypPol.ReadOnly = true;
+			this.Typ.DataPropertyName = "Typ";
+			this.Typ.HeaderText = "Typ";
+			this.Typ.Name = "Typ";
+			this.Typ.ReadOnly = true;
 			// 
-			// NazVys
+			// Poznamka
 			// 
-			this.NazVys.DataPropertyName = "NazVys";
-			dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			dataGridViewCellStyle2.Format = "N0";
-			dataGridViewCellStyle2.NullValue = null;
-			this.NazVys.DefaultCellStyle = dataGridViewCellStyle2;
-			this.NazVys.HeaderText = "NazVys";
-			this.NazVys.Name = "NazVys";
-			this.NazVys.ReadOnly = true;
+			this.Poznamka.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+			this.Poznamka.DataPropertyName = "Poznamka";
+			this.Poznamka.HeaderText = "Poznámka";
+			this.Poznamka.Name = "Poznamka";
+			this.Poznamka.ReadOnly = true;
 			// 
-			// HutKod
+			// UserName
 			// 
-			this.HutKod.DataPropertyName = "HutKod";
-			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			this.HutKod.DefaultCellStyle = dataGridViewCellStyle3;
-			this.HutKod.HeaderText = "HutKod";
-			this.HutKod.Name = "HutKod";
-			this.HutKod.ReadOnly = true;
-			this.HutKod.Width = 60;
-			// 
-			// Tloust
-			// 
-			this.Tloust.DataPropertyName = "Tloust";
-			dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			dataGridViewCellStyle4.Format = "N2";
-			dataGridViewCellStyle4.NullValue = null;
-			this.Tloust.DefaultCellStyle = dataGridViewCellStyle4;
-			this.Tloust.HeaderText = "Tloust.";
-			this.Tloust.Name = "Tloust";
-			this.Tloust.ReadOnly = true;
-			this.Tloust.Width = 57;
-			// 
-			// Sirka
-			// 
-			this.Sirka.DataPropertyName = "Sirka";
-			dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			dataGridViewCellStyle5.Format = "N2";
-			dataGridViewCellStyle5.NullValue = null;
-			this.Sirka.DefaultCellStyle = dataGridViewCellStyle5;
-			this.Sirka.HeaderText = "Šířka";
-			this.Sirka.Name = "Sirka";
-			this.Sirka.ReadOnly = true;
-			this.Sirka.Width = 57;
-			// 
-			// Delka
-			// 
-			this.Delka.DataPropertyName = "Delka";
-			dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			dataGridViewCellStyle6.Format = "N2";
-			dataGridViewCellStyle6.NullValue = null;
-			this.Delka.DefaultCellStyle = dataGridViewCellStyle6;
-			this.Delka.HeaderText = "Délka";
-			this.Delka.Name = "Delka";
-			this.Delka.ReadOnly = true;
-			this.Delka.Width = 57;
-			// 
-			// UserUpd
-			// 
-			this.UserUpd.DataPropertyName = "UserUpd";
-			dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-			dataGridViewCellStyle7.Format = "N2";
-			dataGridViewCellStyle7.NullValue = null;
-			this.UserUpd.DefaultCellStyle = dataGridViewCellStyle7;
-			this.UserUpd.HeaderText = "Upravil";
-			this.UserUpd.Name = "UserUpd";
-			this.UserUpd.ReadOnly = true;
-			this.UserUpd.Width = 57;
-			// 
+			this.UserName.DataPropertyName = "UserName";
+			this.UserName.HeaderText = "Uložil";
+			this.UserName.Name = "UserName";
+			this.UserName.ReadOnly = true;
+	// 
 			// myButton3
 			// 
 			this.myButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
@@ -393,34 +322,34 @@ namespace tpv
 					{
 					return;
 					}
-				DialogResult result1 = MessageBox.Show( "Potvrïte odstranìní stromu z rozpracovaných polotovarù.",
-					"Ostružiník 4 PLUS" ,
+				DialogResult result1 = MessageBox.Show( "Potvrďte odstranění uloženého záznamu.",
+					"TPV výpočty" ,
 					MessageBoxButtons.YesNo, MessageBoxIcon.Question );
 				if ( result1 == DialogResult.No )
 					{
 					return;
 					}
-				int idStromu = int.Parse( dgvMrizka[ "IdEvCis", w ].Value.ToString() );
+				int idStromu = int.Parse( dgvMrizka[ "dgv_Col_Id", w ].Value.ToString() );
 				AdoSQLite Ado = new AdoSQLite();
 				try
 					{
 					Ado.SetConnStringToSaveDb();
-					Ado.SetQuery = "DELETE FROM IDE_EvCis_Tab WHERE IdEvCis=@ID";
+					Ado.SetQuery = "DELETE FROM tb_SaveHead WHERE Id=@ID";
 					Ado.AddParameter( "ID", idStromu );
 					Ado.ExcecuteCommandTransaction();
-					Ado.SetQuery = "DELETE FROM Cest_IDE_plochy WHERE IdEvCis=@ID";
+					Ado.SetQuery = "DELETE FROM tb_SaveGrid WHERE fk_Head=@ID";
 					Ado.AddParameter( "ID", idStromu );
 					Ado.ExcecuteCommandTransaction();
 					Ado.ConfirmTransaction();
 					LoadGridMyFilter();
 					MessageBox.Show( "Záznam byl vymazán.",
-						"Ostružiník 4 PLUS",
+						"TPV výpočty",
 						MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
 					}
 				catch ( Exception err )
 					{
 					Ado.RejectTransaction();
-					new ErrToLog( err, true,"Ostružiník 4 PLUS");
+					new ErrToLog( err, true,"TPV výpočty");
 					}
 			});
 			// 
@@ -434,7 +363,7 @@ namespace tpv
 			this.myButton1.RoundCorners = tpv.Corners.All;
 			this.myButton1.Size = new System.Drawing.Size(101, 23);
 			this.myButton1.TabIndex = 2;
-			this.myButton1.Text = "NAÈÍST ?";
+			this.myButton1.Text = "NAČÍST";
 			this.myButton1.Click += new System.EventHandler((object sender, EventArgs a ) => {
 				this.DialogResult = DialogResult.OK;
 				this.Close();
@@ -481,7 +410,7 @@ namespace tpv
 			this.Name = "frmLoad";
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
-			this.Text = "Naèíst existující stromy ";
+			this.Text = "Načíst uložené výpočty";
 			this.Load += new System.EventHandler( this.LoadFormData );
 			this.Resize += new System.EventHandler( ( object sender,System.EventArgs a ) => {
 				myFilter.Width = dgvMrizka.Width;
