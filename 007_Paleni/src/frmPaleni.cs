@@ -185,30 +185,29 @@ namespace Paleni
             // The tab Tag ("Rozmer", "Mezikruzi", "Otvor", "Drazka", "Obvod") is stored in the row
             // and must match the branches in VypoctiCas.
             string operace = frm.tabOperace.SelectedTab.Tag.ToString();
-            dgvOperace["txt_Id_Operace", iRows].Value = operace;
+            dgvOperace["txt_id_Operace", iRows].Value = operace;
             // The tab caption is only a fallback. Each branch below overwrites the description
-            // with one that includes the dimensions, through the same column, since column names
-            // are matched without regard to case.
+            // with one that includes the dimensions.
             dgvOperace["txt_Popis", iRows].Value = frm.tabOperace.SelectedTab.Text;
 
             if (operace == "Rozmer")
             {
                 dgvOperace["txt_id_pocHor", iRows].Value = frm.cboPocHoraku1.SelectedValue;
-                dgvOperace["txt_pocetHoraku", iRows].Value = frm.cboPocHoraku1.Text;
-                dgvOperace["txt_pocet", iRows].Value = frm.numPocet1.Value.ToString();
-                dgvOperace["txt_tloustka", iRows].Value = frm.txtTl_1.Text;
+                dgvOperace["txt_PocetHoraku", iRows].Value = frm.cboPocHoraku1.Text;
+                dgvOperace["txt_Pocet", iRows].Value = frm.numPocet1.Value.ToString();
+                dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_1.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_1.Text;
                 dgvOperace["txt_RozmB", iRows].Value = frm.txtRozmB_1.Text;
                 dgvOperace["txt_Propal", iRows].Value = frm.chkPropal1.Checked.ToString();
-                dgvOperace["txt_popis", iRows].Value = $"Pálit P{frm.txtTl_1.Text}X{frm.txtRozmA_1.Text}-{frm.txtRozmB_1.Text}";
+                dgvOperace["txt_Popis", iRows].Value = $"Pálit P{frm.txtTl_1.Text}X{frm.txtRozmA_1.Text}-{frm.txtRozmB_1.Text}";
             }
 
             if (operace == "Mezikruzi")
             {
                 dgvOperace["txt_id_pocHor", iRows].Value = frm.cboPocHoraku2.SelectedValue;
-                dgvOperace["txt_pocetHoraku", iRows].Value = frm.cboPocHoraku2.Text;
-                dgvOperace["txt_pocet", iRows].Value = frm.numPocet2.Value.ToString();
-                dgvOperace["txt_tloustka", iRows].Value = frm.txtTl_2.Text;
+                dgvOperace["txt_PocetHoraku", iRows].Value = frm.cboPocHoraku2.Text;
+                dgvOperace["txt_Pocet", iRows].Value = frm.numPocet2.Value.ToString();
+                dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_2.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_2.Text;
                 dgvOperace["txt_RozmB", iRows].Value = frm.txtRozmB_2.Text;
                 dgvOperace["txt_Propal", iRows].Value = frm.chkPropal2.Checked.ToString();
@@ -217,53 +216,53 @@ namespace Paleni
                 // way.
                 if (frm.txtRozmB_2.Text.Length == 0)
                 {
-                    dgvOperace["txt_popis", iRows].Value = $"Pálit kruh P{frm.txtTl_2.Text} KR{frm.txtRozmA_2.Text}";
+                    dgvOperace["txt_Popis", iRows].Value = $"Pálit kruh P{frm.txtTl_2.Text} KR{frm.txtRozmA_2.Text}";
                 }
                 else
                 {
-                    dgvOperace["txt_popis", iRows].Value = $"Pálit mezikruží P{frm.txtTl_2.Text} KR{frm.txtRozmA_2.Text}-{frm.txtRozmB_2.Text}";
+                    dgvOperace["txt_Popis", iRows].Value = $"Pálit mezikruží P{frm.txtTl_2.Text} KR{frm.txtRozmA_2.Text}-{frm.txtRozmB_2.Text}";
                 }
             }
 
             if (operace == "Otvor")
             {
                 dgvOperace["txt_id_pocHor", iRows].Value = frm.cboPocHoraku3.SelectedValue;
-                dgvOperace["txt_pocetHoraku", iRows].Value = frm.cboPocHoraku3.Text;
-                dgvOperace["txt_pocet", iRows].Value = frm.numPocet3.Value.ToString();
-                dgvOperace["txt_tloustka", iRows].Value = frm.txtTl_3.Text;
+                dgvOperace["txt_PocetHoraku", iRows].Value = frm.cboPocHoraku3.Text;
+                dgvOperace["txt_Pocet", iRows].Value = frm.numPocet3.Value.ToString();
+                dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_3.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_3.Text;
 
-                dgvOperace["txt_popis", iRows].Value = $"Pálit otvor P{frm.txtTl_3.Text} KR{frm.txtRozmA_3.Text}";
+                dgvOperace["txt_Popis", iRows].Value = $"Pálit otvor P{frm.txtTl_3.Text} KR{frm.txtRozmA_3.Text}";
             }
 
             if (operace == "Drazka")
             {
                 dgvOperace["txt_id_pocHor", iRows].Value = frm.cboPocHoraku4.SelectedValue;
-                dgvOperace["txt_pocetHoraku", iRows].Value = frm.cboPocHoraku4.Text;
-                dgvOperace["txt_pocet", iRows].Value = frm.numPocet4.Value.ToString();
-                dgvOperace["txt_tloustka", iRows].Value = frm.txtTl_4.Text;
+                dgvOperace["txt_PocetHoraku", iRows].Value = frm.cboPocHoraku4.Text;
+                dgvOperace["txt_Pocet", iRows].Value = frm.numPocet4.Value.ToString();
+                dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_4.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_4.Text;
                 dgvOperace["txt_RozmB", iRows].Value = frm.txtRozmB_4.Text;
                 dgvOperace["txt_RozmC", iRows].Value = frm.txtRozmC_4.Text;
                 // The radius is added to the description only when one was entered.
                 if (frm.txtRozmC_4.Text.Length == 0)
                 {
-                    dgvOperace["txt_popis", iRows].Value = $"Pálit drážku P{frm.txtTl_4.Text} {frm.txtRozmA_4.Text}X{frm.txtRozmB_4.Text}";
+                    dgvOperace["txt_Popis", iRows].Value = $"Pálit drážku P{frm.txtTl_4.Text} {frm.txtRozmA_4.Text}X{frm.txtRozmB_4.Text}";
                 }
                 else
                 {
-                    dgvOperace["txt_popis", iRows].Value = $"Pálit drážku P{frm.txtTl_4.Text} {frm.txtRozmA_4.Text}X{frm.txtRozmB_4.Text}R{frm.txtRozmC_4.Text}";
+                    dgvOperace["txt_Popis", iRows].Value = $"Pálit drážku P{frm.txtTl_4.Text} {frm.txtRozmA_4.Text}X{frm.txtRozmB_4.Text}R{frm.txtRozmC_4.Text}";
                 }
             }
 
             if (operace == "Obvod")
             {
                 dgvOperace["txt_id_pocHor", iRows].Value = frm.cboPocHoraku5.SelectedValue;
-                dgvOperace["txt_pocetHoraku", iRows].Value = frm.cboPocHoraku5.Text;
-                dgvOperace["txt_pocet", iRows].Value = frm.numPocet5.Value.ToString();
-                dgvOperace["txt_tloustka", iRows].Value = frm.txtTl_5.Text;
+                dgvOperace["txt_PocetHoraku", iRows].Value = frm.cboPocHoraku5.Text;
+                dgvOperace["txt_Pocet", iRows].Value = frm.numPocet5.Value.ToString();
+                dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_5.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_5.Text;
-                dgvOperace["txt_popis", iRows].Value = $"Pálit obvod  P{frm.txtTl_5.Text} délka obvodu:{frm.txtRozmA_5.Text}";
+                dgvOperace["txt_Popis", iRows].Value = $"Pálit obvod  P{frm.txtTl_5.Text} délka obvodu:{frm.txtRozmA_5.Text}";
             }
             VypoctiCas(iRows);
             SumaCasu();
@@ -287,8 +286,8 @@ namespace Paleni
                 // ErrorText is cleared first and then only appended to, so it lists every missing
                 // table entry found in this pass.
                 dgvOperace.Rows[r].ErrorText = "";
-                string sId_Operace = dgvOperace["txt_Id_Operace", r].FormattedValue.ToString();
-                string sId_PocHor = dgvOperace["txt_Id_PocHor", r].FormattedValue.ToString();
+                string sId_Operace = dgvOperace["txt_id_Operace", r].FormattedValue.ToString();
+                string sId_PocHor = dgvOperace["txt_id_pocHor", r].FormattedValue.ToString();
                 string sPocet = dgvOperace["txt_Pocet", r].Value.ToString();
                 string sTloustka = dgvOperace["txt_Tloustka", r].FormattedValue.ToString();
                 string sRozm_A = dgvOperace.Rows[r].Cells["txt_RozmA"].FormattedValue.ToString();
@@ -343,7 +342,7 @@ namespace Paleni
                 // the row shows an error text instead of failing.
                 if (dtCasPaleni.Rows.Count == 0)
                 {
-                    dgvOperace["Txt_Tac", r].Value = 0.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = 0.ToString(sFormat);
                     dgvOperace.Rows[r].ErrorText += "Pro uvedenou tloušťku není nastaven čas pálení!" + Environment.NewLine;
                 }
                 else
@@ -415,7 +414,7 @@ namespace Paleni
                     // 1) × 2 = 6 dm → 0.6 m. Multiplied by the per-metre cutting time and the
                     // piece count.
                     dTa = (dRozm_A + dRozm_B) * 2 / 10 * dCas * iPocet;
-                    dgvOperace["Txt_Tac", r].Value = dTa.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = dTa.ToString(sFormat);
 
                     // Mass per piece is the plate volume in dm³ times density, with the kerf
                     // allowance added to both edges. Example with no kerf: 0.1 × 2 × 1 dm × 7.85
@@ -499,7 +498,7 @@ namespace Paleni
                         dTryskatCas = dNatPlocha * dTryskatCas;
                         dgvOperace["txt_Tryskani", r].Value = dTryskatCas.ToString(sFormat);
                     }
-                    dgvOperace["Txt_Tac", r].Value = dTa.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = dTa.ToString(sFormat);
                 }
 
                 if (sId_Operace == "Otvor")
@@ -508,7 +507,7 @@ namespace Paleni
                     // diameter in m). Mass, coated area and blasting cells are not written for
                     // holes, so SumaCasu skips them when they are blank.
                     dTa = iPocet * dPropal + dRozm_A / 10 * Math.PI * iPocet * dCas;
-                    dgvOperace["Txt_Tac", r].Value = dTa.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = dTa.ToString(sFormat);
                     dBrousitCas = dRozm_A / 10 * Math.PI * iPocet * dBrousitCas;
                     dgvOperace["txt_Brouseni", r].Value = dBrousitCas.ToString(sFormat);
                 }
@@ -520,7 +519,7 @@ namespace Paleni
                     // in metres. Example 100×50 R10 mm: 2 × (0.08 + 0.03) + 2π × 0.01 ≈ 0.283 m.
                     // With C = 0 this reduces to the plain rectangle perimeter.
                     dTa = (2*(dRozm_A/10 - 2 * dRozm_C/10 + dRozm_B/10 - 2 * dRozm_C/10) + 2 * Math.PI * dRozm_C/10) * dCas * iPocet + iPocet * dPropal;
-                    dgvOperace["Txt_Tac", r].Value = dTa.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = dTa.ToString(sFormat);
                     dBrousitCas = (2 * (dRozm_A/10 - 2 * dRozm_C/10 + dRozm_B / 10 - 2 * dRozm_C/10) + 2 * Math.PI * dRozm_C/10) * dBrousitCas * iPocet;
                     dgvOperace["txt_Brouseni", r].Value = dBrousitCas.ToString(sFormat);
                 }
@@ -531,7 +530,7 @@ namespace Paleni
                 {
                     // tac  =(Ta * (RozmA/10) + Propal)*pocet;
                     dTa = (dCas * (dRozm_A / 10) + dPropal) * iPocet;
-                    dgvOperace["Txt_Tac", r].Value = dTa.ToString(sFormat);
+                    dgvOperace["txt_Tac", r].Value = dTa.ToString(sFormat);
 
                     dBrousitCas = dBrousitCas * (dRozm_A / 10) * iPocet;
                     dgvOperace["txt_Brouseni", r].Value = dBrousitCas.ToString(sFormat);
@@ -558,7 +557,7 @@ namespace Paleni
 
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
-                string s = dgvOperace.Rows[i].Cells["txt_Tac"].Value.ToString();
+                string s = dgvOperace.Rows[i].Cells["txt_Tac"].FormattedValue.ToString();
                 if (tpv.fce.IsDouble(s))
                 {
                     dPaleni_a = dPaleni_a + double.Parse(s);
@@ -817,7 +816,7 @@ namespace Paleni
                     if (dgvOperace.Rows[row].Selected)
                     {
                         dgvOperace["txt_id_pocHor", row].Value = cboPocHor.SelectedValue;
-                        dgvOperace["txt_pocetHoraku", row].Value = cboPocHor.Text;
+                        dgvOperace["txt_PocetHoraku", row].Value = cboPocHor.Text;
                     }
                 }
             }else
@@ -841,13 +840,13 @@ namespace Paleni
                             if (dgvOperace.Rows[row].Selected)
                             {
                                 dgvOperace["txt_id_pocHor", row].Value = cboPocHor.SelectedValue;
-                                dgvOperace["txt_pocetHoraku", row].Value = cboPocHor.Text;
+                                dgvOperace["txt_PocetHoraku", row].Value = cboPocHor.Text;
                             }
                         }
                         if (result == DialogResult.Retry)
                         {
                             dgvOperace["txt_id_pocHor", row].Value = cboPocHor.SelectedValue;
-                            dgvOperace["txt_pocetHoraku", row].Value = cboPocHor.Text;
+                            dgvOperace["txt_PocetHoraku", row].Value = cboPocHor.Text;
                         }
                     }
                 }
@@ -1067,13 +1066,12 @@ namespace Paleni
                     for (int iRow = 0; iRow < dt.Rows.Count; iRow++)
                     {
                         dgvOperace.Rows.Add(1);
-                        for (int i = 0; i < dt.Columns.Count; i++)
+                        for (int i = dt.Columns.IndexOf("col1"); i < dt.Columns.Count; i++)
                         {
                             string s = dt.Rows[iRow][i].ToString();
-                            // Each stored cell has the form "columnName@value". Values without
-                            // '@', such as the repeated head columns, are skipped, and a value
-                            // that itself contains '@' splits into more than two parts and is not
-                            // restored.
+                            // Only the grid columns (col1 on) are read; each stored cell has the
+                            // form "columnName@value". A value that itself contains '@' splits
+                            // into more than two parts and is not restored.
                             int index = s.IndexOf('@');
                             if (index != -1)
                             {
