@@ -44,7 +44,7 @@ namespace tpv
             this.bt_potvEditace.RoundCorners = Corners.All;
             this.bt_potvEditace.Size = new System.Drawing.Size(200, 23);
             this.bt_potvEditace.TabIndex = 0;
-            this.bt_potvEditace.Text = "Editace    -    ukládat řádek při odchodu";
+            this.bt_potvEditace.Text = "Vybrané    -    jen vybrané řádky";
             this.bt_potvEditace.Click += new System.EventHandler((a, t) => {
                 this.DialogResult = System.Windows.Forms.DialogResult.Yes;
             });
@@ -60,7 +60,7 @@ namespace tpv
             this.bt_potvAktivite.RoundCorners = Corners.All;
             this.bt_potvAktivite.Size = new System.Drawing.Size(200, 23);
             this.bt_potvAktivite.TabIndex = 1;
-            this.bt_potvAktivite.Text = "Ostatní    -    pouze zavřít okno bez uložení";
+            this.bt_potvAktivite.Text = "Všechny    -    všechny řádky";
             this.bt_potvAktivite.Click += new System.EventHandler((a, t) => {
                 this.DialogResult = System.Windows.Forms.DialogResult.Retry;
             });
@@ -92,7 +92,7 @@ namespace tpv
             this.bt_zrusit.RoundCorners = Corners.All;
             this.bt_zrusit.Size = new System.Drawing.Size(200, 23);
             this.bt_zrusit.TabIndex = 2;
-            this.bt_zrusit.Text = "Zpět    -    pokračovat v editaci";
+            this.bt_zrusit.Text = "Zpět    -    nic neměnit";
             this.bt_zrusit.Click += new System.EventHandler((a, t) => this.Close());
             this.bt_zrusit.Leave += new System.EventHandler(this.but_custLeave);
             this.bt_zrusit.Enter += new System.EventHandler(this.but_custEnter);

@@ -16,8 +16,8 @@ namespace tpv
             InitializeComponent();
             this.Text = PopisOkna;
             lb_potvTitulek.Text = Otazka;
-            // When p is 0 the save choice (Yes) is disabled, leaving only closing without saving
-            // (Retry) or going back to editing (Cancel).
+            // p is the number of selected rows. When it is 0 the selected-rows choice (Yes) is
+            // disabled, leaving all rows (Retry) or going back (Cancel).
             if (p == 0)
             {
                 this.bt_potvEditace.Enabled = false;
