@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Paleni;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace TPV.Tests
 {
@@ -17,17 +16,16 @@ namespace TPV.Tests
 	{
 		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
 		readonly string puvodni;
-		readonly ITestOutputHelper o;
 		MainForm main;
 
-		public PaleniTests(ITestOutputHelper o)
+		public PaleniTests()
 		{
-			this.o = o;
 			Ui.FreshDb();
 			Ui.Sql("UPDATE tb_Paleni SET Cas_Pal = 1.0, Propal = 0.5 WHERE Id_ZpusobPaleni = 1 AND tl_Mat_Od = 0; UPDATE tb_CasTryskani SET CasTryskani = 2.0 WHERE id = 1");
 			puvodni = File.Exists(Nastaveni) ? File.ReadAllText(Nastaveni) : null;
 			new tpv.cXML().WriteValue("_845109186", "0.000000");
-			// a fresh machine: the run counter (every load and combo change counts) starts again
+			// as on a fresh machine: the run counter (each load and combo change counts; past 100 the
+			// Lite gates close) starts again
 			new Utility.ModifyRegistry.ModifyRegistry { SubKey = "_845106003" }.Write("_845105662", "0");
 		}
 
@@ -79,13 +77,6 @@ namespace TPV.Tests
 		static double Bunka(Form f, int r, string sloupec) => double.Parse(Mrizka(f)[sloupec, r].Value.ToString());
 
 		static double Soucet(Form f, string label) => double.Parse(Ui.Get<Label>(f, label).Text);
-
-		void Vypis(Form f)
-		{
-			var g = Mrizka(f);
-			foreach (DataGridViewRow r in g.Rows)
-				o.WriteLine(string.Join(" | ", r.Cells.Cast<DataGridViewCell>().Take(17).Select(c => g.Columns[c.ColumnIndex].Name + "=" + c.Value)) + " ERR " + r.ErrorText);
-		}
 
 		static void Klik(frmPaleni f, int sloupecOdKonce, int radek)
 		{
@@ -162,7 +153,6 @@ namespace TPV.Tests
 			Klik(f, 1, 0);
 			Assert.Equal(new[] { "Rozmer", "Rozmer", "Otvor" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["txt_id_Operace"].Value));
 			Assert.Equal(0.6 * 2 + 2.251327, Soucet(f, "lblPaleni"), 6);
-			Ui.Get<DataGridView>(f, "dgvOperace");
 			Ui.Call(f, "dgvOperace_MouseDown", g, new MouseEventArgs(MouseButtons.Left, 1, g.RowHeadersWidth + 5, g.GetRowDisplayRectangle(2, false).Top + 3, 0));
 			var cil = g.PointToScreen(new System.Drawing.Point(g.RowHeadersWidth + 5, g.GetRowDisplayRectangle(0, false).Top + 3));
 			Ui.Call(f, "dgvOperace_DragDrop", g, new DragEventArgs(new DataObject(g.Rows[2]), 0, cil.X, cil.Y, DragDropEffects.Move, DragDropEffects.Move));
