@@ -235,7 +235,7 @@ INSERT INTO tb_RezOst (id, RezTrubkyT, RezTrubkyS) VALUES (1, 0.4, 0.7);
 INSERT INTO tb_Zpusobsvarovani (Id, ZpusobSvarovani) VALUES (1, 'MAG (135)'), (2, 'Ruční obloukové (111)');
 -- Cas min per metre of weld, kg_m filler metal kg per metre
 INSERT INTO tb_Svar (ID, id_Zpusobsvarovani, TypSvaru, Cas, kg_m) VALUES
-  (1, 1, 'Koutový a3', 2.0, 0.09), (2, 1, 'Koutový a4', 3.0, 0.14), (3, 1, 'Koutový a5', 4.5, 0.22),
+  (1, 1, 'Koutový a3', 1.5, 0.3), (2, 1, 'Koutový a4', 3.0, 0.14), (3, 1, 'Koutový a5', 4.5, 0.22),
   (4, 2, 'Koutový a3', 4.0, 0.09), (5, 2, 'Koutový a4', 6.0, 0.14);
 INSERT INTO tb_SvarOst (id, SvarPlochy, SvarPredehrev, Kratky, Svisly) VALUES (1, 1.1, 1.2, 1.3, 1.5);
 -- FormatEn is a .NET numeric format; 011 preselects the third row

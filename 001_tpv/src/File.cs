@@ -249,7 +249,6 @@ namespace tpv
                 this.Select(index, subscripttext.Length);
                 this.SelectionCharOffset = customCharOffSet;
                 this.SelectionFont = subfont;
-                subfont.Dispose();
             }
         }
 
@@ -267,7 +266,6 @@ namespace tpv
                 // raises it by 3 here.
                 this.SelectionCharOffset = -customCharOffSet;
                 this.SelectionFont = subfont;
-                subfont.Dispose();
             }
         }
     }

@@ -32,8 +32,8 @@ namespace tpv
 		{
 			try
 			{
-				double.Parse(hodnota);
-				return true;
+				// Mono's cs-CZ culture has an empty NaN symbol, so there "" parses as NaN.
+				return !double.IsNaN(double.Parse(hodnota));
 			}
 			catch
 			{

@@ -285,41 +285,53 @@ namespace VypocetSvarovani
         }
         private void VypoctiCas(int r)
         {
-            double pre = 1.0;
-            // Check columns hold either a bool or its text. FormattedValue gives "True" or "False"
-            // for both, which bool.Parse accepts.
-            if (bool.Parse(dgvOperace["col_chkPredehrev", r].FormattedValue.ToString()))
-            { pre = predehrev; }
-            double pla = 1.0;
-            if (bool.Parse(dgvOperace["col_chkPlochy", r].FormattedValue.ToString()))
-            { pla = plochy; }
-            double krat = 1.0;
-            if (bool.Parse(dgvOperace["col_SvarKratky", r].FormattedValue.ToString()))
-            { krat = kratky; }
-            double sviz = 1.0;
-            if (bool.Parse(dgvOperace["col_Svisly", r].FormattedValue.ToString()))
-            { sviz = svisly; }
+            try
+            {
+                double pre = 1.0;
+                // Check columns hold either a bool or its text. FormattedValue gives "True" or "False"
+                // for both, which bool.Parse accepts.
+                if (bool.Parse(dgvOperace["col_chkPredehrev", r].FormattedValue.ToString()))
+                { pre = predehrev; }
+                double pla = 1.0;
+                if (bool.Parse(dgvOperace["col_chkPlochy", r].FormattedValue.ToString()))
+                { pla = plochy; }
+                double krat = 1.0;
+                if (bool.Parse(dgvOperace["col_SvarKratky", r].FormattedValue.ToString()))
+                { krat = kratky; }
+                double sviz = 1.0;
+                if (bool.Parse(dgvOperace["col_Svisly", r].FormattedValue.ToString()))
+                { sviz = svisly; }
 
-            AdoSQLite obj = new AdoSQLite();
-            obj.SetQuery = "SELECT [Cas], kg_m FROM [tb_Svar] WHERE [ID] = @id";
-            // col_idSvar must hold a tb_Svar ID. If the query returns no row, Rows[0] throws.
-            obj.AddParameters["@id"] = dgvOperace["col_idSvar", r].Value.ToString();
-            DataTable dt = obj.ReturnDataTable();
-            double delka = double.Parse(dgvOperace["col_DelkaS", r].FormattedValue.ToString());
-            // Example: a 2 m weld with a stored time of 1.5 per metre and only the preheat factor
-            // at 1.2 gives 2 × 1.5 × 1.2 / 1 = 3.6 in minutes, or 3.6 / 60 = 0.06 in hours.
-            // Factors whose box is unchecked stay at 1.0, so they drop out of the product.
-            double casSvaru = delka * double.Parse(dt.Rows[0]["cas"].ToString()) * pre * krat * sviz / cas;
-            dgvOperace["col_CasSvar", r].Value = string.Format("{0:" + sFormat + "}", casSvaru);
+                AdoSQLite obj = new AdoSQLite();
+                obj.SetQuery = "SELECT [Cas], kg_m FROM [tb_Svar] WHERE [ID] = @id";
+                // col_idSvar must hold a tb_Svar ID. If the query returns no row, Rows[0] throws and the
+                // catch below logs it.
+                obj.AddParameters["@id"] = dgvOperace["col_idSvar", r].Value.ToString();
+                DataTable dt = obj.ReturnDataTable();
+                double delka = double.Parse(dgvOperace["col_DelkaS", r].FormattedValue.ToString());
+                // Example: a 2 m weld with a stored time of 1.5 per metre and only the preheat factor
+                // at 1.2 gives 2 × 1.5 × 1.2 / 1 = 3.6 in minutes, or 3.6 / 60 = 0.06 in hours.
+                // Factors whose box is unchecked stay at 1.0, so they drop out of the product.
+                double casSvaru = delka * double.Parse(dt.Rows[0]["cas"].ToString()) * pre * krat * sviz / cas;
+                dgvOperace["col_CasSvar", r].Value = string.Format("{0:" + sFormat + "}", casSvaru);
 
-            // Wire use takes only the length and the flat-position factor. Preheat, short-weld and
-            // vertical factors and the time unit do not apply to it. Example: 2 m × 1.1 × 0.3 kg/m
-            // = 0.66 kg. An empty kg_m value gives 0 rather than a parse error.
-            string strsp = dt.Rows[0][1].ToString();
-            if (string.IsNullOrEmpty(strsp))
-            { casSvaru = 0; } else
-            { casSvaru = delka * pla * double.Parse(strsp); }
-            dgvOperace["col_SpDratu", r].Value = string.Format("{0:" + sFormat + "}", casSvaru);
+                // Wire use takes only the length and the flat-position factor. Preheat, short-weld and
+                // vertical factors and the time unit do not apply to it. Example: 2 m × 1.1 × 0.3 kg/m
+                // = 0.66 kg. An empty kg_m value gives 0 rather than a parse error.
+                string strsp = dt.Rows[0][1].ToString();
+                if (string.IsNullOrEmpty(strsp))
+                { casSvaru = 0; } else
+                { casSvaru = delka * pla * double.Parse(strsp); }
+                dgvOperace["col_SpDratu", r].Value = string.Format("{0:" + sFormat + "}", casSvaru);
+            }
+            catch (Exception ex)
+            {
+                // A bad row (no tb_Svar row, a length that is not a number) keeps no stale result,
+                // so the totals leave it out.
+                dgvOperace["col_CasSvar", r].Value = "";
+                dgvOperace["col_SpDratu", r].Value = "";
+                new ErrToLog(ex, true, "TPV výpočty");
+            }
         }
         private void rbMinuty_CheckedChanged(object sender, EventArgs e)
         {
@@ -396,9 +408,7 @@ namespace VypocetSvarovani
 
                 Parametry.Add("Způsob svařování:", cboZpusobSvar.Text);
                 Parametry.Add("Jednotka času:", rbMinuty.Checked ? "Min" : "Hod");
-                // The label says min, but the value follows the chosen unit. The unit is given in
-                // the line above.
-                Parametry.Add("Čas svařování tAC (min):", lblCasSvar.Text);
+                Parametry.Add("Čas svařování tAC (" + (rbMinuty.Checked ? "min" : "hod") + "):", lblCasSvar.Text);
                 Parametry.Add("Hmotnost sv. drátu (kg):", lblSpDratu.Text);
 
                 ExportToExcel obj = new ExportToExcel();

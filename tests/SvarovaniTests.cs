@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using tpv;
+using VypocetSvarovani;
+using Xunit;
+
+namespace TPV.Tests
+{
+	/// <summary>
+	/// Issue 9: welding (frmVypocetSvarovani2 as MainForm's buttonWelding opens it), rows entered through
+	/// frmZadaniSvarovani. The number format's settings node and default are hidden (fce.GetFormat), so each
+	/// test puts a plain format under that node in the settings file, as a user's settings would hold it,
+	/// and puts the file back afterwards.
+	/// </summary>
+	public class SvarovaniTests : IDisposable
+	{
+		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
+		readonly string puvodni;
+		readonly MainForm main;
+		readonly Form f;
+
+		public SvarovaniTests()
+		{
+			Ui.FreshDb();
+			puvodni = File.Exists(Nastaveni) ? File.ReadAllText(Nastaveni) : null;
+			new cXML().WriteValue("_845109186", "0.###");
+			main = Ui.Main();
+			f = Ui.OpenModule(main, "buttonWelding");
+		}
+
+		public void Dispose()
+		{
+			Ui.Close(main);
+			if (puvodni == null) File.Delete(Nastaveni); else File.WriteAllText(Nastaveni, puvodni);
+		}
+
+		DataGridView Grid => Ui.Get<DataGridView>(f, "dgvOperace");
+		string Bunka(string sloupec, int r = 0) => Grid[sloupec, r].FormattedValue.ToString();
+		string Soucty => Ui.Get<Label>(f, "lblCasSvar").Text + " " + Ui.Get<Label>(f, "lblSpDratu").Text;
+
+		/// <summary>Fills frmZadaniSvarovani as a user would and presses OK.</summary>
+		static Func<Form, bool> Zadej(string typ, string delka, bool predehrev = false, bool plochy = false, Action<frmZadaniSvarovani> vidim = null)
+		{
+			return d =>
+			{
+				var z = d as frmZadaniSvarovani;
+				if (z == null) return false;
+				vidim?.Invoke(z);
+				z.cboTypSvaru.SelectedIndex = z.cboTypSvaru.FindStringExact(typ);
+				z.txtDelka.Text = delka;
+				z.chkPredehrev.Checked = predehrev;
+				z.chkPlochy.Checked = plochy;
+				Ui.Click(z, "btnOK_Click");
+				return true;
+			};
+		}
+
+		void NovyRadek(string typ, string delka, bool predehrev = false, bool plochy = false)
+		{
+			Ui.Modal(() => Ui.Click(f, "bntNovyUkon_Click"), Zadej(typ, delka, predehrev, plochy));
+		}
+
+		/// <summary>Runs act and returns the texts of the message boxes it shows (Mono's MessageBoxForm keeps it in msgbox_text).</summary>
+		static List<string> Zpravy(Action act)
+		{
+			var texty = new List<string>();
+			Ui.Modal(act, d => { texty.Add(Ui.Get<string>(d, "msgbox_text")); return false; });
+			return texty;
+		}
+
+		void KlikNaSloupec(int odKonce, int r)
+		{
+			Ui.Call(f, "dgvOperace_CellContentClick", Grid, new DataGridViewCellEventArgs(Grid.Columns.Count - 1 - odKonce, r));
+		}
+
+		[Fact]
+		public void NewRowGivesTimeAndWireOfTheWorkedExample()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			Assert.Equal(new[] { "1", "Koutový a3", "2", "3,6", "0,6" },
+				new[] { "col_idSvar", "col_TypSvaru", "col_DelkaS", "col_CasSvar", "col_SpDratu" }.Select(c => Bunka(c)));
+			Assert.Equal("3,6 0,6", Soucty);
+		}
+
+		[Fact]
+		public void EditOpensTheDialogFilledFromTheRowAndRecalculates()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			string videno = null;
+			Ui.Modal(() => KlikNaSloupec(2, 0), Zadej("Koutový a3", "2", true, true,
+				z => videno = z.cboTypSvaru.Text + "|" + z.txtDelka.Text + "|" + z.chkPredehrev.Checked + "|" + z.chkPlochy.Checked));
+			Assert.Equal("Koutový a3|2|True|False", videno);
+			Assert.Single(Grid.Rows);
+			Assert.Equal("0,66", Bunka("col_SpDratu"));
+		}
+
+		[Fact]
+		public void CopyDeleteAndClearKeepTheTotals()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			NovyRadek("Koutový a4", "1");
+			Assert.Equal("6,6 0,74", Soucty);
+			Ui.Modal(() => KlikNaSloupec(1, 0));
+			Assert.Equal(new[] { "3,6", "3,6", "3" }, Enumerable.Range(0, 3).Select(r => Bunka("col_CasSvar", r)));
+			Assert.Equal("10,2 1,34", Soucty);
+			Ui.Modal(() => KlikNaSloupec(0, 2));
+			Assert.Equal("7,2 1,2", Soucty);
+			var seen = Ui.Modal(() => Ui.Click(f, "toolStripMenuItemVycistit_Click"), d => { d.DialogResult = DialogResult.Yes; return false; });
+			Assert.Single(seen);
+			Assert.Empty(Grid.Rows);
+			Assert.Equal("0 0", Soucty);
+		}
+
+		[Fact]
+		public void SwitchingToHoursRecalculatesRowsAndTotals()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true);
+			Assert.Equal("0,06", Bunka("col_CasSvar"));
+			Assert.Equal("Čas svařování (hod)", Grid.Columns["col_CasSvar"].HeaderText);
+			Assert.Equal("0,06 0,6", Soucty);
+			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbMinuty").Checked = true);
+			Assert.Equal("3,6 0,6", Soucty);
+		}
+
+		[Fact]
+		public void MethodChangesOnlyWhileTheGridIsEmpty()
+		{
+			var cbo = Ui.Get<ComboBox>(f, "cboZpusobSvar");
+			Ui.Modal(() => cbo.SelectedIndex = 1);
+			Assert.Equal(1, cbo.SelectedIndex);
+			NovyRadek("Koutový a4", "1");
+			Assert.Equal("5", Bunka("col_idSvar"));
+			Assert.Equal(new[] { "Metoda svařování lze měnit jen při prázdné mřížce!" }, Zpravy(() => cbo.SelectedIndex = 0));
+			Assert.Equal(1, cbo.SelectedIndex);
+		}
+
+		[Fact]
+		public void BadRowIsReportedWithoutCrashingAndLeftOutOfTheTotals()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			NovyRadek("Koutový a4", "1");
+			Ui.Sql("DELETE FROM tb_Svar WHERE ID = 1");
+			Assert.NotEmpty(Zpravy(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true));
+			Assert.Equal(new[] { "", "0,05" }, new[] { Bunka("col_CasSvar", 0), Bunka("col_CasSvar", 1) });
+			Assert.Equal("0,05 0,14", Soucty);
+		}
+
+		[Fact]
+		public void SaveWritesTheHeadAndOneGridLinePerRow()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			NovyRadek("Koutový a4", "1");
+			var texty = new List<string>();
+			Ui.Modal(() => Ui.Click(f, "toolStripMenuItem3_Click"), d =>
+			{
+				if (!(d is frmSave s)) { texty.Add(Ui.Get<string>(d, "msgbox_text")); return false; }
+				s.txtNazev.Text = "Rám";
+				Ui.Call(s, "Uloz", s, EventArgs.Empty);
+				return true;
+			});
+			Assert.Equal(new[] { "Uloženo pod číslem: 1" }, texty);
+			Assert.Equal("Svarovani|Rám|MAG (135)|True|6,6|0,74",
+				Ui.Sql("SELECT Typ||'|'||Nazev||'|'||H_Col1||'|'||H_Col2||'|'||H_Col3||'|'||H_Col4 FROM tb_SaveHead", true));
+			Assert.Equal("col_idSvar@1|col_DelkaS@2|col_chkPredehrev@True|col_CasSvar@3,6;col_idSvar@2|col_DelkaS@1|col_chkPredehrev@False|col_CasSvar@3",
+				Ui.Sql("SELECT group_concat(col1||'|'||col3||'|'||col6||'|'||col9, ';') FROM (SELECT * FROM tb_SaveGrid WHERE fk_Head = 1 ORDER BY rowid)", true));
+			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
+		}
+
+		[Fact]
+		public void SaveAsStopsAtFiveRecordsWithoutLicence()
+		{
+			NovyRadek("Koutový a3", "2");
+			for (int i = 0; i < 6; i++)
+				Ui.Modal(() => Ui.Click(f, "uložitJakoToolStripMenuItem_Click"), d =>
+				{
+					if (!(d is frmSave s)) return false;
+					s.txtNazev.Text = "Rám " + i;
+					Ui.Call(s, "Uloz", s, EventArgs.Empty);
+					return true;
+				});
+			Assert.Equal(5L, Ui.Sql("SELECT COUNT(*) FROM tb_SaveHead WHERE Typ = 'Svarovani'", true));
+		}
+
+		[Theory]
+		[InlineData("toolStripMenuItem4_Click")]
+		[InlineData("toolStripMenuItem5_Click")]
+		[InlineData("exportDoExceluToolStripMenuItem_Click")]
+		public void PrintPreviewAndExportStopAtTheLicenceGate(string handler)
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			var okna = new List<string>();
+			Ui.Modal(() => Ui.Click(f, handler), d => { okna.Add(d.GetType().Name); return false; });
+			Assert.Equal(new[] { "frmHlaska" }, okna);
+		}
+	}
+}
