@@ -71,6 +71,20 @@ namespace TPV.Tests
 			return texty;
 		}
 
+		/// <summary>Saves through the form's handler, answering frmSave with a name; returns the message box texts.</summary>
+		List<string> Uloz(string handler, string nazev)
+		{
+			var texty = new List<string>();
+			Ui.Modal(() => Ui.Click(f, handler), d =>
+			{
+				if (!(d is frmSave s)) { texty.Add(Ui.Get<string>(d, "msgbox_text")); return false; }
+				s.txtNazev.Text = nazev;
+				Ui.Call(s, "Uloz", s, EventArgs.Empty);
+				return true;
+			});
+			return texty;
+		}
+
 		void KlikNaSloupec(int odKonce, int r)
 		{
 			Ui.Call(f, "dgvOperace_CellContentClick", Grid, new DataGridViewCellEventArgs(Grid.Columns.Count - 1 - odKonce, r));
@@ -83,6 +97,26 @@ namespace TPV.Tests
 			Assert.Equal(new[] { "1", "Koutový a3", "2", "3,6", "0,6" },
 				new[] { "col_idSvar", "col_TypSvaru", "col_DelkaS", "col_CasSvar", "col_SpDratu" }.Select(c => Bunka(c)));
 			Assert.Equal("3,6 0,6", Soucty);
+		}
+
+		[Fact]
+		public void DialogRefusesALengthThatIsNoNumber()
+		{
+			var chyby = new List<string>();
+			Ui.Modal(() => Ui.Click(f, "bntNovyUkon_Click"), d =>
+			{
+				var z = d as frmZadaniSvarovani;
+				if (z == null) return false;
+				foreach (var delka in new[] { "", "abc", "0" })
+				{
+					z.txtDelka.Text = delka;
+					Ui.Click(z, "btnOK_Click");
+					chyby.Add(z.DialogResult + " " + Ui.Get<ErrorProvider>(z, "errorProvider1").GetError(z.txtDelka));
+				}
+				return false;
+			});
+			Assert.Equal(new[] { "None Zadejte délku svaru!", "None Zadaná hodnota není číslo!", "None Zadejte hodnotu větší než 0!" }, chyby);
+			Assert.Empty(Grid.Rows);
 		}
 
 		[Fact]
@@ -115,6 +149,17 @@ namespace TPV.Tests
 		}
 
 		[Fact]
+		public void DragMovesARowToTheDropPlace()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			NovyRadek("Koutový a4", "1");
+			typeof(frmVypocetSvarovani2).GetField("rowIndexFromMouseDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(f, 1);
+			var cil = Grid.PointToScreen(Grid.GetCellDisplayRectangle(1, 0, false).Location + new System.Drawing.Size(5, 5));
+			Ui.Modal(() => Ui.Call(f, "dgvOperace_DragDrop", Grid, new DragEventArgs(new DataObject(Grid.Rows[1]), 0, cil.X, cil.Y, DragDropEffects.Move, DragDropEffects.Move)));
+			Assert.Equal(new[] { "Koutový a4", "Koutový a3" }, Enumerable.Range(0, 2).Select(r => Bunka("col_TypSvaru", r)));
+		}
+
+		[Fact]
 		public void SwitchingToHoursRecalculatesRowsAndTotals()
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
@@ -144,9 +189,9 @@ namespace TPV.Tests
 			NovyRadek("Koutový a3", "2", predehrev: true);
 			NovyRadek("Koutový a4", "1");
 			Ui.Sql("DELETE FROM tb_Svar WHERE ID = 1");
-			Assert.NotEmpty(Zpravy(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true));
-			Assert.Equal(new[] { "", "0,05" }, new[] { Bunka("col_CasSvar", 0), Bunka("col_CasSvar", 1) });
-			Assert.Equal("0,05 0,14", Soucty);
+			Assert.Single(Zpravy(() => Ui.Click(f, "obnovitToolStripMenuItem_Click")));
+			Assert.Equal(new[] { "", "3" }, new[] { Bunka("col_CasSvar", 0), Bunka("col_CasSvar", 1) });
+			Assert.Equal("3 0,14", Soucty);
 		}
 
 		[Fact]
@@ -154,14 +199,7 @@ namespace TPV.Tests
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
 			NovyRadek("Koutový a4", "1");
-			var texty = new List<string>();
-			Ui.Modal(() => Ui.Click(f, "toolStripMenuItem3_Click"), d =>
-			{
-				if (!(d is frmSave s)) { texty.Add(Ui.Get<string>(d, "msgbox_text")); return false; }
-				s.txtNazev.Text = "Rám";
-				Ui.Call(s, "Uloz", s, EventArgs.Empty);
-				return true;
-			});
+			var texty = Uloz("toolStripMenuItem3_Click", "Rám");
 			Assert.Equal(new[] { "Uloženo pod číslem: 1" }, texty);
 			Assert.Equal("Svarovani|Rám|MAG (135)|True|6,6|0,74",
 				Ui.Sql("SELECT Typ||'|'||Nazev||'|'||H_Col1||'|'||H_Col2||'|'||H_Col3||'|'||H_Col4 FROM tb_SaveHead", true));
@@ -170,18 +208,36 @@ namespace TPV.Tests
 			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
 		}
 
+		[Fact(Skip = "Open lists the records through tpv.frmLoad, which branch i7 (issue 7) mends; drop this Skip once it is merged")]
+		public void OpenBringsBackASavedCalculation()
+		{
+			NovyRadek("Koutový a3", "2", predehrev: true);
+			NovyRadek("Koutový a4", "1");
+			Uloz("toolStripMenuItem3_Click", "Rám");
+			Ui.Modal(() => Ui.Click(f, "toolStripMenuItemVycistit_Click"), d => { d.DialogResult = DialogResult.Yes; return false; });
+			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true);
+			Ui.Modal(() => Ui.Click(f, "toolStripMenuItem2_Click"), d =>
+			{
+				if (!(d is frmLoad l)) return false;
+				var radek = l.dgvMrizka.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["dgv_Col_Id"].Value.ToString() == "1");
+				l.dgvMrizka.CurrentCell = radek.Cells["dgv_Col_Id"];
+				radek.Selected = true;
+				l.DialogResult = DialogResult.OK;
+				return true;
+			});
+			Assert.True(Ui.Get<RadioButton>(f, "rbMinuty").Checked);
+			Assert.Equal(new[] { "Koutový a3|2|True|3,6", "Koutový a4|1|False|3" }, Grid.Rows.Cast<DataGridViewRow>().Select(r =>
+				string.Join("|", new[] { "col_TypSvaru", "col_DelkaS", "col_chkPredehrev", "col_CasSvar" }.Select(c => Bunka(c, r.Index)))));
+			Assert.Equal("6,6 0,74", Soucty);
+			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
+		}
+
 		[Fact]
 		public void SaveAsStopsAtFiveRecordsWithoutLicence()
 		{
 			NovyRadek("Koutový a3", "2");
-			for (int i = 0; i < 6; i++)
-				Ui.Modal(() => Ui.Click(f, "uložitJakoToolStripMenuItem_Click"), d =>
-				{
-					if (!(d is frmSave s)) return false;
-					s.txtNazev.Text = "Rám " + i;
-					Ui.Call(s, "Uloz", s, EventArgs.Empty);
-					return true;
-				});
+			var texty = Enumerable.Range(0, 6).Select(i => Uloz("uložitJakoToolStripMenuItem_Click", "Rám " + i).Single()).ToList();
+			Assert.Equal("V Lite verzi je k dispozici jen 5 záznamů pro uložení", texty[5]);
 			Assert.Equal(5L, Ui.Sql("SELECT COUNT(*) FROM tb_SaveHead WHERE Typ = 'Svarovani'", true));
 		}
 
