@@ -128,23 +128,24 @@ CREATE TABLE TAB_SOUSTRUZNE_STROJE (ID INTEGER PRIMARY KEY, ST_NAZEV TEXT NOT NU
 CREATE TABLE TAB_SOUSTRUZENI_DELKA (ID INTEGER PRIMARY KEY);
 -- the two joined limit tables must have no ID column of their own (the joins use a bare ID)
 CREATE TABLE TAB_MATERIAL_OMEZENI (MAT_STROJ INTEGER NOT NULL, MAT_MATERIAL INTEGER NOT NULL,
-  MAT_ST_KOD REAL, MAT_CIN_KOREKCE REAL, PRIMARY KEY (MAT_STROJ, MAT_MATERIAL));
+  MAT_ST_KOD TEXT, MAT_CIN_KOREKCE REAL, PRIMARY KEY (MAT_STROJ, MAT_MATERIAL));
 CREATE TABLE TAB_SOUSTRUZENI_MAT_NAZEV (ID INTEGER PRIMARY KEY);
 CREATE TABLE TAB_NASTROJE_OMEZENI (NAS_STROJ INTEGER NOT NULL, NAS_MATERIAL INTEGER NOT NULL,
-  NAS_NAZEV REAL, NAS_POPIS REAL, NAS_HODNOTA REAL, PRIMARY KEY (NAS_STROJ, NAS_MATERIAL));
+  NAS_NAZEV TEXT, NAS_POPIS TEXT, NAS_HODNOTA REAL, PRIMARY KEY (NAS_STROJ, NAS_MATERIAL));
 CREATE TABLE TAB_NASTROJE_NA_STROJI (ID INTEGER PRIMARY KEY, NAS_N_STROJ INTEGER NOT NULL,
-  NAS_NAZEV REAL, NAS_POPIS REAL, NAS_HODNOTA REAL);
+  NAS_NAZEV TEXT, NAS_POPIS TEXT, NAS_HODNOTA REAL);
 CREATE TABLE TAB_EXCEL_SOUBORY (EX_NASTROJ INTEGER, EX_LIST TEXT, EX_READONLY INTEGER);
 -- positional INSERT of 7 values: exactly 7 columns in this order (names after the first are not in the code)
 CREATE TABLE konstrukce_reziny (konstrukce_id INTEGER PRIMARY KEY, rezna_rychlost_vnejsi REAL,
   rezna_rychlost_vnitrni REAL, pc TEXT, logon TEXT, win_user TEXT, created DATETIME);
-CREATE TABLE Hodnoty_drsnosti_posuv_triska (R_ID INTEGER PRIMARY KEY, Drsnost_Min REAL, Drsnost_Max REAL,
+-- outer records (Je_Vnitrni 0) are keyed by material, inner ones (1) by tool on machine
+CREATE TABLE Hodnoty_drsnosti_posuv_triska (R_ID INTEGER NOT NULL, Drsnost_Min REAL, Drsnost_Max REAL,
   Posuv_Min REAL, Posuv_Min_mm_ot REAL, Posuv_Max_mm_ot REAL, Triska_Min REAL, Triska_Max REAL,
-  Je_Vnitrni INTEGER, Pomer_D_L REAL, Pr_Nadzvik_tolerance REAL);
+  Je_Vnitrni INTEGER NOT NULL DEFAULT 0, Pomer_D_L REAL, Pr_Nadzvik_tolerance REAL, PRIMARY KEY (R_ID, Je_Vnitrni));
 CREATE TABLE T_SoustrOst (Id TEXT PRIMARY KEY, ntcenadan REAL, ntdph REAL, ntsuma REAL, nzcenabdj REAL,
   nzcenadan REAL, ndj REAL, ExpOstSum REAL, ExpOstQty REAL, nzdph REAL, nzsuma REAL,
   ExpDadinSuma REAL, ExpDadinKoef REAL, Expdadindan REAL, ExpDadinImput REAL,
-  csvejdatum DATETIME, csveji TEXT, sndatum TEXT, snuzivatel TEXT);
+  csvejdatum DATETIME, csveji TEXT, sndatum DATETIME, snuzivatel TEXT);
 
 -- ===== 001 editors: drilling =====
 CREATE TABLE Vrtani (BorderID INTEGER PRIMARY KEY, BVolume REAL, VP REAL, GLength REAL, PP REAL, PV REAL,
@@ -178,9 +179,11 @@ CREATE VIEW viewEvidenceFrez AS
   SELECT F.Id AS Id, E.Ef_IdCelek AS C_IdCelek, NULL AS C_Cislo, NULL AS C_Nazev, F.NazFrezy AS F_Nazev,
     NULL AS F_Prumer, NULL AS F_Delka, NULL AS F_Zuby, E.Ef_Pocet AS F_Pocet
   FROM Frezy F LEFT JOIN EvidenceFrez E ON E.Ef_IdFrezy = F.Id;
-CREATE TABLE tb_FREZA (ID INTEGER PRIMARY KEY, vyrobce INTEGER, naz_frezy TEXT, VypDle INTEGER NOT NULL DEFAULT 1,
-  rr_hrub REAL, rr_hlaz REAL, prebeh_hrub REAL, prebeh_hlaz REAL, typ_frezy INTEGER);
-CREATE TABLE tb_FREZA_VYROBCE (vyrobce_id INTEGER PRIMARY KEY, vyrobce_naz TEXT);
+-- frmFrezaEdit reads under these names the cutter that frmFrezaMain writes to Frezy
+CREATE VIEW tb_FREZA AS SELECT Id AS ID, NULL AS vyrobce, NazFrezy AS naz_frezy, vypoctyDle AS VypDle,
+  rrHrub AS rr_hrub, rrHlaz AS rr_hlaz, prebeh_Hrub AS prebeh_hrub, prebeh_Hlaz AS prebeh_hlaz, Id_TypFr AS typ_frezy
+  FROM Frezy;
+CREATE VIEW tb_FREZA_VYROBCE AS SELECT ID AS vyrobce_id, nazev AS vyrobce_naz FROM typ_fr;
 CREATE TABLE tb_FREZA_FZO (id INTEGER PRIMARY KEY, id_naz INTEGER NOT NULL, typ_hrubovani REAL,
   typ_odlehcovani INTEGER, konst1 REAL, konst2 REAL, konst3 REAL, konst4 REAL, konst5 REAL, konst6 REAL);
 CREATE TABLE tb_FREZA_FZO_PREHLED (id_my INTEGER);
@@ -279,4 +282,3 @@ INSERT INTO TAB_SOUSTRUZNE_STROJE (ID, ST_NAZEV) VALUES (1, 'Konfigurační stro
 INSERT INTO Profily (id, Nazev, Poradi) VALUES (1, 'Profily', 1);
 -- cutter types: IDs 1..n without gaps, index 1 is the face mill
 INSERT INTO typ_fr (ID, nazev) VALUES (1, 'Válcová fréza'), (2, 'Čelní fréza');
-INSERT INTO tb_FREZA_VYROBCE (vyrobce_id, vyrobce_naz) VALUES (1, 'Válcová fréza'), (2, 'Čelní fréza');

@@ -78,10 +78,12 @@ namespace tpv
                 AdoSQLite db = new AdoSQLite();
                 try
                 {
-                    // The delete and the insert use the same R_ID, so the id is kept. Both are
+                    // The delete and the insert use the same R_ID and Je_Vnitrni (outer records are
+                    // keyed by material, inner ones by tool), so the key is kept. Both are
                     // confirmed together after the insert, or rejected on any exception.
-                    db.SetQuery = "DELETE FROM Hodnoty_drsnosti_posuv_triska WHERE  R_ID = @ID";
+                    db.SetQuery = "DELETE FROM Hodnoty_drsnosti_posuv_triska WHERE  R_ID = @ID AND Je_Vnitrni = @Je_Vnitrni";
                     db.AddParameter("@ID", this.recordId);
+                    db.AddParameter("@Je_Vnitrni", this.isInner);
                     db.ExcecuteCommandTransaction();
                     db.SetQuery = "INSERT INTO Hodnoty_drsnosti_posuv_triska (R_ID, Drsnost_Min, Posuv_Min, Triska_Min, Je_Vnitrni) VALUES (@ID, @Drsnost_Min, @Posuv_Min, @Triska_Min, @Je_Vnitrni)";
                     db.AddParameter("@ID", this.recordId);

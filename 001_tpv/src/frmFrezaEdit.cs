@@ -75,9 +75,9 @@ namespace tpv
             txt_prebehHrub.Text = dt.Rows[0]["prebeh_hrub"].ToString();
             txt_PrebehHlaz.Text = dt.Rows[0]["prebeh_hlaz"].ToString();
 
-            // Selects the cbo_TypFr item whose vyrobce_id equals typ_frezy as a string. If nothing
-            // matches, the selection is left unchanged.
-            cbo_TypFr.SelectedValue = dt.Rows[0]["typ_frezy"].ToString();
+            // Selects the cbo_TypFr item whose vyrobce_id equals typ_frezy (the stored number; a
+            // string matches nothing under Mono). If nothing matches, the selection is left unchanged.
+            cbo_TypFr.SelectedValue = dt.Rows[0]["typ_frezy"];
         }
 
         private void LoadGridData()

@@ -350,18 +350,15 @@ namespace tpv
 
             int idF = int.Parse(dgv[colId.Name, indexRow].Value.ToString());
 
-            int idCelek = int.Parse(dgv[colC_IdCelek.Name, indexRow].FormattedValue.ToString());
-
             AdoSQLite data = new AdoSQLite();
 
-            data.SetQuery = "SELECT C_IdCelek FROM viewEvidenceFrez WHERE C_IdCelek = @id";
-            data.AddParameter("@id", idCelek);
+            data.SetQuery = "SELECT COUNT(C_IdCelek) FROM viewEvidenceFrez WHERE Id = @id";
+            data.AddParameter("@id", idF);
 
             int pocetVazbaCelek = data.ReturnIntOneValue();
 
-            // Deletion continues only when the returned value is greater than 1. Otherwise a
-            // warning is shown and nothing is deleted.
-            if (pocetVazbaCelek <= 1)
+            // A cutter still linked to a unit is not deleted: a warning is shown instead.
+            if (pocetVazbaCelek > 0)
             {
                 MessageBox.Show("Pokud přejete soubor odstranit, uvolněte vazbu na celek", "Pozor", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

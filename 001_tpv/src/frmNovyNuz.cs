@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace tpv
 {
     /// <summary>
-    /// Nový nůž na zvoleném stroji (TAB_NASTROJE_NA_STROJI). Sloupce NAS_NAZEV, NAS_POPIS a
-    /// NAS_HODNOTA drží drsnost, posuv a třísku, jak je čte úprava nože (frmDrsnotPosuvTriska).
+    /// Nový nůž na zvoleném stroji (TAB_NASTROJE_NA_STROJI): název, popis a omezení, jak je ukazuje
+    /// mřížka nástrojů na stroji. Drsnost, posuv a tříska nože se upravují zvlášť (frmDrsnotPosuvTriska).
     /// </summary>
     public class frmNovyNuz : Form
     {
@@ -38,13 +38,16 @@ namespace tpv
                 chyba = true;
             }
 
-            foreach (TextBox txt in new TextBox[] { txtDrsnost, txtPosuv, txtTriska })
+            if (txtNazev.Text.Trim().Length == 0)
             {
-                if (!fce.IsDouble(txt.Text))
-                {
-                    errorProvider1.SetError(txt, "Není číslo");
-                    chyba = true;
-                }
+                errorProvider1.SetError(txtNazev, "Zadejte název!");
+                chyba = true;
+            }
+
+            if (!fce.IsDouble(txtHodnota.Text))
+            {
+                errorProvider1.SetError(txtHodnota, "Není číslo");
+                chyba = true;
             }
 
             if (chyba) return;
@@ -55,9 +58,9 @@ namespace tpv
                 ado.SetQuery = @"INSERT INTO TAB_NASTROJE_NA_STROJI (NAS_N_STROJ, NAS_NAZEV, NAS_POPIS, NAS_HODNOTA)
                                 VALUES (@NAS_N_STROJ, @NAS_NAZEV, @NAS_POPIS, @NAS_HODNOTA)";
                 ado.AddParameter("@NAS_N_STROJ", cbxStroj.SelectedValue);
-                ado.AddParameterAsDouble("@NAS_NAZEV", txtDrsnost.Text);
-                ado.AddParameterAsDouble("@NAS_POPIS", txtPosuv.Text);
-                ado.AddParameterAsDouble("@NAS_HODNOTA", txtTriska.Text);
+                ado.AddParameter("@NAS_NAZEV", txtNazev.Text);
+                ado.AddParameter("@NAS_POPIS", txtPopis.Text);
+                ado.AddParameterAsDouble("@NAS_HODNOTA", txtHodnota.Text);
                 ado.ExecuteCommand();
 
                 DialogResult = DialogResult.OK;
@@ -89,12 +92,12 @@ namespace tpv
             this.mylblGradient1 = new MylblGradient();
             this.lblStroj = new Label();
             this.cbxStroj = new ComboBox();
-            this.lblDrsnost = new Label();
-            this.txtDrsnost = new TextBox();
-            this.lblPosuv = new Label();
-            this.txtPosuv = new TextBox();
-            this.lblTriska = new Label();
-            this.txtTriska = new TextBox();
+            this.lblNazev = new Label();
+            this.txtNazev = new TextBox();
+            this.lblPopis = new Label();
+            this.txtPopis = new TextBox();
+            this.lblHodnota = new Label();
+            this.txtHodnota = new TextBox();
             this.btnUlozit = new MyButton();
             this.btnStorno = new MyButton();
             this.errorProvider1 = new ErrorProvider(this.components);
@@ -134,59 +137,57 @@ namespace tpv
             this.cbxStroj.Size = new Size(180, 21);
             this.cbxStroj.TabIndex = 0;
             // 
-            // lblDrsnost
+            // lblNazev
             // 
-            this.lblDrsnost.AutoSize = true;
-            this.lblDrsnost.Location = new Point(17, 91);
-            this.lblDrsnost.Name = "lblDrsnost";
-            this.lblDrsnost.Size = new Size(41, 13);
-            this.lblDrsnost.TabIndex = 12;
-            this.lblDrsnost.Text = "Drsnost:";
+            this.lblNazev.AutoSize = true;
+            this.lblNazev.Location = new Point(17, 91);
+            this.lblNazev.Name = "lblNazev";
+            this.lblNazev.Size = new Size(41, 13);
+            this.lblNazev.TabIndex = 12;
+            this.lblNazev.Text = "Název:";
             // 
-            // txtDrsnost
+            // txtNazev
             // 
-            this.txtDrsnost.BorderStyle = BorderStyle.FixedSingle;
-            this.txtDrsnost.Location = new Point(90, 88);
-            this.txtDrsnost.Name = "txtDrsnost";
-            this.txtDrsnost.Size = new Size(180, 20);
-            this.txtDrsnost.TabIndex = 1;
-            this.txtDrsnost.TextAlign = HorizontalAlignment.Right;
+            this.txtNazev.BorderStyle = BorderStyle.FixedSingle;
+            this.txtNazev.Location = new Point(90, 88);
+            this.txtNazev.Name = "txtNazev";
+            this.txtNazev.Size = new Size(180, 20);
+            this.txtNazev.TabIndex = 1;
             // 
-            // lblPosuv
+            // lblPopis
             // 
-            this.lblPosuv.AutoSize = true;
-            this.lblPosuv.Location = new Point(17, 117);
-            this.lblPosuv.Name = "lblPosuv";
-            this.lblPosuv.Size = new Size(36, 13);
-            this.lblPosuv.TabIndex = 13;
-            this.lblPosuv.Text = "Posuv:";
+            this.lblPopis.AutoSize = true;
+            this.lblPopis.Location = new Point(17, 117);
+            this.lblPopis.Name = "lblPopis";
+            this.lblPopis.Size = new Size(36, 13);
+            this.lblPopis.TabIndex = 13;
+            this.lblPopis.Text = "Popis:";
             // 
-            // txtPosuv
+            // txtPopis
             // 
-            this.txtPosuv.BorderStyle = BorderStyle.FixedSingle;
-            this.txtPosuv.Location = new Point(90, 114);
-            this.txtPosuv.Name = "txtPosuv";
-            this.txtPosuv.Size = new Size(180, 20);
-            this.txtPosuv.TabIndex = 2;
-            this.txtPosuv.TextAlign = HorizontalAlignment.Right;
+            this.txtPopis.BorderStyle = BorderStyle.FixedSingle;
+            this.txtPopis.Location = new Point(90, 114);
+            this.txtPopis.Name = "txtPopis";
+            this.txtPopis.Size = new Size(180, 20);
+            this.txtPopis.TabIndex = 2;
             // 
-            // lblTriska
+            // lblHodnota
             // 
-            this.lblTriska.AutoSize = true;
-            this.lblTriska.Location = new Point(17, 143);
-            this.lblTriska.Name = "lblTriska";
-            this.lblTriska.Size = new Size(50, 13);
-            this.lblTriska.TabIndex = 14;
-            this.lblTriska.Text = "Tříska:";
+            this.lblHodnota.AutoSize = true;
+            this.lblHodnota.Location = new Point(17, 143);
+            this.lblHodnota.Name = "lblHodnota";
+            this.lblHodnota.Size = new Size(50, 13);
+            this.lblHodnota.TabIndex = 14;
+            this.lblHodnota.Text = "Omezení:";
             // 
-            // txtTriska
+            // txtHodnota
             // 
-            this.txtTriska.BorderStyle = BorderStyle.FixedSingle;
-            this.txtTriska.Location = new Point(90, 140);
-            this.txtTriska.Name = "txtTriska";
-            this.txtTriska.Size = new Size(180, 20);
-            this.txtTriska.TabIndex = 3;
-            this.txtTriska.TextAlign = HorizontalAlignment.Right;
+            this.txtHodnota.BorderStyle = BorderStyle.FixedSingle;
+            this.txtHodnota.Location = new Point(90, 140);
+            this.txtHodnota.Name = "txtHodnota";
+            this.txtHodnota.Size = new Size(180, 20);
+            this.txtHodnota.TabIndex = 3;
+            this.txtHodnota.TextAlign = HorizontalAlignment.Right;
             // 
             // btnUlozit
             // 
@@ -226,12 +227,12 @@ namespace tpv
             this.ClientSize = new Size(404, 176);
             this.Controls.Add(this.btnStorno);
             this.Controls.Add(this.btnUlozit);
-            this.Controls.Add(this.txtTriska);
-            this.Controls.Add(this.lblTriska);
-            this.Controls.Add(this.txtPosuv);
-            this.Controls.Add(this.lblPosuv);
-            this.Controls.Add(this.txtDrsnost);
-            this.Controls.Add(this.lblDrsnost);
+            this.Controls.Add(this.txtHodnota);
+            this.Controls.Add(this.lblHodnota);
+            this.Controls.Add(this.txtPopis);
+            this.Controls.Add(this.lblPopis);
+            this.Controls.Add(this.txtNazev);
+            this.Controls.Add(this.lblNazev);
             this.Controls.Add(this.cbxStroj);
             this.Controls.Add(this.lblStroj);
             this.Controls.Add(this.mylblGradient1);
@@ -252,12 +253,12 @@ namespace tpv
         private MylblGradient mylblGradient1;
         private Label lblStroj;
         private ComboBox cbxStroj;
-        private Label lblDrsnost;
-        private TextBox txtDrsnost;
-        private Label lblPosuv;
-        private TextBox txtPosuv;
-        private Label lblTriska;
-        private TextBox txtTriska;
+        private Label lblNazev;
+        private TextBox txtNazev;
+        private Label lblPopis;
+        private TextBox txtPopis;
+        private Label lblHodnota;
+        private TextBox txtHodnota;
         private MyButton btnUlozit;
         private MyButton btnStorno;
         private ErrorProvider errorProvider1;

@@ -958,7 +958,7 @@ namespace tpv
 
                     adoSQLite.AddParameter("@csvejdatum", DateTime.Now);
                     adoSQLite.AddParameter("@csveji", Environment.MachineName);
-                    adoSQLite.AddParameter("@sndatum", Environment.UserName);
+                    adoSQLite.AddParameter("@sndatum", DateTime.Now);
                     adoSQLite.AddParameter("@snuzivatel", App.LogonName);
                     adoSQLite.AddParameter("@Id", "DPV");
                     adoSQLite.ExcecuteCommandTransaction();
@@ -986,7 +986,7 @@ namespace tpv
 
                     adoSQLite.AddParameter("@csvejdatum", DateTime.Now);
                     adoSQLite.AddParameter("@csveji", Environment.MachineName);
-                    adoSQLite.AddParameter("@sndatum", Environment.UserName);
+                    adoSQLite.AddParameter("@sndatum", DateTime.Now);
                     adoSQLite.AddParameter("@snuzivatel", App.LogonName);
                     adoSQLite.AddParameter("@Id", "P");
                     adoSQLite.ExcecuteCommandTransaction();

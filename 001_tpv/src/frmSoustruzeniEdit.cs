@@ -726,10 +726,11 @@ namespace tpv
                 }
                 //naètení hodnot
                 int ID = int.Parse(dgvEditMaterial[dataGridViewTextBoxColumn1.Name, row].Value.ToString());
-                // Both cells must parse as numbers in the current culture. Otherwise the exception
-                // reaches the message box below and no dialog opens.
-                double value1 = double.Parse(dgvEditMaterial[dataGridViewTextBoxColumn2.Name, row].Value.ToString());
-                double value2 = double.Parse(dgvEditMaterial[dataGridViewTextBoxColumn3.Name, row].Value.ToString());
+                // Řezné rychlosti materiálu se čtou z tabulky, do které je dialog ukládá
+                // (konstrukce_reziny, sloupce 1 a 2); bez záznamu se nabídne 0.
+                double[] hodnoty = Hodnoty("SELECT * FROM konstrukce_reziny WHERE konstrukce_id = @ID", ID, false, 1, 2);
+                double value1 = hodnoty[0];
+                double value2 = hodnoty[1];
                 frmReznaRychlost frm = new frmReznaRychlost(ID, value1, value2);
                 frm.StartPosition = FormStartPosition.CenterParent;
                 DialogResult ret = frm.ShowDialog();
@@ -747,6 +748,25 @@ namespace tpv
                 MessageBox.Show(ex.Message);
             }
         }
+        const string DRSNOST = "SELECT Drsnost_Min, Posuv_Min, Triska_Min FROM Hodnoty_drsnosti_posuv_triska WHERE R_ID = @ID AND Je_Vnitrni = @Je_Vnitrni";
+
+        /// <summary>
+        /// hodnoty záznamu, který edituje dialog (sloupce dle indexu); bez záznamu nuly
+        /// </summary>
+        private double[] Hodnoty(string sql, int id, bool vnitrni, params int[] sloupce)
+        {
+            AdoSQLite conn = new AdoSQLite();
+            conn.SetQuery = sql;
+            conn.AddParameter("@ID", id);
+            conn.AddParameter("@Je_Vnitrni", vnitrni);
+            DataTable dt = conn.ReturnDataTable();
+            double[] hodnoty = new double[sloupce.Length];
+            for (int i = 0; i < sloupce.Length && dt.Rows.Count > 0; i++)
+            {
+                double.TryParse(dt.Rows[0][sloupce[i]].ToString(), out hodnoty[i]);
+            }
+            return hodnoty;
+        }
         /// <summary>
         /// úprava vybraného nástrojového omezení
         /// </summary>
@@ -763,12 +783,10 @@ namespace tpv
                 }
                 //naètení hodnot
                 int ID = int.Parse(dgvEditNastroje[idStranky1.Name, row].Value.ToString());
-                double value1 = double.Parse(dgvEditNastroje[nazevStranky2.Name, row].Value.ToString());
-                double value2 = double.Parse(dgvEditNastroje[popisStranky3.Name, row].Value.ToString());
-                double value3 = double.Parse(dgvEditNastroje[ExcelSoubor.Name, row].Value.ToString());
-                // The only difference from btnNastrojeEdit_Click_1 is this flag, which is false
-                // here and true there.
-                frmDrsnotPosuvTriska frm = new frmDrsnotPosuvTriska(ID,false, value1, value2, value3);
+                // Drsnost, posuv a tříska se čtou z tabulky dialogu; klíčem je materiál s
+                // Je_Vnitrni = 0 (nástroje na stroji mají Je_Vnitrni = 1).
+                double[] hodnoty = Hodnoty(DRSNOST, ID, false, 0, 1, 2);
+                frmDrsnotPosuvTriska frm = new frmDrsnotPosuvTriska(ID, false, hodnoty[0], hodnoty[1], hodnoty[2]);
                 frm.StartPosition = FormStartPosition.CenterParent;
                 DialogResult ret = frm.ShowDialog();
                 if (ret == DialogResult.OK)
@@ -799,10 +817,8 @@ namespace tpv
                 }
                 //naètení hodnot
                 int ID = int.Parse(dgvNastrojeNaStrojich[dataGridViewTextBoxColumn4.Name, row].Value.ToString());
-                double value1 = double.Parse(dgvNastrojeNaStrojich[dataGridViewTextBoxColumn5.Name, row].Value.ToString());
-                double value2 = double.Parse(dgvNastrojeNaStrojich[dataGridViewTextBoxColumn6.Name, row].Value.ToString());
-                double value3 = double.Parse(dgvNastrojeNaStrojich[dataGridViewTextBoxColumn7.Name, row].Value.ToString());
-                frmDrsnotPosuvTriska frm = new frmDrsnotPosuvTriska(ID,true, value1, value2, value3);
+                double[] hodnoty = Hodnoty(DRSNOST, ID, true, 0, 1, 2);
+                frmDrsnotPosuvTriska frm = new frmDrsnotPosuvTriska(ID, true, hodnoty[0], hodnoty[1], hodnoty[2]);
                 frm.StartPosition = FormStartPosition.CenterParent;
                 DialogResult ret = frm.ShowDialog();
                 if (ret == DialogResult.OK)

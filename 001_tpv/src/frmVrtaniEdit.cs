@@ -582,7 +582,7 @@ namespace tpv
                     asqlt.SetQuery = @"UPDATE Vrtani SET BVolume=@BVolume, VP=@VP, 
 GLength=@GLength, PP=@PP, PV=@PV, OverFlow=@OverFlow 
 WHERE BorderID=@BorderID;";
-                    asqlt.AddParameter("@BorderID", 1);
+                    asqlt.AddParameter("@BorderID", borda_id);
                     asqlt.AddParameterAsDouble("@BVolume", this.txtBVolume.Text);
                     asqlt.AddParameterAsDouble("@VP", this.txtVP.Text);
                     asqlt.AddParameterAsDouble("@GLength", this.txtGLength.Text);
@@ -600,7 +600,7 @@ WHERE BorderID=@BorderID;";
 R=@R, WidthBendPlane=@WidthBendPlane, 
 HighBendPlane=@HighBendPlane	, BendHeight=@BendHeight	, 
 Weight=@Weight	, Power=@Power	, LenOfScien=@LenOfScien WHERE BorderID=@BorderID;";
-                    asqlt.AddParameter("@BorderID", 1);
+                    asqlt.AddParameter("@BorderID", borda_id);
                     asqlt.AddParameterAsDouble("@Width", this.txtWidth.Text);
                     asqlt.AddParameterAsDouble("@Height", this.txtHeight.Text);
                     asqlt.AddParameterAsDouble("@R", this.txtR.Text);
@@ -649,7 +649,7 @@ Weight=@Weight	, Power=@Power	, LenOfScien=@LenOfScien WHERE BorderID=@BorderID;
                 AdoSQLite asqlt = new AdoSQLite();
                 asqlt.SetQuery = @"SELECT * FROM Vrtani;";
                 DataTable dtZalomenie = asqlt.ReturnDataTable();
-                Int32.Parse(dtZalomenie.Rows[0]["BorderID"].ToString());
+                borda_id = Int32.Parse(dtZalomenie.Rows[0]["BorderID"].ToString());
                 this.txtBVolume.Text = dtZalomenie.Rows[0]["BVolume"].ToString();
                 this.txtVP.Text = dtZalomenie.Rows[0]["VP"].ToString();
                 this.txtGLength.Text = dtZalomenie.Rows[0]["GLength"].ToString();

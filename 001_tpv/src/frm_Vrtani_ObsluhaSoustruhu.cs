@@ -144,11 +144,16 @@ namespace tpv
                         try
                         {
                             int id = int.Parse(this.dgwData["ID_Skup_art", rowIndex].FormattedValue.ToString());
+                            // The norm keeps its R_ID and its group, read before the delete.
+                            db.SetQuery = "SELECT ID_Skup_Art FROM Normy WHERE R_ID=@ID";
+                            db.AddParameter("@ID", id);
+                            int idSkupArt = db.ReturnIntOneValue();
                             db.SetQuery = "Delete From Normy WHERE R_ID=@ID";
                             db.AddParameter("@ID", id);
                             db.ExcecuteCommandTransaction();
-                            db.SetQuery = "INSERT INTO Normy (ID_Skup_art,Norma_Celkem,Datum_Editace,Pocitac_Editace, Uzivatel_Editace,Uzivatel_Vytvoril) VALUES (@ID,@Norma_Celkem,@Datum_editace,@Pocitac_Editace,@Uzivatel_Editace,@Uzivatel_Vytvoril)";
+                            db.SetQuery = "INSERT INTO Normy (R_ID,ID_Skup_art,Norma_Celkem,Datum_Editace,Pocitac_Editace, Uzivatel_Editace,Uzivatel_Vytvoril) VALUES (@ID,@ID_Skup_Art,@Norma_Celkem,@Datum_editace,@Pocitac_Editace,@Uzivatel_Editace,@Uzivatel_Vytvoril)";
                             db.AddParameter("@ID", id);
+                            db.AddParameter("@ID_Skup_Art", idSkupArt);
                             db.AddParameterAsDouble("@Norma_Celkem", result.Text);
                             db.AddParameter("@Datum_editace", DateTime.Now);
                             db.AddParameter("@Pocitac_Editace", Environment.MachineName);
@@ -230,7 +235,10 @@ namespace tpv
         private void LoadData()
         {
             AdoSQLite db = new AdoSQLite();
-            db.SetQuery = "SELECT N.R_ID, A.Cislo_artiklu, A.Nazev_artiklu, N.Norma_Celkem FROM Normy AS N , Skup_Art AS B, Artikly AS A WHERE N.ID_Skup_Art=B.R_ID AND B.ID_Skup_Poz=A.ID_Skup_poz AND A.ID_Mat_Plast_Cele=@ID_Art";
+            // No article is chosen anywhere in this form (@ID_Art has no source), so all articles
+            // are listed while ID_Art stays null.
+            db.SetQuery = "SELECT N.R_ID, A.Cislo_artiklu, A.Nazev_artiklu, N.Norma_Celkem FROM Normy AS N , Skup_Art AS B, Artikly AS A WHERE N.ID_Skup_Art=B.R_ID AND B.ID_Skup_Poz=A.ID_Skup_poz AND (@ID_Art IS NULL OR A.ID_Mat_Plast_Cele=@ID_Art)";
+            db.AddParameter("@ID_Art", DBNull.Value);
             this.dgwData.DataSource = db.ReturnDataTable();
         }
 
