@@ -266,7 +266,7 @@ namespace TPV.Tests
 			Ui.Modal(() => Ui.Click(f, "btnDel_Click"), Ano);
 			Vyber(g, 0);
 			Ui.Modal(() => Ui.Click(f, "btnDel_Click"), Ano);
-			Assert.Equal(2L, Ui.Sql("SELECT group_concat(Id) FROM Frezy"));
+			Assert.Equal("2", Ui.Sql("SELECT group_concat(Id) FROM Frezy"));
 			Assert.Equal(1, g.Rows.Count);
 		}
 

@@ -249,7 +249,7 @@ namespace tpv
                 this.Select(index, subscripttext.Length);
                 this.SelectionCharOffset = customCharOffSet;
                 this.SelectionFont = subfont;
-                subfont.Dispose();
+                // not disposed: Mono's RichTextBox keeps this font object and paints with it
             }
         }
 

@@ -158,25 +158,32 @@ namespace tpv
 
         /// <summary>
         /// Expects the query to return at least twelve rows in a fixed order, with the value in
-        /// column 0. Fewer rows throw an index exception here, since load has no catch.
+        /// column 0. A failed query or fewer rows are logged and leave the boxes empty.
         /// </summary>
         private void Form_Load(object sender, EventArgs e)
         {
-            AdoSQLite iQLite = new AdoSQLite();
-            iQLite.SetQuery = ac.de(845121222);
-            DataTable table = iQLite.ReturnDataTable();
-            this.txtJ203.Text = table.Rows[0][0].ToString();
-            this.txtJ204.Text = table.Rows[1][0].ToString();
-            this.txtJ205.Text = table.Rows[2][0].ToString();
-            this.txtJ206.Text = table.Rows[3][0].ToString();
-            this.txtJ207.Text = table.Rows[4][0].ToString();
-            this.txtJ208.Text = table.Rows[5][0].ToString();
-            this.txtJ209.Text = table.Rows[6][0].ToString();
-            this.txtJ210.Text = table.Rows[7][0].ToString();
-            this.txtJ211.Text = table.Rows[8][0].ToString();
-            this.txtJ212.Text = table.Rows[9][0].ToString();
-            this.txtJ213.Text = table.Rows[10][0].ToString();
-            this.txtJ214.Text = table.Rows[11][0].ToString();
+            try
+            {
+                AdoSQLite iQLite = new AdoSQLite();
+                iQLite.SetQuery = ac.de(845121222);
+                DataTable table = iQLite.ReturnDataTable();
+                this.txtJ203.Text = table.Rows[0][0].ToString();
+                this.txtJ204.Text = table.Rows[1][0].ToString();
+                this.txtJ205.Text = table.Rows[2][0].ToString();
+                this.txtJ206.Text = table.Rows[3][0].ToString();
+                this.txtJ207.Text = table.Rows[4][0].ToString();
+                this.txtJ208.Text = table.Rows[5][0].ToString();
+                this.txtJ209.Text = table.Rows[6][0].ToString();
+                this.txtJ210.Text = table.Rows[7][0].ToString();
+                this.txtJ211.Text = table.Rows[8][0].ToString();
+                this.txtJ212.Text = table.Rows[9][0].ToString();
+                this.txtJ213.Text = table.Rows[10][0].ToString();
+                this.txtJ214.Text = table.Rows[11][0].ToString();
+            }
+            catch (Exception exception1)
+            {
+                new ErrToLog(exception1, true, ac.de(845104319));
+            }
         }
 
         protected override void Dispose(bool disposing)

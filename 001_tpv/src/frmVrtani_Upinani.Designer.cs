@@ -226,9 +226,13 @@ namespace tpv
 
 		private void LoadData()
 		{
-			AdoSQLite ado = new AdoSQLite();
-			ado.SetQuery = ac.de(845124391);
-			this.dgv.DataSource = ado.ReturnDataTable();
+			try {
+				AdoSQLite ado = new AdoSQLite();
+				ado.SetQuery = ac.de(845124391);
+				this.dgv.DataSource = ado.ReturnDataTable();
+			} catch (Exception ex) {
+				new ErrToLog(ex, true, ac.de(845104319));
+			}
 		}
 
 		private void dgv_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
