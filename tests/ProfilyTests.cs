@@ -152,8 +152,9 @@ namespace TPV.Tests
 			{
 				if (!(d is tpv.frmObrob)) return false;
 				var dgv = Ui.Get<DataGridView>(d, "dgvObrob");
-				dgv.CurrentCell = dgv[1, 0];
-				dgv.Rows[0].Selected = true;
+				var r = dgv.Rows.Cast<DataGridViewRow>().First(x => x.Cells.Cast<DataGridViewCell>().Any(c => "11 523".Equals(c.Value)));
+				dgv.CurrentCell = r.Cells[1];
+				r.Selected = true;
 				Ui.Click(d, "btnOK_Click");
 				return true;
 			});

@@ -208,7 +208,7 @@ namespace TPV.Tests
 			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
 		}
 
-		[Fact(Skip = "Open lists the records through tpv.frmLoad, which branch i7 (issue 7) mends; drop this Skip once it is merged")]
+		[Fact]
 		public void OpenBringsBackASavedCalculation()
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
