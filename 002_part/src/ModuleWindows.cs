@@ -8,18 +8,8 @@ namespace VypoctyHmotnosti2
     {
         public frmVypocetHmotnosti2()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmVypocetHmotnosti2";
             this.Text = "Výpočet hmotnosti 2";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -30,18 +20,8 @@ namespace Stehovani
     {
         public frmStehovani()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmStehovani";
             this.Text = "Stehování";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -52,18 +32,8 @@ namespace Souradnice
     {
         public frmSouradnice()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmSouradnice";
             this.Text = "Souřadnice";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -74,18 +44,8 @@ namespace Soustruzeni
     {
         public frmSoustruzeni()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmSoustruzeni";
             this.Text = "Soustružení";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -96,18 +56,8 @@ namespace Vrtani
     {
         public frmVrtani()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmVrtani";
             this.Text = "Vrtání";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -118,18 +68,8 @@ namespace PrevodTvrdosti
     {
         public frmPrevodTvrdosti()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmPrevodTvrdosti";
             this.Text = "Převod tvrdosti";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -140,18 +80,8 @@ namespace OptDel
     {
         public frmOptDel()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmOptDel";
             this.Text = "Optimalizace dělení";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -162,18 +92,8 @@ namespace Frezovani
     {
         public frmFrezovani()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmFrezovani";
             this.Text = "Frézování";
-            this.ResumeLayout(false);
         }
     }
 }
@@ -184,62 +104,26 @@ namespace tpv
     {
         public frmNormativyTryskani()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmNormativyTryskani";
             this.Text = "Normativy tryskání";
-            this.ResumeLayout(false);
         }
     }
-}
 
-namespace tpv
-{
     public class frmFrezovaniOstEdit : Form
     {
         public frmFrezovaniOstEdit()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmFrezovaniOstEdit";
             this.Text = "Frézování - ostatní";
-            this.ResumeLayout(false);
         }
     }
-}
 
-namespace tpv
-{
     public class frmNormativySvarovani : Form
     {
         public frmNormativySvarovani()
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.SuspendLayout();
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(640, 420);
             this.Name = "frmNormativySvarovani";
             this.Text = "Normativy svařování";
-            this.ResumeLayout(false);
         }
     }
 }
