@@ -1,5 +1,5 @@
 -- Schema of the save database: Db_TPV/<fce.dbSaveName()> (file "_845109233", no extension).
--- Saved calculations of 007/008/010, the tolerance history of 009, and the tables frmLoad reads.
+-- Saved calculations of 007/008/010 (listed by frmLoad) and the tolerance history of 009.
 
 -- Typ is 'Paleni', 'Profily' or 'Svarovani'; a new head's Id is read back with MAX(id)
 CREATE TABLE tb_SaveHead (Id INTEGER PRIMARY KEY, Typ TEXT NOT NULL, Cis_Zak TEXT, Cis_Vykr TEXT, Nazev TEXT,
@@ -17,7 +17,3 @@ CREATE TABLE tb_ToleranceHistorie (Id INTEGER PRIMARY KEY, Rozmer REAL, TolPoleD
   HorMezRozD TEXT, HorMezRozH TEXT, DolMezRozD TEXT, DolMezRozH TEXT,
   Datum DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 
--- what the first-commit frmLoad queries and deletes
-CREATE TABLE IDE_EvCis_Tab (IdEvCis INTEGER PRIMARY KEY, Typ TEXT, Nazev TEXT, DatVyr DATETIME, NazKat TEXT,
-  Storno INTEGER, TypPol TEXT, NazVys TEXT, HutKod TEXT, Tloust REAL, Sirka REAL, Delka REAL, UserUpd TEXT);
-CREATE TABLE Cest_IDE_plochy (IdEvCis INTEGER);
