@@ -75,8 +75,18 @@ CREATE TABLE tb_Tol_VybrUloz (Id INTEGER PRIMARY KEY, Typ TEXT, Popis TEXT, dira
 CREATE TABLE pn_brusenie (id INTEGER PRIMARY KEY, tl_od REAL, tl_do REAL, cas REAL, d_2d DATETIME,
   user_2u TEXT, machine_2u TEXT, user_online_2u TEXT);
 CREATE TABLE pn_brusenie_zoznam (id INTEGER PRIMARY KEY, n_normativu INTEGER);
-CREATE TABLE modelp2 (id INTEGER PRIMARY KEY, nazov TEXT);
-CREATE TABLE pn_profil (id INTEGER PRIMARY KEY, data_1p INTEGER, cas_bp REAL, cas_dp REAL, cas_p REAL, cas_z REAL);
+-- frmNormativyObrobitelnostEdit writes NormativyObrobitelnost; its list reads it as pn_profil joined to modelp2
+CREATE TABLE NormativyObrobitelnost (Id_NormObrab INTEGER PRIMARY KEY, Vrstva TEXT, Koeficient_R REAL,
+  Koeficient_S REAL, Koeficient_Sv REAL, Koeficient_V REAL, Modified_Date DATETIME, Modified_HostName TEXT,
+  Modified_UserName TEXT, Modified_WindowsUserName TEXT);
+CREATE TABLE NormativyObrobitelnost_hist (id INTEGER PRIMARY KEY, Id_NormObrab INTEGER, Vrstva TEXT, Koeficient_R REAL,
+  Koeficient_S REAL, Koeficient_Sv REAL, Koeficient_V REAL, Modified_Date DATETIME, Modified_HostName TEXT,
+  Modified_UserName TEXT, Modified_WindowsUserName TEXT);
+CREATE VIEW modelp2 AS SELECT Id_NormObrab AS id, Vrstva AS nazov FROM NormativyObrobitelnost;
+CREATE VIEW pn_profil AS SELECT Id_NormObrab AS id, Id_NormObrab AS data_1p, Koeficient_R AS cas_bp,
+  Koeficient_S AS cas_dp, Koeficient_Sv AS cas_p, Koeficient_V AS cas_z FROM NormativyObrobitelnost;
+CREATE TRIGGER pn_profil_delete INSTEAD OF DELETE ON pn_profil
+  BEGIN DELETE FROM NormativyObrobitelnost WHERE Id_NormObrab = OLD.id; END;
 CREATE TABLE pn_profil_zoznam (id INTEGER PRIMARY KEY, n_normativu INTEGER);
 CREATE TABLE zpusob_paleni (id_zpusoby_paleni INTEGER PRIMARY KEY, nazev_zpusobu_paleni TEXT NOT NULL,
   zaznam_vytvoril DATETIME, stanice_vytvoril TEXT, uzivatel_vytvoril TEXT, odstraneno INTEGER NOT NULL DEFAULT 0);
@@ -84,22 +94,39 @@ CREATE TABLE norm_pal (id_pal_norm INTEGER PRIMARY KEY, tlouska_mat_od REAL, tlo
   cas_paleni REAL, prubeh_paleni REAL, id_zpusoby_paleni INTEGER,
   zaznam_vytvoril DATETIME, stanice_vytvoril TEXT, uzivatel_vytvoril TEXT,
   zaznam_zmenil DATETIME, stanice_zmenil TEXT, uzivatel_zmenil TEXT, odstraneno INTEGER NOT NULL DEFAULT 0);
+-- frmNormativyPaleni lists the methods and norms that frmNormativyPaleniEdit writes (Pouziti is "from - to")
+CREATE VIEW NormativyPaleniZpusoby AS SELECT id_zpusoby_paleni AS Id_PaleniTermoelementu,
+  nazev_zpusobu_paleni AS Pouziti FROM zpusob_paleni WHERE odstraneno = 0;
+CREATE VIEW NormativyPaleni AS SELECT id_pal_norm AS Id_NormPaleni, id_zpusoby_paleni AS Id_PaleniTermoelementu,
+  tlouska_mat_od || ' - ' || tlouska_mat_do AS Pouziti, prubeh_paleni AS BrikaNedo, cas_paleni AS StrediciBritka,
+  cas_paleni AS CasPaleni, zaznam_vytvoril AS Modified_Date, stanice_vytvoril AS Modified_HostName,
+  uzivatel_vytvoril AS Modified_UserName, NULL AS Modified_WindowsUserName FROM norm_pal WHERE odstraneno = 0;
+CREATE TRIGGER NormativyPaleni_delete INSTEAD OF DELETE ON NormativyPaleni
+  BEGIN UPDATE norm_pal SET odstraneno = 1 WHERE id_pal_norm = OLD.Id_NormPaleni; END;
+CREATE TABLE NormativyPaleni_Hist (id INTEGER PRIMARY KEY, Id_PaleniTermoelementu INTEGER, Pouziti TEXT,
+  BrikaNedo REAL, StrediciBritka REAL, CasPaleni REAL, Modified_Date DATETIME, Modified_HostName TEXT,
+  Modified_UserName TEXT, Modified_WindowsUserName TEXT);
 CREATE TABLE pal_prod (id INTEGER PRIMARY KEY, id_pal_norm INTEGER, zaznam_zmenil DATETIME,
   stanice_zmenil TEXT, uzivatel_zmenil TEXT, odstraneno INTEGER NOT NULL DEFAULT 0);
 CREATE TABLE NORM_PILA (ID INTEGER PRIMARY KEY, Pila TEXT, Koeficient REAL, CasZapisu DATETIME,
   NazevPocitace TEXT, Uzivatel TEXT, Prihlaseni TEXT);
-CREATE TABLE NORM_PROPAL (ID INTEGER PRIMARY KEY, P REAL, Po REAL, Prurez NUMERIC, pruml REAL,
+-- the list shows the range Prurez ("from - to") and the flow pruml
+CREATE TABLE NORM_PROPAL (ID INTEGER PRIMARY KEY, P REAL, Po REAL,
+  Prurez TEXT GENERATED ALWAYS AS (P || ' - ' || Po) VIRTUAL, pruml REAL,
   CasZapisu DATETIME, NazevPocitace TEXT, Uzivatel TEXT, Prihlaseni TEXT);
 CREATE TABLE NORM_PROPALTABLE (id INTEGER PRIMARY KEY, IDPROPAL INTEGER);
 
 -- ===== 001 editors: torches, density, tack welding, company coefficients, profiles =====
--- Horaky: the list binds Id, its delete filters H_Id (one key under two names)
-CREATE TABLE Horaky (H_Id INTEGER PRIMARY KEY, Id INTEGER GENERATED ALWAYS AS (H_Id) VIRTUAL,
-  colMinuty INTEGER, colCena REAL);
 CREATE TABLE HoraryCeny (id INTEGER PRIMARY KEY, HC_IdHoraky INTEGER);
-CREATE TABLE TBL_DEF_RADY_KOQ_POCET_HORAKU (ID INTEGER, POCET_HORAKU INTEGER, KOQ REAL,
+CREATE TABLE TBL_DEF_RADY_KOQ_POCET_HORAKU (ID INTEGER PRIMARY KEY, POCET_HORAKU INTEGER, KOQ REAL,
   DATUM_IT DATETIME, PC_IT TEXT, USER_IT TEXT, USER TEXT);
-CREATE TABLE TBL_DEF_HUSTOTA_MATERIALU (ID INTEGER, MATERIAL TEXT, HUSTOTA REAL,
+-- frmHoraky lists what frmHorakyEdit writes: torch count as colMinuty, coefficient as colCena; it binds Id and
+-- deletes by H_Id
+CREATE VIEW Horaky AS SELECT ID AS Id, ID AS H_Id, POCET_HORAKU AS colMinuty, KOQ AS colCena
+  FROM TBL_DEF_RADY_KOQ_POCET_HORAKU;
+CREATE TRIGGER Horaky_delete INSTEAD OF DELETE ON Horaky
+  BEGIN DELETE FROM TBL_DEF_RADY_KOQ_POCET_HORAKU WHERE ID = OLD.H_Id; END;
+CREATE TABLE TBL_DEF_HUSTOTA_MATERIALU (ID INTEGER PRIMARY KEY, MATERIAL TEXT, HUSTOTA REAL,
   DATUM_IT DATETIME, PC_IT TEXT, USER_IT TEXT, USER TEXT);
 CREATE TABLE TBL_DEF_MATERIAL_VAZBA (id INTEGER PRIMARY KEY, ID_MATERIAL INTEGER);
 CREATE TABLE LG_K_Normativy_Stehovani_Zpusob (ID INTEGER PRIMARY KEY, Nazev TEXT NOT NULL,
@@ -119,9 +146,19 @@ CREATE TABLE Profily (id INTEGER PRIMARY KEY, IDProfily INTEGER GENERATED ALWAYS
   BezPoriciPolozky NUMERIC, BezPriloh NUMERIC, valid_from NUMERIC, valid_to NUMERIC,
   P_created DATETIME, PC_created TEXT, U_created TEXT, L_created TEXT);
 CREATE TABLE PridelProfily (id INTEGER PRIMARY KEY, IDProfily INTEGER);
-CREATE TABLE tyce_karoserie (id INTEGER PRIMARY KEY, id_profil INTEGER, nazev_profilu TEXT, oznaceni TEXT,
-  c1 REAL, c2 REAL, c3 NUMERIC, c4 NUMERIC, c5 REAL, c6 REAL, c7 REAL, c8 REAL, id_tyce INTEGER,
-  created DATETIME, PC_created TEXT, U_created TEXT, L_created TEXT);
+-- frmProfilyEdit writes its profiles as tyce_karoserie: they are the Profily rows of group id_profil (VisItem 1),
+-- its boxes c1..c8 in the list's column order
+CREATE VIEW tyce_karoserie AS SELECT id, IDPridelProfily AS id_profil, NULL AS nazev_profilu, Nazev AS oznaceni,
+  Polozky AS c1, PriloznychOpened AS c2, PolozkningOpened AS c3, BezTonic AS c4, BezPoriciPolozky AS c5,
+  BezPriloh AS c6, valid_from AS c7, valid_to AS c8, IDPridelProfily AS id_tyce, P_created AS created,
+  PC_created, U_created, L_created FROM Profily WHERE VisItem IS NOT NULL;
+CREATE TRIGGER tyce_karoserie_insert INSTEAD OF INSERT ON tyce_karoserie
+  BEGIN INSERT INTO Profily (id, IDPridelProfily, Nazev, VisItem, Polozky, PriloznychOpened, PolozkningOpened,
+    BezTonic, BezPoriciPolozky, BezPriloh, valid_from, valid_to, P_created, PC_created, U_created, L_created)
+  VALUES (NEW.id, NEW.id_profil, NEW.oznaceni, 1, NEW.c1, NEW.c2, NEW.c3, NEW.c4, NEW.c5, NEW.c6, NEW.c7, NEW.c8,
+    NEW.created, NEW.PC_created, NEW.U_created, NEW.L_created); END;
+CREATE TRIGGER tyce_karoserie_delete INSTEAD OF DELETE ON tyce_karoserie
+  BEGIN DELETE FROM Profily WHERE id = OLD.id; END;
 
 -- ===== 001 editors: turning =====
 CREATE TABLE TAB_SOUSTRUZNE_STROJE (ID INTEGER PRIMARY KEY, ST_NAZEV TEXT NOT NULL);
@@ -275,6 +312,8 @@ INSERT INTO Vrtani (BorderID) VALUES (1);
 INSERT INTO VrtaniRozmer (BorderID) VALUES (1);
 -- ID 1 is the configuration machine that frmSoustruzeniEdit refuses to delete
 INSERT INTO TAB_SOUSTRUZNE_STROJE (ID, ST_NAZEV) VALUES (1, 'Konfigurační stroj');
+-- frmNormativyPaleni's Load needs one burning method in its combo (the methods of tb_ZpusobPaleni)
+INSERT INTO zpusob_paleni (id_zpusoby_paleni, nazev_zpusobu_paleni) VALUES (1, 'Kyslíkem'), (2, 'Plazmou'), (3, 'Laserem');
 -- frmProfily's Load needs one profile group in its combo
 INSERT INTO Profily (id, Nazev, Poradi) VALUES (1, 'Profily', 1);
 -- cutter types: IDs 1..n without gaps, index 1 is the face mill

@@ -247,7 +247,7 @@ namespace tpv
                 {
                     ado.SetQuery = "INSERT INTO TBL_DEF_RADY_KOQ_POCET_HORAKU (ID,POCET_HORAKU,KOQ,DATUM_IT,PC_IT,USER_IT,USER) " +
                                    "VALUES(@ID,@POCET,@KOQ,@DATUM,@PC,@USER_IT,@USER);";
-                    ado.AddParameter("@ID", this._id);
+                    ado.AddParameter("@ID", DBNull.Value);
                     ado.AddParameter("@POCET", this._numericPocet.Value.ToString());
                     ado.AddParameterAsDouble("@KOQ", this._koeficient.Text);
                     ado.AddParameter("@DATUM", DateTime.Now);

@@ -51,7 +51,7 @@ namespace tpv
             if (actionRow == -1)
                 return;
 
-            Int32 id = Int32.Parse(_values["Id", actionRow].Value.ToString());
+            Int32 id = Int32.Parse(_values["ID", actionRow].Value.ToString());
             String material = _values["MATERIAL", actionRow].Value.ToString();
             Double hustota = Double.Parse(_values["HUSTOTA", actionRow].Value.ToString());
 
@@ -89,8 +89,8 @@ namespace tpv
             if (actionRow == -1)
                 return;
 
-            Int32 id = Int32.Parse(_values["Id", actionRow].Value.ToString());
-            String material = _values["Material", actionRow].Value.ToString();
+            Int32 id = Int32.Parse(_values["ID", actionRow].Value.ToString());
+            String material = _values["MATERIAL", actionRow].Value.ToString();
 
             DialogResult dr = MessageBox.Show("Opravdu chcete smazat materiál " + material + "?", "Upozornění", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 

@@ -180,7 +180,7 @@ namespace tpv
                         {
                             ado.SetQuery = "INSERT INTO TBL_DEF_HUSTOTA_MATERIALU (ID,MATERIAL,HUSTOTA,DATUM_IT,PC_IT,USER_IT,USER) " +
                                            "VALUES (@ID,@MATERIAL,@HUSTOTA,@DATUM,@PC,@USER_IT,@USER);";
-                            ado.AddParameter("@ID", this.id);
+                            ado.AddParameter("@ID", DBNull.Value);
                             ado.AddParameter("@MATERIAL", this._material.Text);
                             ado.AddParameterAsDouble("@HUSTOTA", this._hustota.Text);
                             ado.AddParameter("@DATUM", DateTime.Now);

@@ -273,6 +273,7 @@ namespace tpv
 			// The insert fills the Ins audit columns with the time, machine and user names, not
 			// the Upd ones.
 			Ado.AddParameter( "DatIns",DateTime.Now );
+			Ado.AddParameter( "UserIns", tpv.App.LogonName );
 			Ado.AddParameter( "PCIns", System.Environment.MachineName );
 			Ado.AddParameter("UserNTIns", System.Environment.UserName );
 			Ado.AddParameter("UserWinIns", tpv.App.LogonName );

@@ -42,7 +42,7 @@ namespace tpv {
             if (row == -1) {
                 return;
             }
-            int n_normativu = int.Parse(dgDisplay["ID", row].Value.ToString());
+            int n_normativu = int.Parse(dgDisplay["id", row].Value.ToString());
             string tl = dgDisplay["Tl.obal v mm", row].Value.ToString();
             DialogResult res = MessageBox.Show(("Naozaj chcete zmazať záznam z databázy " + (tl + " ?")), "Overenie požiadavky", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if ((res != DialogResult.Yes)) {
@@ -73,7 +73,7 @@ namespace tpv {
                 if (row == -1) {
                     return;
                 }
-                int n_normativu = int.Parse(dgDisplay["ID", row].Value.ToString());
+                int n_normativu = int.Parse(dgDisplay["id", row].Value.ToString());
                 string tl = dgDisplay["Tl.obal v mm", row].Value.ToString();
                 double cas = double.Parse(dgDisplay["Čas v hod", row].Value.ToString());
                 // Expects exactly two parts, "from" and "to". The dot is swapped for a comma

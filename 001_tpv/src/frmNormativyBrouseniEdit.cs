@@ -69,7 +69,7 @@ namespace tpv {
                     // Each record is stamped with the current time, machine name, Windows user and
                     // application logon.
                     Funkcie.SetQuery = @"insert into pn_brusenie (tl_od, tl_do, cas, d_2d, user_2u, machine_2u, user_online_2u) 
-                    select   @tl_od,@tl_do,@cas,@d_now,@machine,@user_windows,@user_online";
+                    select   @tl_od,@tl_do,@cas,@d_now,@user_windows,@machine,@user_online";
                     Funkcie.AddParameterAsDouble("@tl_od", this.txtPhRangeFrom.Text);
                     Funkcie.AddParameterAsDouble("@tl_do", this.txtPhRangeTo.Text);
                     Funkcie.AddParameterAsDouble("@cas", this.txtNormaCas.Text);
@@ -96,7 +96,7 @@ namespace tpv {
                     Funkcie.AddParameter("@n_normativu", this.n_normativu);
                     Funkcie.ExcecuteCommandTransaction();
                     Funkcie.SetQuery = "insert into pn_brusenie (id, tl_od, tl_do, cas, d_2d, user_2u, machine_2u, user_online_2u) \n" +
-                        "                 select  @n_normativu,  @tl_od,@tl_do,@cas,@d_now,@machine,@user_windows,@user_online";
+                        "                 select  @n_normativu,  @tl_od,@tl_do,@cas,@d_now,@user_windows,@machine,@user_online";
                     Funkcie.AddParameter("@n_normativu", this.n_normativu);
                     Funkcie.AddParameterAsDouble("@tl_od", this.txtPhRangeFrom.Text);
                     Funkcie.AddParameterAsDouble("@tl_do", this.txtPhRangeTo.Text);

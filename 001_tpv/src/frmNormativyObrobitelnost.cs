@@ -47,7 +47,7 @@ namespace tpv {
             if ((row == -1)) {
                 return;
             }
-            int n_normativu = int.Parse(this.dgDisplay["ID", row].Value.ToString());
+            int n_normativu = int.Parse(this.dgDisplay["id", row].Value.ToString());
             string profil = this.dgDisplay["Profil", row].Value.ToString();
             DialogResult res = MessageBox.Show(("Naozaj chcete zmazať záznam z databázy " + (profil + " ?")), "Overenie požiadavky", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if ((res != DialogResult.Yes)) {
@@ -77,7 +77,7 @@ namespace tpv {
                 if ((row == -1)) {
                     return;
                 }
-                int n_normativu = int.Parse(this.dgDisplay["ID", row].Value.ToString());
+                int n_normativu = int.Parse(this.dgDisplay["id", row].Value.ToString());
                 string profil = this.dgDisplay["Profil", row].Value.ToString();
                 // Takes the displayed text, not the raw value, and converts a decimal point to a
                 // comma before passing the strings to the edit dialog.

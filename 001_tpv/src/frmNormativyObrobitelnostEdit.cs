@@ -243,7 +243,6 @@ namespace tpv
             // 
             this.btnUlozit.BackColor = System.Drawing.Color.Gainsboro;
             this.btnUlozit.CornerRadius = 3;
-            this.btnUlozit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnUlozit.Location = new System.Drawing.Point(359, 63);
             this.btnUlozit.Name = "btnUlozit";
             this.btnUlozit.RoundCorners = Corners.All;
@@ -276,7 +275,7 @@ namespace tpv
                 #region Přidání nového záznamu
                 try
                 {
-                    _da.SetQuery = "INSERT INTO Materialy.NormativyObrobitelnost " +
+                    _da.SetQuery = "INSERT INTO NormativyObrobitelnost " +
                                          "(Vrstva,Koeficient_R,Koeficient_S,Koeficient_Sv,Koeficient_V,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName) " +
                                     "Values (@Vrstva,@Koeficient_R,@Koeficient_S,@Koeficient_Sv,@Koeficient_V,@Modified_Date,@Modified_HostName,@Modified_UserName,@Modified_WindowsUserName)";
 
@@ -307,12 +306,12 @@ namespace tpv
                 #region Updatování záznamu
                 try
                 {
-                    _da.SetQuery = "INSERT INTO Materialy.NormativyObrobitelnost_hist(Id_NormObrab,Vrstva,Koeficient_R,Koeficient_S,Koeficient_Sv,Koeficient_V,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName) " +
-                            "SELECT Id_NormObrab,Vrstva,Koeficient_R,Koeficient_S,Koeficient_Sv,Koeficient_V,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName FROM Materialy.NormativyObrobitelnost WHERE Id_NormObrab=@Id_NormObrab";
+                    _da.SetQuery = "INSERT INTO NormativyObrobitelnost_hist(Id_NormObrab,Vrstva,Koeficient_R,Koeficient_S,Koeficient_Sv,Koeficient_V,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName) " +
+                            "SELECT Id_NormObrab,Vrstva,Koeficient_R,Koeficient_S,Koeficient_Sv,Koeficient_V,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName FROM NormativyObrobitelnost WHERE Id_NormObrab=@Id_NormObrab";
                     _da.AddParameter("@Id_NormObrab", m_RecordID);
                     _da.ExcecuteCommandTransaction();
 
-                    _da.SetQuery = "UPDATE Materialy.NormativyObrobitelnost " +
+                    _da.SetQuery = "UPDATE NormativyObrobitelnost " +
                                          "SET Vrstva=@Vrstva,Koeficient_R=@Koeficient_R,Koeficient_S=@Koeficient_S,Koeficient_Sv=@Koeficient_Sv,Koeficient_V=@Koeficient_V,Modified_Date=@Modified_Date,Modified_HostName=@Modified_HostName,Modified_UserName=@Modified_UserName,Modified_WindowsUserName=@Modified_WindowsUserName " +
                                          "Where Id_NormObrab=@Id_NormObrab";
                     _da.AddParameter("@Id_NormObrab", m_RecordID);
@@ -427,7 +426,7 @@ namespace tpv
         {
             AdoSQLite _da = new AdoSQLite();
             // Returns one entry per distinct pair of method id and usage text.
-            _da.SetQuery = "SELECT Id_PaleniTermoelementu,Pouziti FROM Materialy.NormativyPaleni GROUP BY Id_PaleniTermoelementu,Pouziti ORDER BY Materialy.NormativyPaleni.Id_PaleniTermoelementu";
+            _da.SetQuery = "SELECT Id_PaleniTermoelementu,Pouziti FROM NormativyPaleniZpusoby GROUP BY Id_PaleniTermoelementu,Pouziti ORDER BY NormativyPaleniZpusoby.Id_PaleniTermoelementu";
             System.Data.DataTable dt = _da.ReturnDataTable();
             cboZpusobPal.DataSource = dt;
             // Column 1 (Pouziti) is displayed. Column 0 (Id_PaleniTermoelementu) is the value that
@@ -443,7 +442,7 @@ namespace tpv
         private void PlneData()
         {
             AdoSQLite _da = new AdoSQLite();
-            _da.SetQuery = "SELECT Id_NormPaleni, Pouziti, BrikaNedo, StrediciBritka,CasPaleni FROM Materialy.NormativyPaleni WHERE Id_PaleniTermoelementu=@Id_PaleniTermoelementu";
+            _da.SetQuery = "SELECT Id_NormPaleni, Pouziti, BrikaNedo, StrediciBritka,CasPaleni FROM NormativyPaleni WHERE Id_PaleniTermoelementu=@Id_PaleniTermoelementu";
             _da.AddParameter("@Id_PaleniTermoelementu", cboZpusobPal.SelectedValue);
             dgNormativy.DataSource = _da.ReturnDataTable();
         }
@@ -613,13 +612,13 @@ namespace tpv
             AdoSQLite _da = new AdoSQLite();
             try
             {
-                _da.SetQuery = "INSERT INTO Materialy.NormativyPaleni_Hist(Id_PaleniTermoelementu,Pouziti,BrikaNedo, StrediciBritka,CasPaleni,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName) " +
+                _da.SetQuery = "INSERT INTO NormativyPaleni_Hist(Id_PaleniTermoelementu,Pouziti,BrikaNedo, StrediciBritka,CasPaleni,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName) " +
                                "SELECT Id_PaleniTermoelementu,Pouziti,BrikaNedo, StrediciBritka,CasPaleni,Modified_Date,Modified_HostName,Modified_UserName,Modified_WindowsUserName " +
-                               "FROM Materialy.NormativyPaleni WHERE Id_NormPaleni=@Id_NormObrab";
+                               "FROM NormativyPaleni WHERE Id_NormPaleni=@Id_NormObrab";
                 _da.AddParameter("@Id_NormObrab", _Id_NormPaleni);
                 _da.ExcecuteCommandTransaction();
 
-                _da.SetQuery = "DELETE FROM Materialy.NormativyPaleni WHERE Id_NormPaleni=@Id_NormObrab";
+                _da.SetQuery = "DELETE FROM NormativyPaleni WHERE Id_NormPaleni=@Id_NormObrab";
                 _da.AddParameter("@Id_NormObrab", _Id_NormPaleni);
                 _da.ExcecuteCommandTransaction();
                 _da.ConfirmTransaction();

@@ -88,8 +88,8 @@ namespace tpv
                     }
 
                     ado.SetQuery = @"INSERT INTO norm_pal (tlouska_mat_od,tlouska_mat_do,cas_paleni,prubeh_paleni,id_zpusoby_paleni, zaznam_vytvoril, stanice_vytvoril, uzivatel_vytvoril)VALUES(@tlouska_mat_od,@tlouska_mat_do,@cas_paleni,@prubeh_paleni,@id_zpusoby_paleni, @zaznam_vytvoril, @stanice_vytvoril, @uzivatel_vytvoril)";
-                    ado.AddParameter("tlouska_mat_od", txtTlMatOd.Text);
-                    ado.AddParameter("tlouska_mat_do", txtTlMatDo.Text);
+                    ado.AddParameterAsDouble("tlouska_mat_od", txtTlMatOd.Text);
+                    ado.AddParameterAsDouble("tlouska_mat_do", txtTlMatDo.Text);
                     ado.AddParameterAsDouble("cas_paleni", txtCasPal.Text);
                     ado.AddParameterAsDouble("prubeh_paleni", txtProPal.Text);
                     ado.AddParameter("id_zpusoby_paleni", id_ZP);
@@ -117,6 +117,9 @@ namespace tpv
                     ado.SetQuery = "" +
                            @"UPDATE norm_pal SET odstraneno = 1,zaznam_zmenil=@zaznam_zmenil, stanice_zmenil=@stanice_zmenil, uzivatel_zmenil=@uzivatel_zmenil WHERE id_pal_norm =@cislo";
                     ado.AddParameter("cislo", id_PalNorm);
+                    ado.AddParameter("zaznam_zmenil", DateTime.Now);
+                    ado.AddParameter("stanice_zmenil", Environment.MachineName);
+                    ado.AddParameter("uzivatel_zmenil", Environment.UserName);
                     ado.ExcecuteCommandTransaction();
 
                     ado.SetQuery = "" +
@@ -163,7 +166,7 @@ namespace tpv
             // In edit mode the method cannot be changed: the combo and its button are disabled.
             if (id_ZP !=-1)
             {
-                cboZpusobPal.SelectedValue = id_ZP;
+                cboZpusobPal.SelectedValue = (long)id_ZP;
                 cboZpusobPal.Enabled = false;
                 btnZpusobPalNorm.Enabled = false;
             }

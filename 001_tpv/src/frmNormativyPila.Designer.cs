@@ -116,7 +116,7 @@ namespace tpv
             this.btnNovy.RoundCorners = Corners.All;
             this.btnNovy.Size = new System.Drawing.Size(101, 23);
             this.btnNovy.TabIndex = 13;
-            this.btnNovy.Text = "Nový";
+            this.btnNovy.Text = "Smazat";
             this.btnNovy.Click += new System.EventHandler(delegate(System.Object o, System.EventArgs e)
 {
     int rc = fce.SelectedRow(dgvNormativyPali);
@@ -134,15 +134,9 @@ namespace tpv
     AdoSQLite ado = new tpv.AdoSQLite();
     try
     {
-        ado.SetQuery = "" + @"UPDATE norm_pal SET odstraneno = 1,zaznam_zmenil=@zaznam_zmenil, stanice_zmenil=@stanice_zmenil, uzivatel_zmenil=@uzivatel_zmenil 
-                             WHERE id_pal_norm = @cislo";
+        ado.SetQuery = "delete from NORM_PILA WHERE ID = @cislo;";
         ado.AddParameter("cislo", id_PalPr);
 
-        ado.ExcecuteCommandTransaction();
-        ado.SetQuery = "" +
-        @"UPDATE pal_prod SET odstraneno = 1,zaznam_zmenil=@zaznam_zmenil, stanice_zmenil=@stanice_zmenil, uzivatel_zmenil=@uzivatel_zmenil 
-                                   WHERE id_pal_NORM = @cislo";
-        ado.AddParameter("cislo", id_PalPr);
         ado.ExcecuteCommandTransaction();
         ado.ConfirmTransaction();
         naplnDat();
@@ -163,7 +157,7 @@ namespace tpv
             this.btnUpravit.RoundCorners = Corners.All;
             this.btnUpravit.Size = new System.Drawing.Size(101, 23);
             this.btnUpravit.TabIndex = 14;
-            this.btnUpravit.Text = "Smazat";
+            this.btnUpravit.Text = "Nový";
             this.btnUpravit.Click += new System.EventHandler(btnSmazat_Click);
             // 
             // btnSmazat
@@ -228,7 +222,7 @@ namespace tpv
         private void naplnDat()
         {
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = @"SELECT id_zpusoby_paleni AS id_pal_norm, nazev_zpusobu_paleni FROM zpusob_paleni WHERE odstraneno=0";
+            ado.SetQuery = @"SELECT ID AS id_pal_norm, Pila AS nazev_zpusobu_paleni, Koeficient AS cas_paleni FROM NORM_PILA";
             dgvNormativyPali.DataSource = ado.ReturnDataTable();
         }
 
@@ -242,7 +236,7 @@ namespace tpv
                     return;
                 }
                 int id_pal = int.Parse(dgvNormativyPali["id_pal_norm", rc].Value.ToString());
-                string nazevPal = dgvNormativyPali["nazevPal", rc].Value.ToString();
+                string nazevPal = dgvNormativyPali["nazev_zpusobu_paleni", rc].Value.ToString();
                 double doba = double.Parse(dgvNormativyPali["cas_paleni", rc].Value.ToString());
                 frmNormativyPilaEdit frmE = new frmNormativyPilaEdit(id_pal, nazevPal, doba);
                 frmE.StartPosition = FormStartPosition.CenterParent;

@@ -31,7 +31,7 @@ namespace tpv
             // reaches the edit handler through this same check.
             if (index == -1) return;
 
-            int id = int.Parse(this.dataGridView1["id", index].Value.ToString());
+            int id = int.Parse(this.dataGridView1["ID", index].Value.ToString());
 
             string Prurez = this.dataGridView1["Prurez", index].Value.ToString();
 
@@ -74,7 +74,7 @@ namespace tpv
                 int index = fce.SelectedRow(this.dataGridView1);
                 if (index == -1) return;
 
-                int id = int.Parse(this.dataGridView1["id", index].Value.ToString());
+                int id = int.Parse(this.dataGridView1["ID", index].Value.ToString());
 
                 string d = this.dataGridView1["Prurez", index].Value.ToString();
                 double Prurez = double.Parse(this.dataGridView1["pruml", index].Value.ToString());

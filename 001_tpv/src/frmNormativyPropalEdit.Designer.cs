@@ -172,9 +172,9 @@ namespace tpv
                 {
                     try
                     {
-                        Ado.SetQuery = "insert into NORM_PROPAL(P, Po, Prurez, CasZapisu, NazevPocitace,  Uzivatel, Prihlaseni) VALUES (@p , @po, @pru, @cas, @ncomp, @uzi, @pri);";
-                        Ado.AddParameter("@p", txtP.Text);
-                        Ado.AddParameter("@po", txtPo.Text);
+                        Ado.SetQuery = "insert into NORM_PROPAL(P, Po, pruml, CasZapisu, NazevPocitace,  Uzivatel, Prihlaseni) VALUES (@p , @po, @pru, @cas, @ncomp, @uzi, @pri);";
+                        Ado.AddParameterAsDouble("@p", txtP.Text);
+                        Ado.AddParameterAsDouble("@po", txtPo.Text);
                         Ado.AddParameterAsDouble("@pru", txtPrurez.Text);
                         Ado.AddParameter("@cas", DateTime.Now);
                         Ado.AddParameter("@ncomp", Environment.MachineName);
@@ -198,7 +198,7 @@ namespace tpv
                         Ado.AddParameter("@id", this.id);
                         Ado.ExcecuteCommandTransaction();
 
-                        Ado.SetQuery = "insert into NORM_PROPAL(ID, P, Po, Prurez, CasZapisu, NazevPocitace,  Uzivatel, Prihlaseni) VALUES (@id , @p , @po, @pru, @cas, @ncomp, @uzi, @pri);";
+                        Ado.SetQuery = "insert into NORM_PROPAL(ID, P, Po, pruml, CasZapisu, NazevPocitace,  Uzivatel, Prihlaseni) VALUES (@id , @p , @po, @pru, @cas, @ncomp, @uzi, @pri);";
                         Ado.AddParameter("@id", this.id);
                         Ado.AddParameterAsDouble("@p", txtP.Text);
                         Ado.AddParameterAsDouble("@po", txtPo.Text);

@@ -61,7 +61,7 @@ namespace tpv
             //pokud editace normativu stehovani, musi se podle ID zpusobu stehovani vybrat inf. v comboboxu - i blokovat kvuli FK
             if (this.zpusobId != -1)
             {
-                this.cboZpusobSteh.SelectedValue = this.zpusobId;
+                this.cboZpusobSteh.SelectedValue = (long)this.zpusobId;
                 this.cboZpusobSteh.Enabled = false;
                 this.btnNovy.Enabled = false;
             }
@@ -197,11 +197,11 @@ namespace tpv
             if (ir.ReturnCode == DialogResult.OK)
             {
                 AdoSQLite ado = new AdoSQLite();
-                ado.SetQuery = "SELECT Z.ID FROM LG_K_Normativy_Stehovani_Zpusob as Z WHERE Z.Nazev=@NAZEV;";
+                ado.SetQuery = "SELECT COUNT(*) FROM LG_K_Normativy_Stehovani_Zpusob as Z WHERE Z.Nazev=@NAZEV;";
                 ado.AddParameter("@NAZEV", ir.Text.Trim());
                 int count = ado.ReturnIntOneValue();
 
-                // Any ID above zero means a method with this trimmed name already exists.
+                // A count above zero means a method with this trimmed name already exists.
                 if (count > 0)
                 {
                     System.Windows.Forms.MessageBox.Show("Der gewählte Name der Lagerungsart ist schon vorhanden.", "Zpráva", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);

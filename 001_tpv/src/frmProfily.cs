@@ -60,7 +60,7 @@ namespace tpv
                 string valPra = dataGridView1["valid_to", radek].Value.ToString();
                 // Formular pro zmenu polozky
                 frmProfilyEdit f = new frmProfilyEdit(IDPrideluProfil, int.Parse(cboProfil.SelectedValue.ToString()),
-                Nazev, Polozky, PriloznychOpened, PolozkningOpened, BezTonic, BezPoriciPolozky, BezPriloh, valPra, valLev);
+                Nazev, Polozky, PriloznychOpened, PolozkningOpened, BezTonic, BezPoriciPolozky, BezPriloh, valLev, valPra);
                 f.StartPosition = FormStartPosition.CenterParent;
                 DialogResult vysl = f.ShowDialog();
                 if (vysl == DialogResult.OK)

@@ -419,7 +419,7 @@ namespace tpv
                         if (cboProfil.SelectedValue == null)
                         {
                             da.SetQuery = "insert into Profily (id,nazev,P_created,PC_created,U_created,L_created) values (null,@nazev,@created,@pc,@u,@l)";
-                            da.AddParameter("nazev", "Profil MIBETIA" + cboProfil.Text.Trim());
+                            da.AddParameter("nazev", cboProfil.Text.Trim());
                             da.AddParameter("c1", cboProfil.Text.Trim());
                             da.AddParameter("created", DateTime.Now);
                             da.AddParameter("pc", Environment.MachineName);
@@ -439,6 +439,7 @@ namespace tpv
 
 
                         da.SetQuery = "insert into tyce_karoserie (id_profil,nazev_profilu,oznaceni,c1,c2,c3,c4,c5,c6,c7,c8,id_tyce,created,PC_created,U_created,L_created) values (@id_profil,@nazev_profilu,@oznaceni,@c1,@c2,@c3,@c4,@c5,@c6,@c7,@c8,@id_tyce,@created,@pc,@u,@l)";
+                        da.AddParameter("id_profil", id_profil);
                         da.AddParameter("nazev_profilu", cboProfil.Text);
                         da.AddParameter("oznaceni", txtOznaceni.Text);
                         da.AddParameterAsDouble("c1", txtVelikostKruhu.Text);
@@ -473,6 +474,7 @@ namespace tpv
 
                         da.SetQuery = "insert into tyce_karoserie (id,id_Profil,nazev_profilu,oznaceni,c1,c2,c3,c4,c5,c6,c7,c8,created,PC_created,U_created,L_created,id_tyce) values (@id,@id_profil,@nazev_profilu,@oznaceni,@c1,@c2,@c3,@c4,@c5,@c6,@c7,@c8,@created,@pc,@u,@l,@id_tyce)";
                         da.AddParameter("id", id);
+                        da.AddParameter("id_profil", id_profil);
                         da.AddParameter("nazev_profilu", cboProfil.Text);
                         da.AddParameter("oznaceni", txtOznaceni.Text);
                         da.AddParameterAsDouble("c1", txtVelikostKruhu.Text);
@@ -551,7 +553,7 @@ namespace tpv
 
                 if (id_profil != -1)
                 {
-                    cboProfil.SelectedValue = id_profil;
+                    cboProfil.SelectedValue = (long)id_profil;
                     cboProfil.Enabled = false;
                     btnKopiepo.Enabled = false;
                     mylblGradient1.Text = "Přidat nový profil";

@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TPV.Tests
+{
+	/// <summary>Issue 11: the normative database editors of 001_tpv, driven through their list forms and dialogs.</summary>
+	public class EditorsATests : IDisposable
+	{
+		readonly List<Form> lists = new List<Form>();
+		public EditorsATests() { Ui.FreshDb(); }
+		public void Dispose() { foreach (var f in lists) { f.Close(); f.Dispose(); } }
+
+		// ---------- helpers: open a list, answer its dialogs, read and pick grid rows ----------
+
+		T Open<T>() where T : Form, new()
+		{
+			var f = new T();
+			lists.Add(f);
+			Ui.Modal(() => f.Show());
+			return f;
+		}
+
+		/// <summary>
+		/// Runs act; the first other window that opens is filled by fill (run from its own message loop), an input
+		/// box gets input and OK, a Yes/No message box gets Yes, any other message box is closed together with the
+		/// dialog. Returns the texts of the message boxes.
+		/// </summary>
+		static List<string> Run(Action act, Action<Form> fill = null, string input = null)
+		{
+			var msgs = new List<string>();
+			Form dialog = null;
+			Ui.Modal(act, f =>
+			{
+				if (f.GetType().Name == "MessageBoxForm")
+				{
+					msgs.Add(Ui.Get<string>(f, "msgbox_text"));
+					if (Ui.Get<MessageBoxButtons>(f, "msgbox_buttons") == MessageBoxButtons.YesNo) { f.DialogResult = DialogResult.Yes; return true; }
+					if (dialog != null) dialog.BeginInvoke(new Action(dialog.Close));
+					return false;
+				}
+				var box = f.Controls.OfType<TextBox>().FirstOrDefault();
+				if (f.GetType() == typeof(Form) && box != null)
+				{
+					box.Text = input;
+					f.BeginInvoke(new Action(() => f.Controls.OfType<Button>().First(b => b.Text == "&OK").PerformClick()));
+					return true;
+				}
+				if (dialog != null || fill == null) return false;
+				dialog = f;
+				f.BeginInvoke(new Action(() => fill(f)));
+				return true;
+			});
+			return msgs;
+		}
+
+		static T C<T>(object form, string name) => Ui.Get<T>(form, name);
+		static void Set(Form f, params string[] nameValue)
+		{
+			for (int i = 0; i < nameValue.Length; i += 2) C<TextBox>(f, nameValue[i]).Text = nameValue[i + 1];
+		}
+		static void Press(Form f, string button) => C<Button>(f, button).PerformClick();
+
+		static List<string> Column(DataGridView g, string col) =>
+			g.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[col].Value)).ToList();
+
+		/// <summary>Makes the row whose cell col shows value the selected row, as a click on it does.</summary>
+		static void Pick(DataGridView g, string col, string value)
+		{
+			var row = g.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[col].Value) == value);
+			g.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+		}
+
+		static object Sql(string sql) => Ui.Sql(sql);
+
+		// ---------- grinding ----------
+
+		[Fact]
+		public void BrouseniAddsEditsAndDeletesAGrindingNormAndStampsUserAndMachine()
+		{
+			var list = Open<tpv.frmNormativyBrouseni>();
+			var g = C<DataGridView>(list, "dgDisplay");
+			Assert.Empty(Run(() => Ui.Click(list, "BtnAddPeritemClick"), d =>
+			{
+				Set(d, "txtPhRangeFrom", "2,5", "txtPhRangeTo", "10", "txtNormaCas", "1,5");
+				Ui.Click(d, "BtnEditClick");
+			}));
+			Assert.Equal(new[] { "2.5 - 10.0" }, Column(g, "Tl.obal v mm"));
+			Assert.Equal(Environment.UserName + "|" + Environment.MachineName, Sql("select user_2u || '|' || machine_2u from pn_brusenie"));
+
+			Pick(g, "Tl.obal v mm", "2.5 - 10.0");
+			Assert.Empty(Run(() => Ui.Click(list, "BtnEditPeritemClick"), d => { Set(d, "txtNormaCas", "2,25"); Ui.Click(d, "BtnEditClick"); }));
+			Assert.Equal(2.25, g.Rows[0].Cells["Čas v hod"].Value);
+
+			Pick(g, "Tl.obal v mm", "2.5 - 10.0");
+			Run(() => Ui.Click(list, "BtnUpravitZoznamClick"));
+			Assert.Empty(Column(g, "id"));
+		}
+
+		// ---------- machinability ----------
+
+		[Fact]
+		public void ObrobitelnostListShowsWhatItsDialogAddsEditsAndDeletes()
+		{
+			var list = Open<tpv.frmNormativyObrobitelnost>();
+			var g = C<DataGridView>(list, "dgDisplay");
+			Assert.Empty(Run(() => Press(list, "btnAddPeritem"), d =>
+			{
+				Set(d, "txtObrobitelnost", "12b", "txtR", "1,5", "txtS", "2", "txtSV", "3", "txtV", "4");
+				Press(d, "btnUlozit");
+			}));
+			Assert.Equal(new[] { "12b" }, Column(g, "Profil"));
+
+			Pick(g, "Profil", "12b");
+			Assert.Empty(Run(() => Ui.Click(list, "BtnEditPeritemClick"), d => { Set(d, "txtR", "2,5"); Press(d, "btnUlozit"); }));
+			Assert.Equal(2.5, g.Rows[0].Cells["Bez prep. hod."].Value);
+			Assert.Equal(1.5, Sql("select Koeficient_R from NormativyObrobitelnost_hist"));
+
+			Pick(g, "Profil", "12b");
+			Run(() => Ui.Click(list, "BtnUpravitZoznamClick"));
+			Assert.Empty(Column(g, "id"));
+		}
+
+		[Fact]
+		public void ObrobitelnostDialogStaysOpenOnInvalidInput()
+		{
+			var d = new tpv.frmNormativyObrobitelnostEdit();
+			bool open = false;
+			Run(() => d.ShowDialog(), f =>
+			{
+				Set(f, "txtObrobitelnost", "");
+				Press(f, "btnUlozit");
+				open = f.DialogResult == DialogResult.None;
+				f.Close();
+			});
+			Assert.True(open);
+		}
+
+		// ---------- flame cutting ----------
+
+		[Fact]
+		public void PaleniListShowsWhatItsDialogAddsEditsAndDeletes()
+		{
+			var list = Open<tpv.frmNormativyPaleni>();
+			var g = C<DataGridView>(list, "dgNormativy");
+			Assert.Empty(Run(() => Press(list, "btnZmenit"), d =>
+			{
+				Press(d, "btnZpusobPalNorm");
+				Set(d, "txtTlMatOd", "2,5", "txtTlMatDo", "10", "txtCasPal", "1,5", "txtProPal", "0,5");
+				Press(d, "btnUlozit");
+			}, "Vodním paprskem"));
+			Assert.Equal("Vodním paprskem", C<ComboBox>(list, "cboZpusobPal").Text);
+			Assert.Equal(new[] { "2.5 - 10.0" }, Column(g, "Pouziti"));
+
+			Pick(g, "Pouziti", "2.5 - 10.0");
+			Assert.Empty(Run(() => Press(list, "btnPridat"), d => { Set(d, "txtTlMatDo", "12"); Press(d, "btnUlozit"); }));
+			Assert.Equal(new[] { "2.5 - 12.0" }, Column(g, "Pouziti"));
+			Assert.Equal(1.5, g.Rows[0].Cells["StrediciBritka"].Value);
+
+			Pick(g, "Pouziti", "2.5 - 12.0");
+			Assert.Empty(Run(() => Press(list, "btnSmazat")).Skip(1));
+			Assert.Empty(Column(g, "Pouziti"));
+			Assert.Equal(2L, Sql("select count(*) from norm_pal where odstraneno = 1 and id_zpusoby_paleni = " +
+				"(select id_zpusoby_paleni from zpusob_paleni where nazev_zpusobu_paleni = 'Vodním paprskem')"));
+		}
+
+		// ---------- saw ----------
+
+		static void PressText(Form f, string text) => f.Controls.OfType<Button>().Single(b => b.Text == text).PerformClick();
+
+		[Fact]
+		public void PilaListShowsWhatItsDialogAddsEditsAndDeletesUnderTheButtonsNamedSo()
+		{
+			var list = Open<tpv.frmNormativyPila>();
+			var g = C<DataGridView>(list, "dgvNormativyPali");
+			Assert.Empty(Run(() => PressText(list, "Nový"), d => { Set(d, "txtPila", "Pásová", "txtKoeficient", "1,2"); Ui.Click(d, "btnOk_Click"); }));
+			Assert.Empty(Run(() => PressText(list, "Nový"), d => { Set(d, "txtPila", "Kotoučová", "txtKoeficient", "0,6"); Ui.Click(d, "btnOk_Click"); }));
+			Assert.Equal(new[] { "Pásová", "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
+
+			Pick(g, "nazev_zpusobu_paleni", "Pásová");
+			Assert.Empty(Run(() => PressText(list, "Upravit"), d => { Set(d, "txtKoeficient", "1,25"); Ui.Click(d, "btnOk_Click"); }));
+			Assert.Equal(1.25, Sql("select Koeficient from NORM_PILA where Pila = 'Pásová'"));
+
+			Pick(g, "nazev_zpusobu_paleni", "Pásová");
+			Run(() => PressText(list, "Smazat"));
+			Assert.Equal(new[] { "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
+		}
+
+		// ---------- burn-off ----------
+
+		[Fact]
+		public void PropalListShowsTheRangeAndFlowItsDialogAddsEditsAndDeletes()
+		{
+			var list = Open<tpv.frmNormativyPropal>();
+			var g = C<DataGridView>(list, "dataGridView1");
+			Assert.Empty(Run(() => Ui.Click(list, "btnNew_Click"), d => { Set(d, "txtP", "2,5", "txtPo", "10", "txtPrurez", "3"); Press(d, "btnOk"); }));
+			Assert.Equal(new[] { "2.5 - 10.0" }, Column(g, "Prurez"));
+			Assert.Equal(new[] { "3" }, Column(g, "pruml"));
+
+			Pick(g, "Prurez", "2.5 - 10.0");
+			Assert.Empty(Run(() => Ui.Click(list, "btnEdit_Click"), d => { Set(d, "txtPrurez", "3,5"); Press(d, "btnOk"); }));
+			Assert.Equal(new[] { "3,5" }, Column(g, "pruml"));
+
+			Pick(g, "Prurez", "2.5 - 10.0");
+			Run(() => Ui.Click(list, "btnDelete_Click"));
+			Assert.Empty(Column(g, "Prurez"));
+		}
+
+		// ---------- torches ----------
+
+		[Fact]
+		public void HorakyListShowsWhatItsDialogAddsEditsAndDeletesEachNewRowUnderItsOwnId()
+		{
+			var list = Open<tpv.frmHoraky>();
+			var g = C<DataGridView>(list, "dgv");
+			foreach (var (count, koef) in new[] { (2, "0,5"), (3, "0,34") })
+				Assert.Empty(Run(() => Ui.Click(list, "btnNew_Click"), d =>
+				{
+					C<NumericUpDown>(d, "_numericPocet").Value = count;
+					Set(d, "_koeficient", koef);
+					Ui.Click(d, "_cmdSave_Click");
+				}));
+			Assert.Equal(new[] { "2", "3" }, Column(g, "colMinuty"));
+
+			Pick(g, "colMinuty", "2");
+			Assert.Empty(Run(() => Ui.Click(list, "btnEdit_Click"), d => { Set(d, "_koeficient", "0,55"); Ui.Click(d, "_cmdSave_Click"); }));
+			Assert.Equal(new[] { "0,55", "0,34" }, Column(g, "colCena"));
+
+			Pick(g, "colMinuty", "2");
+			Run(() => Ui.Click(list, "btnDel_Click"));
+			Assert.Equal(new[] { "3" }, Column(g, "colMinuty"));
+		}
+
+		// ---------- density ----------
+
+		[Fact]
+		public void HustotaAddsEditsAndDeletesAMaterialEachNewRowUnderItsOwnId()
+		{
+			var list = Open<tpv.frmHustota>();
+			var g = C<DataGridView>(list, "_values");
+			foreach (var (mat, ro) in new[] { ("Ocel", "7,85"), ("Hliník", "2,7") })
+				Assert.Empty(Run(() => Ui.Click(list, "_add_Click"), d => { Set(d, "_material", mat, "_hustota", ro); Press(d, "_cmdSave"); }));
+			Assert.Equal(new[] { "Ocel", "Hliník" }, Column(g, "MATERIAL"));
+
+			Pick(g, "MATERIAL", "Ocel");
+			Assert.Empty(Run(() => Ui.Click(list, "_edit_Click"), d => { Set(d, "_hustota", "7,9"); Press(d, "_cmdSave"); }));
+			Assert.Equal(new[] { "7,9", "2,7" }, Column(g, "HUSTOTA"));
+
+			Pick(g, "MATERIAL", "Ocel");
+			Run(() => Ui.Click(list, "delete_Click"));
+			Assert.Equal(new[] { "Hliník" }, Column(g, "MATERIAL"));
+		}
+	}
+}
