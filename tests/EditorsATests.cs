@@ -26,7 +26,7 @@ namespace TPV.Tests
 		/// <summary>
 		/// Runs act; the first other window that opens is filled by fill (run from its own message loop), an input
 		/// box gets input and OK, a Yes/No message box gets Yes, any other message box is closed together with the
-		/// dialog. Returns the texts of the message boxes.
+		/// dialog (so is the dialog when fill throws or leaves it open). Returns the texts of the message boxes.
 		/// </summary>
 		static List<string> Run(Action act, Action<Form> fill = null, string input = null)
 		{
@@ -50,7 +50,10 @@ namespace TPV.Tests
 				}
 				if (dialog != null || fill == null) return false;
 				dialog = f;
-				f.BeginInvoke(new Action(() => fill(f)));
+				f.BeginInvoke(new Action(() => {
+					try { fill(f); } catch { f.Close(); throw; }
+					if (f.DialogResult == DialogResult.None) f.BeginInvoke(new Action(f.Close));
+				}));
 				return true;
 			});
 			return msgs;
@@ -251,6 +254,103 @@ namespace TPV.Tests
 			Pick(g, "MATERIAL", "Ocel");
 			Run(() => Ui.Click(list, "delete_Click"));
 			Assert.Equal(new[] { "Hliník" }, Column(g, "MATERIAL"));
+		}
+
+		// ---------- profiles ----------
+
+		[Fact]
+		public void ProfilyListShowsWhatItsDialogAddsInANewGroupEditsAndDeletes()
+		{
+			var list = Open<tpv.frmProfily>();
+			var g = C<DataGridView>(list, "dataGridView1");
+			Assert.Empty(Run(() => Ui.Click(list, "BtnInsert_Click"), d =>
+			{
+				Press(d, "btnKopiepo");
+				Set(d, "txtOznaceni", "HEA 100", "txtVelikostKruhu", "1", "txtVhozKVelikostiVnejsi", "2", "txtUhelStredu", "3",
+					"txtOtevrenaLisnaSpojeMin", "10", "txtOtevrenaLisnaSpojeMax", "20");
+				Press(d, "btnNovy");
+			}, "HEA"));
+			Assert.Equal("HEA", C<ComboBox>(list, "cboProfil").Text);
+			Assert.Equal(new[] { "HEA 100" }, Column(g, "Nazev"));
+
+			string from = null;
+			Pick(g, "Nazev", "HEA 100");
+			Assert.Empty(Run(() => Ui.Click(list, "BtnZmen_Click"), d =>
+			{
+				from = C<TextBox>(d, "txtOtevrenaLisnaSpojeMin").Text;
+				Set(d, "txtOznaceni", "HEA 120");
+				Press(d, "btnNovy");
+			}));
+			Assert.Equal("10", from);
+			Assert.Equal(new[] { "HEA 120" }, Column(g, "Nazev"));
+			Assert.Equal("10|20", Sql("select valid_from || '|' || valid_to from Profily where Nazev = 'HEA 120'"));
+
+			Pick(g, "Nazev", "HEA 120");
+			Run(() => Ui.Click(list, "BtnDelete_Click"));
+			Assert.Empty(Column(g, "Nazev"));
+		}
+
+		// ---------- tacking ----------
+
+		[Fact]
+		public void StehovaniDialogAddsANormUnderANewMethodRefusesTheNameTwiceAndEditsTheNorm()
+		{
+			Assert.Empty(Run(() => new tpv.frmNormativyStehovaniEdit().ShowDialog(), d =>
+			{
+				Ui.Click(d, "btnNovy_Click");
+				Set(d, "txtHmotnost", "100", "txtCasNaKus", "5");
+				Ui.Click(d, "btnOk_Click");
+			}, "Ruční"));
+			long zpusob = (long)Sql("select ID from LG_K_Normativy_Stehovani_Zpusob where Nazev = 'Ruční'");
+			long id = (long)Sql("select ID from LG_K_Normativy_Stehovani where ID_Zpusob = " + zpusob + " and Cas = 5");
+
+			var again = Run(() => new tpv.frmNormativyStehovaniEdit().ShowDialog(), d => { Ui.Click(d, "btnNovy_Click"); d.Close(); }, "Ruční");
+			Assert.Single(again);
+
+			Assert.Empty(Run(() => new tpv.frmNormativyStehovaniEdit((int)id, (int)zpusob, 100, 5).ShowDialog(), d =>
+			{
+				Set(d, "txtCasNaKus", "6");
+				Ui.Click(d, "btnOk_Click");
+			}));
+			Assert.Equal(6.0, Sql("select Cas from LG_K_Normativy_Stehovani where ID = " + id + " and ID_Zpusob = " + zpusob));
+		}
+
+		// ---------- single-row settings: tacking coefficients, company coefficients ----------
+
+		[Theory]
+		[InlineData(typeof(tpv.frmNormativyStehovaniKoef), "btnUlozit_Click", "txtHmotnostni0", "txtHmotnostni0TrideNad1000", "txtHmotnostni1TrideNad1000", "txtOstatni")]
+		[InlineData(typeof(tpv.frmKoefSvar), "MyButtonUpdate_Click", "textBox1", "textBox2", "textBox3", "textBox4")]
+		public void SettingsDialogSavesItsRowAndShowsItNextTime(Type form, string save, params string[] boxes)
+		{
+			var values = new[] { "1,1", "1,2", "1,3", "1,4" };
+			Assert.Single(Run(() => ((Form)Activator.CreateInstance(form)).ShowDialog(), d =>
+			{
+				for (int i = 0; i < 4; i++) Set(d, boxes[i], values[i]);
+				Ui.Click(d, save);
+			}));
+			var shown = new string[4];
+			Run(() => ((Form)Activator.CreateInstance(form)).ShowDialog(), d =>
+			{
+				for (int i = 0; i < 4; i++) shown[i] = C<TextBox>(d, boxes[i]).Text;
+				d.Close();
+			});
+			Assert.Equal(values, shown);
+		}
+
+		// ---------- slitting, cutting, tacking list, tube coefficients: all their SQL is hidden ----------
+
+		[Theory]
+		[InlineData(typeof(tpv.frmNormativyProrez))]
+		[InlineData(typeof(tpv.frmNormativyRezani))]
+		[InlineData(typeof(tpv.frmNormativyStehovani))]
+		[InlineData(typeof(tpv.frmTrubkyKoefRezani))]
+		public void HiddenSqlFormOpensAndReportsItsFailedQuery(Type form)
+		{
+			var f = (Form)Activator.CreateInstance(form);
+			bool shown = false;
+			var e = Assert.Throws<AggregateException>(() => Ui.Modal(() => f.ShowDialog(), x => { shown = x == f; return false; }));
+			Assert.True(shown);
+			Assert.All(e.InnerExceptions, x => Assert.Matches("near \"_8451\\d+\": syntax error", x.Message));
 		}
 	}
 }
