@@ -6,7 +6,7 @@ using System.Drawing;
 namespace tpv
 {
     /// <summary>
-    /// Price list of minutes and prices, read from the Horaky table.
+    /// Torch counts and their coefficients, read from the Horaky view of the table frmHorakyEdit writes.
     /// </summary>
     public class frmHoraky : Form
     {
