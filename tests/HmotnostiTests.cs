@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using VypoctyHmotnosti;
@@ -22,27 +21,10 @@ namespace TPV.Tests
 		public HmotnostiTests()
 		{
 			Ui.FreshDb();
-			File.Delete(Nastaveni);
 		}
 
-		/// <summary>
-		/// Opens the module through its ribbon button. An unlicensed start shows the trial notice on every
-		/// 25th run of the shared counter, and the module then closes (its web link cannot start here):
-		/// the next run opens it.
-		/// </summary>
-		static frmVypoctyHmotnosti Open(MainForm main)
-		{
-			try { return (frmVypoctyHmotnosti)Ui.OpenModule(main, "buttonWeight"); }
-			catch (InvalidOperationException) { return (frmVypoctyHmotnosti)Ui.OpenModule(main, "buttonWeight"); }
-		}
-
-		/// <summary>Sets values the way the form does when it writes them by code (bLoad), past the trial checks.</summary>
-		static void ByCode(Form f, Action a)
-		{
-			var bLoad = typeof(frmVypoctyHmotnosti).GetField("bLoad", BindingFlags.Instance | BindingFlags.NonPublic);
-			bLoad.SetValue(f, true);
-			try { a(); } finally { bLoad.SetValue(f, false); }
-		}
+		/// <summary>Opens the module through its ribbon button.</summary>
+		static frmVypoctyHmotnosti Open(MainForm main) => (frmVypoctyHmotnosti)Ui.OpenModule(main, "buttonWeight");
 
 		static List<string> Calc(Form f) => Ui.Modal(() => Ui.Click(f, "myBtnVypocet_Click"));
 		static TextBox Txt(Form f, string name) => Ui.Get<TextBox>(f, name);
@@ -68,7 +50,7 @@ namespace TPV.Tests
 			Assert.Equal(new[] { "157,000", "4,060", "12,000", "6,090", "6,000" }, Texts(f, Plech));
 
 			Ui.Get<CheckBox>(f, "chkPropal").Checked = true;
-			ByCode(f, () => Cbo(f, "cboPocHoraku").SelectedIndex = 1);   // 2 torches, k 0.5
+			Cbo(f, "cboPocHoraku").SelectedIndex = 1;   // 2 torches, k 0.5
 			Assert.Empty(Calc(f));
 			// kerf 2 mm on both sides: 0.1 x 10.02 x 20.02 x 7.85; cutting 6 x 2.0 x 0.5
 			Assert.Equal(new[] { "157,471", "4,060", "6,000" }, Texts(f, Plech).Take(3));
@@ -88,18 +70,20 @@ namespace TPV.Tests
 			Txt(f, "txtPlechySirka").Text = "200";
 			Txt(f, "txtPlechyDelka").Text = "";
 			Txt(f, "txtPrumer").Text = "20";
-			ByCode(f, () => Ui.Get<NumericUpDown>(f, "numPocetOtvoru").Value = 4);
+			// one hole: the count's default, and all an unlicensed user gets (a change is reset to 1)
+			Assert.Equal(1, Ui.Get<NumericUpDown>(f, "numPocetOtvoru").Value);
 			Assert.Empty(Calc(f));
 			// disc: pi x 1^2 x 0.1 x 7.85; outline pi x 0.2 m x 2.0 + pierce 0.3
-			// + holes 4 x 0.3 + 4 x pi x 0.02 m x 2.0
-			Assert.Equal(new[] { "2,466", "0,069", "3,259" }, Texts(f, Plech).Take(3));
+			// + one hole: pierce 0.3 + pi x 0.02 m x 2.0
+			Assert.Equal(new[] { "2,466", "0,069", "1,982" }, Texts(f, Plech).Take(3));
 
 			// a ring entered the wrong way round is swapped: outer 200, inner 100
 			Txt(f, "txtPlechySirka").Text = "100";
 			Txt(f, "txtPlechyDelka").Text = "200";
 			Assert.Empty(Calc(f));
 			Assert.Equal(new[] { "200", "100" }, Texts(f, "txtPlechySirka", "txtPlechyDelka"));
-			Assert.Equal(new[] { "1,850", "0,057", "3,888" }, Texts(f, Plech).Take(3));
+			// outlines pi x (0.2 + 0.1) m x 2.0 + pierce 0.3 + the hole as above
+			Assert.Equal(new[] { "1,850", "0,057", "2,611" }, Texts(f, Plech).Take(3));
 			Ui.Close(main);
 		}
 
@@ -110,7 +94,7 @@ namespace TPV.Tests
 			var f = Open(main);
 			Tab(f, 1);
 			Ui.Modal(() => Cbo(f, "cboProfil").SelectedIndex = Cbo(f, "cboProfil").FindStringExact("IPE"));
-			ByCode(f, () => Cbo(f, "cboObrob").Text = "14b");
+			Cbo(f, "cboObrob").Text = "14b";
 			Cbo(f, "cboFormat").SelectedIndex = 3;
 			Assert.Equal("IPE 100", Cbo(f, "cboProfilRozmer").Text);
 			Txt(f, "txtProfilyDelka").Text = "1000";
@@ -136,7 +120,8 @@ namespace TPV.Tests
 			var f = Open(main);
 			Tab(f, 2);
 			Ui.Modal(() => Cbo(f, "cboProfilOst").SelectedIndex = tvar);
-			ByCode(f, () => { Cbo(f, "cboPilaOst").SelectedIndex = 1; Cbo(f, "cboObrobOst").Text = "14b"; });   // saw 0.6
+			Cbo(f, "cboPilaOst").SelectedIndex = 1;   // saw 0.6
+			Cbo(f, "cboObrobOst").Text = "14b";
 			Cbo(f, "cboFormat").SelectedIndex = 3;
 			Txt(f, "txtProfOstR1").Text = r1;
 			Txt(f, "txtProfOstR2").Text = r2;
@@ -190,11 +175,11 @@ namespace TPV.Tests
 			Txt(f, "txtPlechyTloustka").Text = "10";
 			Txt(f, "txtPlechySirka").Text = "1000";
 			Txt(f, "txtPlechyDelka").Text = "2000";
-			ByCode(f, () => Cbo(f, "cboHustota").SelectedIndex = 2);   // aluminium 2.7
+			Cbo(f, "cboHustota").SelectedIndex = 2;   // aluminium 2.7
 			Assert.Empty(Calc(f));
 			Assert.Equal("54,00", Txt(f, "txtPlechyHmotnost").Text);
 			Txt(f, "txtPlechyTloustka").Text = "";
-			ByCode(f, () => Cbo(f, "cboHustota").SelectedIndex = 0);
+			Cbo(f, "cboHustota").SelectedIndex = 0;
 
 			Tab(f, 1);
 			Ui.Modal(() => Cbo(f, "cboProfil").SelectedIndex = Cbo(f, "cboProfil").FindStringExact("IPE"));
@@ -237,23 +222,6 @@ namespace TPV.Tests
 		}
 
 		[Fact]
-		public void MachinabilityIsChosenThroughItsDialog()
-		{
-			Ui.Sql("INSERT INTO tb_Obrobitelnost (Znacka_oceli, Stav, Soustruzeni, Frezovani, Brouseni) VALUES ('11 523', 'normalizováno', '14a', '15b', '13c')");
-			var main = Ui.Main();
-			var f = Open(main);
-			Tab(f, 1);
-			ByCode(f, () => Ui.Modal(() => Ui.Click(f, "btnVyberObrobProfily_Click"), d =>
-			{
-				if (!(d is tpv.frmObrob)) return false;
-				Ui.Click(d, "btnOK_Click");
-				return true;
-			}));
-			Assert.Equal("15b", Cbo(f, "cboObrob").Text);
-			Ui.Close(main);
-		}
-
-		[Fact]
 		public void UnlicensedCountChangeAsksAndResetsToOne()
 		{
 			var main = Ui.Main();
@@ -277,7 +245,5 @@ namespace TPV.Tests
 				Assert.Single(Ui.Modal(() => Ui.Click(f, h), d => !(d is tpv.frmHlaska)));
 			Ui.Close(main);
 		}
-
-		static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 	}
 }

@@ -8,21 +8,13 @@ using Xunit;
 namespace TPV.Tests
 {
 	/// <summary>The main window's ribbon, orb, quick-access and dialog jobs, from TPV.exe's start.</summary>
-	public class MainFormTests : IDisposable
+	public class MainFormTests
 	{
-		static readonly string Settings = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
-
 		public MainFormTests()
 		{
 			Ui.FreshDb();
-			File.Delete(Settings);
 			// The update check reads its address from the settings; point it at nothing on this machine.
 			UpdateAddress(new Uri(Path.Combine(Path.GetTempPath(), "tpv-no-such-version.xml")).AbsoluteUri);
-		}
-
-		public void Dispose()
-		{
-			File.Delete(Settings);
 		}
 
 		static void UpdateAddress(string url) => new tpv.cXML().WriteValue("/Nastaveni/UpdateCheckAddress", url);

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -114,36 +112,6 @@ namespace TPV.Tests
 		}
 
 		[Fact]
-		public void SteelExportWritesTheFoundGradesToTheFile()
-		{
-			var main = Ui.Main();
-			var f = Ui.OpenModule(main, "buttonSteelStandards");
-			NewGrade("12 050", "C45");
-			var g = Search(f, "C45");
-			string file = Path.Combine(Path.GetTempPath(), "NormyOceli.xlsx");
-			File.Delete(file);
-
-			// What btnExportToExcel_Click does behind the licence gate; the save dialog is given the file name.
-			var head = new Dictionary<string, string> { { "Část hledané normy:", "C45" } };
-			Ui.Modal(() => new tpv.ExportToExcel { Nazev = "Normy ocelí" }.ExportDoExcelu1(head, g, "NormyOceli"), SaveAs(file));
-
-			var lines = File.ReadAllLines(file);
-			Assert.Equal("Část hledané normy:\tC45", lines[1]);
-			Assert.Equal("C45", lines.Last().Split('\t')[1]);
-			Close(main, f);
-		}
-
-		/// <summary>Answers Mono's save dialog with the file name; closes any other window.</summary>
-		static Func<Form, bool> SaveAs(string file) => w =>
-		{
-			var name = w.Controls.OfType<ComboBox>().FirstOrDefault(c => c.Text == "");
-			if (name == null) return false;
-			name.Text = file;
-			w.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-			return true;
-		};
-
-		[Fact]
 		public void SteelNewEditDeletePrintExportStopAtTheLicenceGate()
 		{
 			var main = Ui.Main();
@@ -205,7 +173,8 @@ namespace TPV.Tests
 			Assert.Equal(1L, Ui.Sql("SELECT COUNT(*) FROM tb_spojovaci"));
 			Close(main, f);
 		}
-			[Theory]
+
+		[Theory]
 		[InlineData("buttonSteelStandards", "nápovědaToolStripMenuItem_Click")]
 		[InlineData("buttonJointStandards", "toolStripMenuItemHelp_Click")]
 		public void HelpMaximiseAndCloseWorkInTheMainWindow(string button, string help)

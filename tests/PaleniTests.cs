@@ -14,25 +14,18 @@ namespace TPV.Tests
 	/// </summary>
 	public class PaleniTests : IDisposable
 	{
-		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
-		readonly string puvodni;
 		MainForm main;
 
 		public PaleniTests()
 		{
 			Ui.FreshDb();
 			Ui.Sql("UPDATE tb_Paleni SET Cas_Pal = 1.0, Propal = 0.5 WHERE Id_ZpusobPaleni = 1 AND tl_Mat_Od = 0; UPDATE tb_CasTryskani SET CasTryskani = 2.0 WHERE id = 1");
-			puvodni = File.Exists(Nastaveni) ? File.ReadAllText(Nastaveni) : null;
 			new tpv.cXML().WriteValue("_845109186", "0.000000");
-			// as on a fresh machine: the run counter (each load and combo change counts; past 100 the
-			// Lite gates close) starts again
-			new Utility.ModifyRegistry.ModifyRegistry { SubKey = "_845106003" }.Write("_845105662", "0");
 		}
 
 		public void Dispose()
 		{
 			if (main != null) Ui.Close(main);
-			if (puvodni == null) File.Delete(Nastaveni); else File.WriteAllText(Nastaveni, puvodni);
 		}
 
 		frmPaleni Otevri()
@@ -334,17 +327,21 @@ namespace TPV.Tests
 			var f = Otevri();
 			Rozmer(f); Otvory(f);
 			string soubor = Path.Combine(Path.GetTempPath(), "paleni" + Guid.NewGuid().ToString("N"));
-			// behind the gate: the export the menu item runs, with the form's totals and grid
-			var export = new tpv.ExportToExcel { Nazev = "Pálení plechů" };
-			Ui.Modal(() => export.ExportDoExcelu1(new System.Collections.Generic.Dictionary<string, string> { { "Čas pálení tA (min):", Ui.Get<Label>(f, "lblPaleni").Text } }, Mrizka(f), "Paleni"), d =>
+			string[] radky;
+			try
 			{
-				if (!d.Text.StartsWith("Vyber")) return false;
-				d.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = soubor;
-				d.Controls.OfType<Button>().Single(c => c.Text == "Save").PerformClick();
-				return true;
-			});
-			var radky = File.ReadAllLines(soubor + ".xlsx");
-			File.Delete(soubor + ".xlsx");
+				// behind the gate: the export the menu item runs, with the form's totals and grid
+				var export = new tpv.ExportToExcel { Nazev = "Pálení plechů" };
+				Ui.Modal(() => export.ExportDoExcelu1(new System.Collections.Generic.Dictionary<string, string> { { "Čas pálení tA (min):", Ui.Get<Label>(f, "lblPaleni").Text } }, Mrizka(f), "Paleni"), d =>
+				{
+					if (!d.Text.StartsWith("Vyber")) return false;
+					d.Controls.OfType<ComboBox>().Single(c => c.Text == "").Text = soubor;
+					d.Controls.OfType<Button>().Single(c => c.Text == "Save").PerformClick();
+					return true;
+				});
+				radky = File.ReadAllLines(soubor + ".xlsx");
+			}
+			finally { File.Delete(soubor + ".xlsx"); }
 			Assert.Equal("Pálení plechů", radky[0]);
 			Assert.Equal("Čas pálení tA (min):\t2,851327", radky[1]);
 			Assert.Contains("Pálit P10X200-100", radky[4]);

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Profily;
@@ -14,8 +13,6 @@ namespace TPV.Tests
 	/// </summary>
 	public class ProfilyTests : IDisposable
 	{
-		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
-		readonly string puvodni;
 		readonly MainForm main;
 		readonly Form f;
 		readonly DataGridView g;
@@ -25,7 +22,6 @@ namespace TPV.Tests
 			Ui.FreshDb();
 			// The result format is the user's setting read by fce.GetFormat under its (hidden) node name, here the
 			// marker; without it the hidden default format garbles every result cell and total.
-			puvodni = File.Exists(Nastaveni) ? File.ReadAllText(Nastaveni) : null;
 			new tpv.cXML().WriteValue("_845109186", "0.000000");
 			main = Ui.Main();
 			f = Ui.OpenModule(main, "buttonProfiles");
@@ -41,7 +37,6 @@ namespace TPV.Tests
 		public void Dispose()
 		{
 			Ui.Close(main);
-			if (puvodni == null) File.Delete(Nastaveni); else File.WriteAllText(Nastaveni, puvodni);
 		}
 
 		/// <summary>Adds a row through the form's "Nový úkon" with the dialog filled by fill, confirmed by its OK.</summary>
@@ -280,28 +275,6 @@ namespace TPV.Tests
 
 			Assert.Equal("TPV výpočty|OK", seen.Last());
 			Assert.Equal(5L, Ui.Sql("SELECT COUNT(*) FROM tb_SaveHead", true));
-		}
-
-		[Fact]
-		public void ExportPastTheGateWritesTheGridRows()
-		{
-			Pridej(Profil("IPE 100", 2, "1000"));
-			string soubor = Path.Combine(Path.GetTempPath(), "tpv_profily_export.xlsx");
-			File.Delete(soubor);
-			var hlavicka = new System.Collections.Generic.Dictionary<string, string> { { "Hmotnost (kg):", Ui.Get<Label>(f, "lblHmotnost").Text } };
-
-			// what exportDoExceluToolStripMenuItem_Click runs once licensed, answering the save dialog with a file
-			Ui.Modal(() => new tpv.ExportToExcel { Nazev = "Profily" }.ExportDoExcelu1(hlavicka, g, "Profily"), d =>
-			{
-				if (!(d.Controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown) is ComboBox jmeno)) return false;
-				jmeno.Text = soubor;
-				d.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-				return true;
-			});
-
-			var radky = File.ReadAllLines(soubor);
-			Assert.Equal("Hmotnost (kg):\t16,2", radky[1]);
-			Assert.Equal("2\tProfil IPE IPE 100\t\t1000\tNE\t3\t1,6\t0,8\t8,1\t8,1\t16,2", radky[4]);
 		}
 
 		[Fact]

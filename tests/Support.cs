@@ -23,10 +23,14 @@ namespace TPV.Tests
 			Application.ThreadException += (s, e) => Errors.Add(e.Exception);
 		}
 
-		/// <summary>Makes both databases anew from their schema, and forgets the run count kept in the registry, as on a fresh install.</summary>
+		/// <summary>
+		/// A fresh install: both databases anew from their schema, no settings file, and no run count in the registry.
+		/// </summary>
 		public static void FreshDb()
 		{
-			Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree("_845106003", false);
+			using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("_845106003", true))
+				key?.DeleteValue("_845105662", false);
+			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml"));
 			foreach (var (name, sql) in new[] { ("_845109219", "main.sql"), ("_845109233", "save.sql") })
 			{
 				string file = Path.Combine(Dir, name);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using tpv;
@@ -12,20 +11,16 @@ namespace TPV.Tests
 	/// <summary>
 	/// Issue 9: welding (frmVypocetSvarovani2 as MainForm's buttonWelding opens it), rows entered through
 	/// frmZadaniSvarovani. The number format's settings node and default are hidden (fce.GetFormat), so each
-	/// test puts a plain format under that node in the settings file, as a user's settings would hold it,
-	/// and puts the file back afterwards.
+	/// test puts a plain format under that node in the settings file, as a user's settings would hold it.
 	/// </summary>
 	public class SvarovaniTests : IDisposable
 	{
-		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
-		readonly string puvodni;
 		readonly MainForm main;
 		readonly Form f;
 
 		public SvarovaniTests()
 		{
 			Ui.FreshDb();
-			puvodni = File.Exists(Nastaveni) ? File.ReadAllText(Nastaveni) : null;
 			new cXML().WriteValue("_845109186", "0.###");
 			main = Ui.Main();
 			f = Ui.OpenModule(main, "buttonWelding");
@@ -34,7 +29,6 @@ namespace TPV.Tests
 		public void Dispose()
 		{
 			Ui.Close(main);
-			if (puvodni == null) File.Delete(Nastaveni); else File.WriteAllText(Nastaveni, puvodni);
 		}
 
 		DataGridView Grid => Ui.Get<DataGridView>(f, "dgvOperace");

@@ -71,7 +71,7 @@ namespace tpv
         }
         /// <summary>
         /// Besides layout, this wires Save and Load. Save marks every non-numeric field before
-        /// returning, then updates the BorderID 1 row in both tables. The transaction is confirmed
+        /// returning, then updates the row read on Load (its BorderID) in both tables. The transaction is confirmed
         /// only after both updates and rejected on any exception, leaving the dialog open. Load
         /// reads row 0 of each table, so an empty table throws.
         /// </summary>

@@ -180,7 +180,7 @@ namespace tpv
 				string lineNo = ( e.RowIndex + 1 ).ToString();
 				e.Graphics.DrawString( lineNo.ToString(), this.Font, SystemBrushes.ControlText, new Rectangle( e.RowBounds.Left, e.RowBounds.Top, grid.RowHeadersWidth, e.RowBounds.Height ) , new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center } );
 			});
-					// 
+			// 
 			// dgv_Col_Id
 			// 
 			this.dgv_Col_Id.DataPropertyName = "Id";
@@ -245,7 +245,7 @@ namespace tpv
 			this.UserName.HeaderText = "Uložil";
 			this.UserName.Name = "UserName";
 			this.UserName.ReadOnly = true;
-	// 
+			// 
 			// myButton3
 			// 
 			this.myButton3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));

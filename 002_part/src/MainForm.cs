@@ -1437,7 +1437,7 @@ public sealed class MainForm : System.Windows.Forms.RibbonForm
         if ( indexPanel1 == -1 ) {
             System.Windows.Forms.Form[] zbyvajici = this.MdiChildren;
             indexPanel1 = 0;
-            while ( indexPanel1 < zbyvajici.Length && this.panelOpenWindows.Items[indexPanel1].Text == zbyvajici[indexPanel1].Text ) {
+            while ( indexPanel1 < zbyvajici.Length && indexPanel1 < this.panelOpenWindows.Items.Count && this.panelOpenWindows.Items[indexPanel1].Text == zbyvajici[indexPanel1].Text ) {
                 indexPanel1++;
             }
         }
