@@ -1,5 +1,7 @@
 // Stand-in for NetOffice.ExcelApi (Excel driven through COM): Excel is a host program and is not rebuilt here.
 // It keeps the cell values it is given; Workbook.SaveAs writes them as tab-separated text (rows in order, cells split by tabs).
+// Application.Version answers a fixed "16.0" (a current Excel): there is no Excel to ask, and ExportToExcel picks the
+// file's extension by it (12 and above: .xlsx).
 using System;
 using System.Collections.Generic;
 using System.IO;

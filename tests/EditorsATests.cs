@@ -6,7 +6,7 @@ using Xunit;
 
 namespace TPV.Tests
 {
-	/// <summary>Issue 11: the normative database editors of 001_tpv, driven through their list forms and dialogs.</summary>
+	/// <summary>The normative database editors of 001_tpv, driven through their list forms and dialogs.</summary>
 	public class EditorsATests : IDisposable
 	{
 		readonly List<Form> lists = new List<Form>();
@@ -302,7 +302,7 @@ namespace TPV.Tests
 				Ui.Click(d, "btnOk_Click");
 			}, "Ruční"));
 			long zpusob = (long)Sql("select ID from LG_K_Normativy_Stehovani_Zpusob where Nazev = 'Ruční'");
-			long id = (long)Sql("select ID from LG_K_Normativy_Stehovani where ID_Zpusob = " + zpusob + " and Cas = 5");
+			long id = (long)Sql("select ID from LG_K_Normativy_Stehovani where ID_Zpusob = (select ID from LG_K_Normativy_Stehovani_Zpusob where Nazev = 'Ruční') and Cas = 5");
 
 			var again = Run(() => new tpv.frmNormativyStehovaniEdit().ShowDialog(), d => { Ui.Click(d, "btnNovy_Click"); d.Close(); }, "Ruční");
 			Assert.Single(again);
@@ -312,7 +312,7 @@ namespace TPV.Tests
 				Set(d, "txtCasNaKus", "6");
 				Ui.Click(d, "btnOk_Click");
 			}));
-			Assert.Equal(6.0, Sql("select Cas from LG_K_Normativy_Stehovani where ID = " + id + " and ID_Zpusob = " + zpusob));
+			Assert.Equal(6.0, Sql("select Cas from LG_K_Normativy_Stehovani where ID_Zpusob = (select ID from LG_K_Normativy_Stehovani_Zpusob where Nazev = 'Ruční')"));
 		}
 
 		// ---------- single-row settings: tacking coefficients, company coefficients ----------

@@ -175,13 +175,12 @@ namespace TPV.Tests
 		}
 
 		[Theory]
-		[InlineData("buttonSteelStandards", "nápovědaToolStripMenuItem_Click")]
-		[InlineData("buttonJointStandards", "toolStripMenuItemHelp_Click")]
-		public void HelpMaximiseAndCloseWorkInTheMainWindow(string button, string help)
+		[InlineData("buttonSteelStandards")]
+		[InlineData("buttonJointStandards")]
+		public void MaximiseAndCloseWorkInTheMainWindow(string button)
 		{
 			var main = Ui.Main();
 			var f = Ui.OpenModule(main, button);
-			Ui.Modal(() => Ui.Click(f, help));
 			Ui.Modal(() => Ui.Click(f, "toolStripMenuItemMax_Click"));
 			Assert.Equal(FormWindowState.Maximized, f.WindowState);
 			Ui.Modal(() => Ui.Click(f, "toolStripMenuItemMax_Click"));

@@ -129,7 +129,7 @@ namespace TPV.Tests
 			var f = Ui.OpenModule(main, "buttonMachinability");
 			Hledat(f, "");
 			foreach (var h in new[] { "btnNovy_Click", "Upravit_Click", "btnOdstranit_Click", "toolStripMenuItem4_Click", "toolStripMenuItem5_Click", "btnExportToExcel_Click" })
-				Assert.Single(Ui.Modal(() => Ui.Click(f, h)));
+				Assert.Contains("Registrace", Ui.Modal(() => Ui.Click(f, h)).Single());
 			Assert.Equal(3L, Ui.Sql("SELECT COUNT(*) FROM tb_Obrobitelnost"));
 			Assert.Equal(0L, Ui.Sql("SELECT COUNT(*) FROM tb_Obrobitelnost_H"));
 			Ui.Close(main);

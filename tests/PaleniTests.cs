@@ -8,7 +8,7 @@ using Xunit;
 namespace TPV.Tests
 {
 	/// <summary>
-	/// 007 Pálení plechů as MainForm opens it. The worked examples of the notes use Cas_Pal 1.0, Propal 0.5,
+	/// 007 Pálení plechů as MainForm opens it. The worked examples use Cas_Pal 1.0, Propal 0.5,
 	/// blasting 2.0 min/m2 (the seeds hold other starting values, set here). The result format is a hidden
 	/// setting (fce.GetFormat), so the settings file gets one under its node, as a user's file would hold it.
 	/// </summary>

@@ -26,7 +26,7 @@ namespace TPV.Tests
 			main = Ui.Main();
 			f = Ui.OpenModule(main, "buttonProfiles");
 			g = Ui.Get<DataGridView>(f, "dgvOperace");
-			// the notes' worked examples: saw 1, machinability 1, blasting 2 min/m2
+			// worked examples: saw coefficient 1, machinability 14b (coefficient 1), blasting 2 min/m2
 			Ui.Modal(() =>
 			{
 				Ui.Get<ComboBox>(f, "cboObrobitelnost").Text = "14b";

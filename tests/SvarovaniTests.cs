@@ -9,7 +9,7 @@ using Xunit;
 namespace TPV.Tests
 {
 	/// <summary>
-	/// Issue 9: welding (frmVypocetSvarovani2 as MainForm's buttonWelding opens it), rows entered through
+	/// Welding (frmVypocetSvarovani2 as MainForm's buttonWelding opens it), rows entered through
 	/// frmZadaniSvarovani. The number format's settings node and default are hidden (fce.GetFormat), so each
 	/// test puts a plain format under that node in the settings file, as a user's settings would hold it.
 	/// </summary>

@@ -135,8 +135,8 @@ namespace TPV.Tests
 		public void UnlicensedPrintAndPreviewStopAtTheGate()
 		{
 			Vypocet("50", "H7", "h6");
-			Assert.Single(Ui.Modal(() => Ui.Click(f, "toolStripMenuItem4_Click")));
-			Assert.Single(Ui.Modal(() => Ui.Click(f, "nahledToolStripMenuItem_Click")));
+			Assert.Contains("Registrace", Ui.Modal(() => Ui.Click(f, "toolStripMenuItem4_Click")).Single());
+			Assert.Contains("Registrace", Ui.Modal(() => Ui.Click(f, "nahledToolStripMenuItem_Click")).Single());
 		}
 	}
 }
