@@ -5,24 +5,25 @@
 -- No REFERENCES: System.Data.SQLite turns foreign keys on, and several editors delete and reinsert.
 
 -- ===== Calculation modules 007, 008, 010, 011 (and their input dialogs) =====
-CREATE TABLE tb_ZpusobPaleni (Id INTEGER PRIMARY KEY, ZpusobPaleni TEXT NOT NULL);
-CREATE TABLE tb_Horaky (id INTEGER PRIMARY KEY, pocetHoraku INTEGER NOT NULL, koeficient REAL NOT NULL,
-  Vymaz INTEGER NOT NULL DEFAULT 0);
-CREATE TABLE tb_Hustota (id INTEGER PRIMARY KEY, material TEXT NOT NULL, hustota REAL NOT NULL,
-  Vymaz INTEGER NOT NULL DEFAULT 0);
+-- seven normatives are the tables their 001 editors write (below), read here under the calculations' names
+CREATE VIEW tb_ZpusobPaleni AS SELECT id_zpusoby_paleni AS Id, nazev_zpusobu_paleni AS ZpusobPaleni
+  FROM zpusob_paleni WHERE odstraneno = 0;
+CREATE VIEW tb_Horaky AS SELECT ID AS id, POCET_HORAKU AS pocetHoraku, KOQ AS koeficient, 0 AS Vymaz
+  FROM TBL_DEF_RADY_KOQ_POCET_HORAKU;
+CREATE VIEW tb_Hustota AS SELECT ID AS id, MATERIAL AS material, HUSTOTA AS hustota, 0 AS Vymaz
+  FROM TBL_DEF_HUSTOTA_MATERIALU;
 CREATE TABLE tb_CasTryskani (id INTEGER PRIMARY KEY, Povrch TEXT NOT NULL, CasTryskani REAL NOT NULL,
   Vymaz INTEGER NOT NULL DEFAULT 0);
-CREATE TABLE tb_Paleni (id INTEGER PRIMARY KEY, Id_ZpusobPaleni INTEGER NOT NULL,
-  tl_Mat_Od REAL NOT NULL, tl_Mat_Do REAL NOT NULL, Cas_Pal REAL NOT NULL, Propal REAL NOT NULL,
-  Vymaz INTEGER NOT NULL DEFAULT 0);
+CREATE VIEW tb_Paleni AS SELECT id_pal_norm AS id, id_zpusoby_paleni AS Id_ZpusobPaleni,
+  tlouska_mat_od AS tl_Mat_Od, tlouska_mat_do AS tl_Mat_Do, cas_paleni AS Cas_Pal, prubeh_paleni AS Propal,
+  odstraneno AS Vymaz FROM norm_pal;
 CREATE TABLE tb_Propal (id INTEGER PRIMARY KEY, tl_Mat_Od REAL, tl_Mat_Do REAL, Propal REAL,
   u_tl_Mat_Od REAL, u_tl_Mat_Do REAL, U_Propal REAL, Vymaz INTEGER NOT NULL DEFAULT 0);
-CREATE TABLE tb_Brouseni (id INTEGER PRIMARY KEY, tl_Mat_Od REAL, tl_Mat_Do REAL, Cas REAL,
-  Vymaz INTEGER NOT NULL DEFAULT 0);
-CREATE TABLE tb_Pily (id INTEGER PRIMARY KEY, Pila TEXT NOT NULL, Koeficient REAL NOT NULL,
-  Vymaz INTEGER NOT NULL DEFAULT 0);
-CREATE TABLE tb_Koeficient_obrobitelnosti (id INTEGER PRIMARY KEY, Obrobitelnost TEXT NOT NULL,
-  Koeficient_R REAL NOT NULL, Vymaz INTEGER NOT NULL DEFAULT 0);
+CREATE VIEW tb_Brouseni AS SELECT id, tl_od AS tl_Mat_Od, tl_do AS tl_Mat_Do, cas AS Cas, 0 AS Vymaz
+  FROM pn_brusenie;
+CREATE VIEW tb_Pily AS SELECT ID AS id, Pila, Koeficient, 0 AS Vymaz FROM NORM_PILA;
+CREATE VIEW tb_Koeficient_obrobitelnosti AS SELECT Id_NormObrab AS id, Vrstva AS Obrobitelnost, Koeficient_R,
+  0 AS Vymaz FROM NormativyObrobitelnost;
 CREATE TABLE tb_ProfilyS (Id INTEGER PRIMARY KEY, Profil TEXT NOT NULL, Storno INTEGER NOT NULL DEFAULT 0);
 CREATE TABLE tb_Profily (Id INTEGER PRIMARY KEY, IdProfil INTEGER NOT NULL, Oznaceni TEXT NOT NULL,
   Hm1M REAL, Plocha REAL, Prorez REAL, CasRez REAL, Vymaz INTEGER NOT NULL DEFAULT 0);
@@ -239,14 +240,14 @@ CREATE TABLE druh_karty (id_karty INTEGER PRIMARY KEY, nazev TEXT, odstraneno IN
 -- Lookups the calculations read (no ungated job enters them) and single rows that dialogs read
 -- first. Plain common values; times and coefficients are plain starting values to be edited.
 
-INSERT INTO tb_Hustota (id, material, hustota) VALUES
+INSERT INTO TBL_DEF_HUSTOTA_MATERIALU (ID, MATERIAL, HUSTOTA) VALUES
   (1, 'Ocel', 7.85), (2, 'Nerezová ocel', 7.9), (3, 'Hliník', 2.7), (4, 'Měď', 8.96), (5, 'Mosaz', 8.5);
 INSERT INTO tb_CasTryskani (id, Povrch, CasTryskani) VALUES (1, 'Sa 2', 1.5), (2, 'Sa 2½', 2.0), (3, 'Sa 3', 3.0);
 -- torch count: cutting and pierce times are multiplied by the coefficient
-INSERT INTO tb_Horaky (id, pocetHoraku, koeficient) VALUES (1, 1, 1.0), (2, 2, 0.5), (3, 3, 0.34);
-INSERT INTO tb_ZpusobPaleni (Id, ZpusobPaleni) VALUES (1, 'Kyslíkem'), (2, 'Plazmou'), (3, 'Laserem');
--- thickness mm; Cas_Pal min per metre of cut, Propal min per pierce
-INSERT INTO tb_Paleni (Id_ZpusobPaleni, tl_Mat_Od, tl_Mat_Do, Cas_Pal, Propal) VALUES
+INSERT INTO TBL_DEF_RADY_KOQ_POCET_HORAKU (ID, POCET_HORAKU, KOQ) VALUES (1, 1, 1.0), (2, 2, 0.5), (3, 3, 0.34);
+INSERT INTO zpusob_paleni (id_zpusoby_paleni, nazev_zpusobu_paleni) VALUES (1, 'Kyslíkem'), (2, 'Plazmou'), (3, 'Laserem');
+-- thickness mm; cas_paleni (Cas_Pal) min per metre of cut, prubeh_paleni (Propal) min per pierce
+INSERT INTO norm_pal (id_zpusoby_paleni, tlouska_mat_od, tlouska_mat_do, cas_paleni, prubeh_paleni) VALUES
   (1, 0, 10, 2.0, 0.3), (1, 10, 30, 3.0, 0.5), (1, 30, 100, 5.0, 1.0),
   (2, 0, 10, 0.5, 0.05), (2, 10, 30, 1.2, 0.1),
   (3, 0, 10, 0.3, 0.02), (3, 10, 25, 1.0, 0.05);
@@ -254,10 +255,10 @@ INSERT INTO tb_Paleni (Id_ZpusobPaleni, tl_Mat_Od, tl_Mat_Do, Cas_Pal, Propal) V
 INSERT INTO tb_Propal (tl_Mat_Od, tl_Mat_Do, Propal, u_tl_Mat_Od, u_tl_Mat_Do, U_Propal) VALUES
   (0, 10, 2, 0, 10, 2), (10, 30, 3, 10, 30, 3), (30, 100, 4, 30, 100, 4);
 -- grinding min per metre by thickness
-INSERT INTO tb_Brouseni (tl_Mat_Od, tl_Mat_Do, Cas) VALUES (0, 10, 1.0), (10, 30, 1.5), (30, 100, 2.5);
-INSERT INTO tb_Pily (id, Pila, Koeficient) VALUES (1, 'Pásová pila', 1.0), (2, 'Kotoučová pila', 0.6);
+INSERT INTO pn_brusenie (tl_od, tl_do, cas) VALUES (0, 10, 1.0), (10, 30, 1.5), (30, 100, 2.5);
+INSERT INTO NORM_PILA (ID, Pila, Koeficient) VALUES (1, 'Pásová pila', 1.0), (2, 'Kotoučová pila', 0.6);
 -- machinability classes: time coefficient 1.26 per class step, 14b = 1
-INSERT INTO tb_Koeficient_obrobitelnosti (id, Obrobitelnost, Koeficient_R) VALUES
+INSERT INTO NormativyObrobitelnost (Id_NormObrab, Vrstva, Koeficient_R) VALUES
   (1, '12b', 1.59), (2, '13b', 1.26), (3, '14b', 1.0), (4, '15b', 0.79);
 -- machinability by steel grade for the frmObrob picker (entering rows is behind the licence gate)
 INSERT INTO tb_Obrobitelnost (Znacka_oceli, Stav, Pevnost_Mpa_Od, Pevnost_Mpa_Do, Soustruzeni, Frezovani, Brouseni) VALUES
@@ -319,8 +320,6 @@ INSERT INTO Vrtani (BorderID) VALUES (1);
 INSERT INTO VrtaniRozmer (BorderID) VALUES (1);
 -- ID 1 is the configuration machine that frmSoustruzeniEdit refuses to delete
 INSERT INTO TAB_SOUSTRUZNE_STROJE (ID, ST_NAZEV) VALUES (1, 'Konfigurační stroj');
--- frmNormativyPaleni's Load needs one burning method in its combo (the methods of tb_ZpusobPaleni)
-INSERT INTO zpusob_paleni (id_zpusoby_paleni, nazev_zpusobu_paleni) VALUES (1, 'Kyslíkem'), (2, 'Plazmou'), (3, 'Laserem');
 -- frmProfily's Load needs one profile group in its combo
 INSERT INTO Profily (id, Nazev, Poradi) VALUES (1, 'Profily', 1);
 -- cutter types: IDs 1..n without gaps, index 1 is the face mill

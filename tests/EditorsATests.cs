@@ -90,16 +90,16 @@ namespace TPV.Tests
 				Set(d, "txtPhRangeFrom", "2,5", "txtPhRangeTo", "10", "txtNormaCas", "1,5");
 				Ui.Click(d, "BtnEditClick");
 			}));
-			Assert.Equal(new[] { "2.5 - 10.0" }, Column(g, "Tl.obal v mm"));
-			Assert.Equal(Environment.UserName + "|" + Environment.MachineName, Sql("select user_2u || '|' || machine_2u from pn_brusenie"));
+			Assert.Equal(new[] { "0.0 - 10.0", "2.5 - 10.0", "10.0 - 30.0", "30.0 - 100.0" }, Column(g, "Tl.obal v mm"));
+			Assert.Equal(Environment.UserName + "|" + Environment.MachineName, Sql("select user_2u || '|' || machine_2u from pn_brusenie where tl_od = 2.5"));
 
 			Pick(g, "Tl.obal v mm", "2.5 - 10.0");
 			Assert.Empty(Run(() => Ui.Click(list, "BtnEditPeritemClick"), d => { Set(d, "txtNormaCas", "2,25"); Ui.Click(d, "BtnEditClick"); }));
-			Assert.Equal(2.25, g.Rows[0].Cells["Čas v hod"].Value);
+			Assert.Equal(2.25, g.Rows[1].Cells["Čas v hod"].Value);
 
 			Pick(g, "Tl.obal v mm", "2.5 - 10.0");
 			Run(() => Ui.Click(list, "BtnUpravitZoznamClick"));
-			Assert.Empty(Column(g, "id"));
+			Assert.Equal(new[] { "0.0 - 10.0", "10.0 - 30.0", "30.0 - 100.0" }, Column(g, "Tl.obal v mm"));
 		}
 
 		// ---------- machinability ----------
@@ -111,19 +111,19 @@ namespace TPV.Tests
 			var g = C<DataGridView>(list, "dgDisplay");
 			Assert.Empty(Run(() => Press(list, "btnAddPeritem"), d =>
 			{
-				Set(d, "txtObrobitelnost", "12b", "txtR", "1,5", "txtS", "2", "txtSV", "3", "txtV", "4");
+				Set(d, "txtObrobitelnost", "16b", "txtR", "1,5", "txtS", "2", "txtSV", "3", "txtV", "4");
 				Press(d, "btnUlozit");
 			}));
-			Assert.Equal(new[] { "12b" }, Column(g, "Profil"));
+			Assert.Equal(new[] { "12b", "13b", "14b", "15b", "16b" }, Column(g, "Profil"));
 
-			Pick(g, "Profil", "12b");
+			Pick(g, "Profil", "16b");
 			Assert.Empty(Run(() => Ui.Click(list, "BtnEditPeritemClick"), d => { Set(d, "txtR", "2,5"); Press(d, "btnUlozit"); }));
-			Assert.Equal(2.5, g.Rows[0].Cells["Bez prep. hod."].Value);
+			Assert.Equal(2.5, g.Rows[4].Cells["Bez prep. hod."].Value);
 			Assert.Equal(1.5, Sql("select Koeficient_R from NormativyObrobitelnost_hist"));
 
-			Pick(g, "Profil", "12b");
+			Pick(g, "Profil", "16b");
 			Run(() => Ui.Click(list, "BtnUpravitZoznamClick"));
-			Assert.Empty(Column(g, "id"));
+			Assert.Equal(new[] { "12b", "13b", "14b", "15b" }, Column(g, "Profil"));
 		}
 
 		[Fact]
@@ -180,7 +180,7 @@ namespace TPV.Tests
 			var g = C<DataGridView>(list, "dgvNormativyPali");
 			Assert.Empty(Run(() => PressText(list, "Nový"), d => { Set(d, "txtPila", "Pásová", "txtKoeficient", "1,2"); Ui.Click(d, "btnOk_Click"); }));
 			Assert.Empty(Run(() => PressText(list, "Nový"), d => { Set(d, "txtPila", "Kotoučová", "txtKoeficient", "0,6"); Ui.Click(d, "btnOk_Click"); }));
-			Assert.Equal(new[] { "Pásová", "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
+			Assert.Equal(new[] { "Pásová pila", "Kotoučová pila", "Pásová", "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
 
 			Pick(g, "nazev_zpusobu_paleni", "Pásová");
 			Assert.Empty(Run(() => PressText(list, "Upravit"), d => { Set(d, "txtKoeficient", "1,25"); Ui.Click(d, "btnOk_Click"); }));
@@ -188,7 +188,7 @@ namespace TPV.Tests
 
 			Pick(g, "nazev_zpusobu_paleni", "Pásová");
 			Run(() => PressText(list, "Smazat"));
-			Assert.Equal(new[] { "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
+			Assert.Equal(new[] { "Pásová pila", "Kotoučová pila", "Kotoučová" }, Column(g, "nazev_zpusobu_paleni"));
 		}
 
 		// ---------- burn-off ----------
@@ -218,22 +218,22 @@ namespace TPV.Tests
 		{
 			var list = Open<tpv.frmHoraky>();
 			var g = C<DataGridView>(list, "dgv");
-			foreach (var (count, koef) in new[] { (2, "0,5"), (3, "0,34") })
+			foreach (var (count, koef) in new[] { (4, "0,3"), (5, "0,25") })
 				Assert.Empty(Run(() => Ui.Click(list, "btnNew_Click"), d =>
 				{
 					C<NumericUpDown>(d, "_numericPocet").Value = count;
 					Set(d, "_koeficient", koef);
 					Ui.Click(d, "_cmdSave_Click");
 				}));
-			Assert.Equal(new[] { "2", "3" }, Column(g, "colMinuty"));
+			Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Column(g, "colMinuty"));
 
-			Pick(g, "colMinuty", "2");
-			Assert.Empty(Run(() => Ui.Click(list, "btnEdit_Click"), d => { Set(d, "_koeficient", "0,55"); Ui.Click(d, "_cmdSave_Click"); }));
-			Assert.Equal(new[] { "0,55", "0,34" }, Column(g, "colCena"));
+			Pick(g, "colMinuty", "4");
+			Assert.Empty(Run(() => Ui.Click(list, "btnEdit_Click"), d => { Set(d, "_koeficient", "0,28"); Ui.Click(d, "_cmdSave_Click"); }));
+			Assert.Equal(new[] { "0,28", "0,25" }, Column(g, "colCena").Skip(3));
 
-			Pick(g, "colMinuty", "2");
+			Pick(g, "colMinuty", "4");
 			Run(() => Ui.Click(list, "btnDel_Click"));
-			Assert.Equal(new[] { "3" }, Column(g, "colMinuty"));
+			Assert.Equal(new[] { "1", "2", "3", "5" }, Column(g, "colMinuty"));
 		}
 
 		// ---------- density ----------
@@ -243,17 +243,17 @@ namespace TPV.Tests
 		{
 			var list = Open<tpv.frmHustota>();
 			var g = C<DataGridView>(list, "_values");
-			foreach (var (mat, ro) in new[] { ("Ocel", "7,85"), ("Hliník", "2,7") })
+			foreach (var (mat, ro) in new[] { ("Zinek", "7,14"), ("Titan", "4,5") })
 				Assert.Empty(Run(() => Ui.Click(list, "_add_Click"), d => { Set(d, "_material", mat, "_hustota", ro); Press(d, "_cmdSave"); }));
-			Assert.Equal(new[] { "Ocel", "Hliník" }, Column(g, "MATERIAL"));
+			Assert.Equal(new[] { "Zinek", "Titan" }, Column(g, "MATERIAL").Skip(5));
 
-			Pick(g, "MATERIAL", "Ocel");
-			Assert.Empty(Run(() => Ui.Click(list, "_edit_Click"), d => { Set(d, "_hustota", "7,9"); Press(d, "_cmdSave"); }));
-			Assert.Equal(new[] { "7,9", "2,7" }, Column(g, "HUSTOTA"));
+			Pick(g, "MATERIAL", "Zinek");
+			Assert.Empty(Run(() => Ui.Click(list, "_edit_Click"), d => { Set(d, "_hustota", "7,2"); Press(d, "_cmdSave"); }));
+			Assert.Equal(new[] { "7,2", "4,5" }, Column(g, "HUSTOTA").Skip(5));
 
-			Pick(g, "MATERIAL", "Ocel");
+			Pick(g, "MATERIAL", "Zinek");
 			Run(() => Ui.Click(list, "delete_Click"));
-			Assert.Equal(new[] { "Hliník" }, Column(g, "MATERIAL"));
+			Assert.Equal(new[] { "Titan" }, Column(g, "MATERIAL").Skip(5));
 		}
 
 		// ---------- profiles ----------

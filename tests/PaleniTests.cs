@@ -19,7 +19,7 @@ namespace TPV.Tests
 		public PaleniTests()
 		{
 			Ui.FreshDb();
-			Ui.Sql("UPDATE tb_Paleni SET Cas_Pal = 1.0, Propal = 0.5 WHERE Id_ZpusobPaleni = 1 AND tl_Mat_Od = 0; UPDATE tb_CasTryskani SET CasTryskani = 2.0 WHERE id = 1");
+			Ui.Sql("UPDATE norm_pal SET cas_paleni = 1.0, prubeh_paleni = 0.5 WHERE id_zpusoby_paleni = 1 AND tlouska_mat_od = 0; UPDATE tb_CasTryskani SET CasTryskani = 2.0 WHERE id = 1");
 			new tpv.cXML().WriteValue("_845109186", "0.000000");
 		}
 
@@ -214,6 +214,24 @@ namespace TPV.Tests
 			Assert.Equal(0.3, Bunka(f, 0, "txt_Tac"), 6);
 			Assert.Equal(0.6, Bunka(f, 1, "txt_Tac"), 6);
 			Assert.Equal(0.9, Soucet(f, "lblPaleni"), 6);
+		}
+
+		[Fact]
+		public void TorchEnteredInItsEditorIsOfferedAndUsedInARowsTime()
+		{
+			Ui.Modal(() => new tpv.frmHorakyEdit().ShowDialog(), d =>
+			{
+				Ui.Get<NumericUpDown>(d, "_numericPocet").Value = 4;
+				Ui.Get<TextBox>(d, "_koeficient").Text = "0,25";
+				Ui.Click(d, "_cmdSave_Click");
+				return true;
+			});
+			var f = Otevri();
+			var cbo = Ui.Get<ComboBox>(f, "cboPocHor");
+			Ui.Modal(() => cbo.SelectedIndex = cbo.FindStringExact("4 hoř./ 0.25"));
+			Rozmer(f);
+			Assert.Equal("4 hoř./ 0.25", Mrizka(f)["txt_PocetHoraku", 0].Value);
+			Assert.Equal(0.6 * 0.25, Bunka(f, 0, "txt_Tac"), 6);
 		}
 
 		[Fact]
