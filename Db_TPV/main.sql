@@ -204,8 +204,9 @@ CREATE TABLE OBROBKA_POLA (Nazev TEXT, Delka REAL, Sirka REAL, Alup TEXT);
 
 -- ===== 001 editors: milling (frmFrezy/frmFrezaMain write Frezy, frmFrezaEdit reads tb_FREZA) =====
 CREATE TABLE typ_fr (ID INTEGER PRIMARY KEY, nazev TEXT NOT NULL);
--- Frezy: inserted and edited by Id, frmFrezy deletes by F_Id (one key under two names)
-CREATE TABLE Frezy (Id INTEGER PRIMARY KEY, F_Id INTEGER GENERATED ALWAYS AS (Id) VIRTUAL,
+-- Frezy: inserted and edited by Id, frmFrezy deletes by F_Id (one key under two names); an Id is never
+-- reused, as tb_FREZA_FZO keys a cutter's rows by it (id_naz)
+CREATE TABLE Frezy (Id INTEGER PRIMARY KEY AUTOINCREMENT, F_Id INTEGER GENERATED ALWAYS AS (Id) VIRTUAL,
   Id_TypFr INTEGER, NazFrezy TEXT NOT NULL, rrHrub REAL, rrHlaz REAL, prebeh_Hrub REAL, prebeh_Hlaz REAL,
   vypoctyDle INTEGER, dTime DATETIME, PcName TEXT, UsrName TEXT, LogName TEXT);
 -- only Ef_IdFrezy is in the code; Ef_IdCelek/Ef_Pocet feed the list view below

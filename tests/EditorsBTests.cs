@@ -271,6 +271,22 @@ namespace TPV.Tests
 		}
 
 		[Fact]
+		public void Frezy_ACutterMadeAfterADeleteOpensWithNoRows()
+		{
+			Freza();
+			var f = Otevri(new frmFrezy());
+			Vyber(Ui.Get<DataGridView>(f, "dgv"), 0);
+			Ui.Modal(() => Ui.Click(f, "btnDel_Click"), Ano);
+			int radky = -1;
+			Ui.Modal(() => Ui.Click(f, "btnNew_Click"), d =>
+			{
+				if (d is frmFrezaEdit) { radky = Ui.Get<DataGridView>(d, "grid").Rows.Count; return false; }
+				return Dialog<frmFrezaMain>("btnUloz", "txtNazFrezy", "F2", "txt_rrHrub", "1", "txt_rrHlaz", "2", "txt_prebehHrub", "3", "txt_PrebehHlaz", "4")(d);
+			});
+			Assert.Equal(0, radky);
+		}
+
+		[Fact]
 		public void FrezaEdit_ShowsTheCutterAndItsHeaderEditIsSavedUnderTheSameId()
 		{
 			Freza();
@@ -295,6 +311,17 @@ namespace TPV.Tests
 				"txt_Konst1", "1", "txt_Konst2", "2", "txt_Konst3", "3", "txt_Konst4", "4", "txt_Konst5", "5", "txt_Konst6", "6"));
 			Assert.Equal(1, Ui.Get<DataGridView>(f, "grid").Rows.Count);
 			Assert.Equal(6.0, Ui.Sql("SELECT konst6 FROM tb_FREZA_FZO WHERE id_naz = 1 AND typ_odlehcovani = 2"));
+		}
+
+		[Fact]
+		public void FrezaEdit_FaceMillRefusesASecondRow()
+		{
+			Freza();
+			var f = Otevri(new frmFrezaEdit(1));
+			var okna = new System.Collections.Generic.List<string>();
+			Ui.Modal(() => Ui.Click(f, "btn_add_Click"), d => { okna.Add(d.GetType().Name); return false; });
+			Assert.Equal(new[] { "MessageBoxForm" }, okna);
+			Assert.Equal(1L, Ui.Sql("SELECT COUNT(*) FROM tb_FREZA_FZO"));
 		}
 
 		[Fact]

@@ -175,7 +175,7 @@ namespace tpv
             // typFrezy is the 0-based combo position, so 1 means the second listed type.
             int typFrezy = cbo_TypFr.SelectedIndex;
 
-            if (typFrezy == 1 && grid.Rows.Count > 1)
+            if (typFrezy == 1 && grid.Rows.Count > 0)
             {
                 MessageBox.Show("Pro čelní frézu lze definovat pouze jeden konstantní pohyb nože. F(L;D) = konst1 x konst2", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
