@@ -9,8 +9,9 @@ namespace TPV.Tests
 {
 	/// <summary>
 	/// 007 Pálení plechů as MainForm opens it. The worked examples of the notes use Cas_Pal 1.0, Propal 0.5,
-	/// blasting 2.0 min/m2 (the seeds hold other starting values, set here). The result format is a hidden
-	/// setting (fce.GetFormat), so the settings file gets one under its node, as a user's file would hold it.
+	/// blasting 2.0 min/m2 (the seeds hold other starting values, set here). The results are checked to six
+	/// places, so the window opens with a six-place format under the format's node of the settings file (fce.GetFormat),
+	/// as a user may set it; the shipped file holds 0.00.
 	/// </summary>
 	public class PaleniTests : IDisposable
 	{
@@ -20,7 +21,6 @@ namespace TPV.Tests
 		{
 			Ui.FreshDb();
 			Ui.Sql("UPDATE tb_Paleni SET Cas_Pal = 1.0, Propal = 0.5 WHERE Id_ZpusobPaleni = 1 AND tl_Mat_Od = 0; UPDATE tb_CasTryskani SET CasTryskani = 2.0 WHERE id = 1");
-			new tpv.cXML().WriteValue("_845109186", "0.000000");
 		}
 
 		public void Dispose()
@@ -28,8 +28,9 @@ namespace TPV.Tests
 			if (main != null) Ui.Close(main);
 		}
 
-		frmPaleni Otevri()
+		frmPaleni Otevri(bool sestMist = true)
 		{
+			if (sestMist) new tpv.cXML().WriteValue("_845109186", "0.000000");
 			main = Ui.Main();
 			return (frmPaleni)Ui.OpenModule(main, "buttonFlameCutting");
 		}
@@ -106,6 +107,7 @@ namespace TPV.Tests
 			var g = Mrizka(f);
 			Assert.Equal(new[] { "Rozmer", "Mezikruzi", "Otvor", "Drazka", "Obvod" }[t], g["txt_id_Operace", 0].Value);
 			Assert.Equal("", g.Rows[0].ErrorText);
+			if (t < 2) Assert.Equal(propal, g["txt_Propal", 0].FormattedValue);
 			Assert.Equal(tA, Bunka(f, 0, "txt_Tac"), 6);
 			Assert.Equal(brouseni, Bunka(f, 0, "txt_Brouseni"), 6);
 			foreach (var (sloupec, ocekavano) in new[] { ("txt_Hmotnost_Ks", kg), ("txt_NatPlocha", plocha), ("txt_Tryskani", tryskani) })
@@ -113,6 +115,16 @@ namespace TPV.Tests
 				if (double.IsNaN(ocekavano)) Assert.Null(g[sloupec, 0].Value);
 				else Assert.Equal(ocekavano, Bunka(f, 0, sloupec), 6);
 			}
+		}
+
+		[Fact]
+		public void FreshInstallShowsNumbersInARowAndTheTotal()
+		{
+			var f = Otevri(sestMist: false);
+			Rozmer(f);
+			Assert.Equal(new[] { "0,60", "1,57", "0,05", "0,60", "0,09" },
+				new[] { "txt_Tac", "txt_Hmotnost_Ks", "txt_NatPlocha", "txt_Brouseni", "txt_Tryskani" }.Select(c => Mrizka(f)[c, 0].Value));
+			Assert.Equal("0,60", Ui.Get<Label>(f, "lblPaleni").Text);
 		}
 
 		[Fact]
@@ -250,7 +262,8 @@ namespace TPV.Tests
 			var f = Otevri();
 			var hustota = Ui.Get<ComboBox>(f, "cboHustota");
 			Ui.Modal(() => hustota.SelectedIndex = 2);
-			Rozmer(f); Otvory(f);
+			Pridej(f, 0, z => { z.txtTl_1.Text = "10"; z.txtRozmA_1.Text = "200"; z.txtRozmB_1.Text = "100"; z.chkPropal1.Checked = true; });
+			Otvory(f);
 			var g = Mrizka(f);
 			var radky = g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Take(17).Select(c => c.FormattedValue))).ToList();
 			string hmotnost = Ui.Get<Label>(f, "lblHmotnost").Text;
@@ -270,6 +283,7 @@ namespace TPV.Tests
 			});
 			Assert.Equal("Hliník 2.7 kg/dm3", hustota.Text);
 			Assert.Equal(hmotnost, Ui.Get<Label>(f, "lblHmotnost").Text);
+			Assert.Equal(true, g["txt_Propal", 0].FormattedValue);
 			Assert.Equal(radky, g.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Take(17).Select(c => c.FormattedValue))));
 			Assert.EndsWith("[Č.: 1 - Deska]", f.Text);
 		}

@@ -20,8 +20,8 @@ namespace TPV.Tests
 		public ProfilyTests()
 		{
 			Ui.FreshDb();
-			// The result format is the user's setting read by fce.GetFormat under its (hidden) node name, here the
-			// marker; without it the hidden default format garbles every result cell and total.
+			// The results are checked to six places: a six-place format under the node fce.GetFormat reads (its
+			// hidden name, here the marker), as a user may set it; the shipped settings file holds 0.00.
 			new tpv.cXML().WriteValue("_845109186", "0.000000");
 			main = Ui.Main();
 			f = Ui.OpenModule(main, "buttonProfiles");

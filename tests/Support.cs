@@ -11,7 +11,7 @@ using Xunit;
 
 namespace TPV.Tests
 {
-	/// <summary>Fresh databases (from Db_TPV/*.sql) in the test folder, and ways to reach into the program's forms.</summary>
+	/// <summary>A fresh install (databases from Db_TPV/*.sql, the shipped settings file) in the test folder, and ways to reach into the program's forms.</summary>
 	static class Ui
 	{
 		static readonly string Dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Db_TPV");
@@ -24,13 +24,14 @@ namespace TPV.Tests
 		}
 
 		/// <summary>
-		/// A fresh install: both databases anew from their schema, no settings file, and no run count in the registry.
+		/// A fresh install: both databases anew from their schema, the shipped settings file (Settings/appsettings.xml,
+		/// copied beside the schemas), and no run count in the registry.
 		/// </summary>
 		public static void FreshDb()
 		{
 			using (var key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("_845106003", true))
 				key?.DeleteValue("_845105662", false);
-			File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml"));
+			File.Copy(Path.Combine(Dir, "appsettings.xml"), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml"), true);
 			foreach (var (name, sql) in new[] { ("_845109219", "main.sql"), ("_845109233", "save.sql") })
 			{
 				string file = Path.Combine(Dir, name);

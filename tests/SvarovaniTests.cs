@@ -10,8 +10,7 @@ namespace TPV.Tests
 {
 	/// <summary>
 	/// Issue 9: welding (frmVypocetSvarovani2 as MainForm's buttonWelding opens it), rows entered through
-	/// frmZadaniSvarovani. The number format's settings node and default are hidden (fce.GetFormat), so each
-	/// test puts a plain format under that node in the settings file, as a user's settings would hold it.
+	/// frmZadaniSvarovani, on a fresh install: results in the shipped settings file's format (0.00).
 	/// </summary>
 	public class SvarovaniTests : IDisposable
 	{
@@ -21,7 +20,6 @@ namespace TPV.Tests
 		public SvarovaniTests()
 		{
 			Ui.FreshDb();
-			new cXML().WriteValue("_845109186", "0.###");
 			main = Ui.Main();
 			f = Ui.OpenModule(main, "buttonWelding");
 		}
@@ -66,13 +64,14 @@ namespace TPV.Tests
 		}
 
 		/// <summary>Saves through the form's handler, answering frmSave with a name; returns the message box texts.</summary>
-		List<string> Uloz(string handler, string nazev)
+		List<string> Uloz(string handler, string nazev, string poznamka = "")
 		{
 			var texty = new List<string>();
 			Ui.Modal(() => Ui.Click(f, handler), d =>
 			{
 				if (!(d is frmSave s)) { texty.Add(Ui.Get<string>(d, "msgbox_text")); return false; }
 				s.txtNazev.Text = nazev;
+				s.txtPozn.Text = poznamka;
 				Ui.Call(s, "Uloz", s, EventArgs.Empty);
 				return true;
 			});
@@ -88,9 +87,10 @@ namespace TPV.Tests
 		public void NewRowGivesTimeAndWireOfTheWorkedExample()
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
-			Assert.Equal(new[] { "1", "Koutový a3", "2", "3,6", "0,6" },
+			Assert.Equal(new[] { "1", "Koutový a3", "2", "3,60", "0,60" },
 				new[] { "col_idSvar", "col_TypSvaru", "col_DelkaS", "col_CasSvar", "col_SpDratu" }.Select(c => Bunka(c)));
-			Assert.Equal("3,6 0,6", Soucty);
+			Assert.Equal("3,60 0,60", Soucty);
+			Assert.Equal(true, Grid["col_chkPredehrev", 0].FormattedValue);
 		}
 
 		[Fact]
@@ -130,16 +130,16 @@ namespace TPV.Tests
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
 			NovyRadek("Koutový a4", "1");
-			Assert.Equal("6,6 0,74", Soucty);
+			Assert.Equal("6,60 0,74", Soucty);
 			Ui.Modal(() => KlikNaSloupec(1, 0));
-			Assert.Equal(new[] { "3,6", "3,6", "3" }, Enumerable.Range(0, 3).Select(r => Bunka("col_CasSvar", r)));
-			Assert.Equal("10,2 1,34", Soucty);
+			Assert.Equal(new[] { "3,60", "3,60", "3,00" }, Enumerable.Range(0, 3).Select(r => Bunka("col_CasSvar", r)));
+			Assert.Equal("10,20 1,34", Soucty);
 			Ui.Modal(() => KlikNaSloupec(0, 2));
-			Assert.Equal("7,2 1,2", Soucty);
+			Assert.Equal("7,20 1,20", Soucty);
 			var seen = Ui.Modal(() => Ui.Click(f, "toolStripMenuItemVycistit_Click"), d => { d.DialogResult = DialogResult.Yes; return false; });
 			Assert.Single(seen);
 			Assert.Empty(Grid.Rows);
-			Assert.Equal("0 0", Soucty);
+			Assert.Equal("0,00 0,00", Soucty);
 		}
 
 		[Fact]
@@ -160,9 +160,9 @@ namespace TPV.Tests
 			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true);
 			Assert.Equal("0,06", Bunka("col_CasSvar"));
 			Assert.Equal("Čas svařování (hod)", Grid.Columns["col_CasSvar"].HeaderText);
-			Assert.Equal("0,06 0,6", Soucty);
+			Assert.Equal("0,06 0,60", Soucty);
 			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbMinuty").Checked = true);
-			Assert.Equal("3,6 0,6", Soucty);
+			Assert.Equal("3,60 0,60", Soucty);
 		}
 
 		[Fact]
@@ -184,8 +184,8 @@ namespace TPV.Tests
 			NovyRadek("Koutový a4", "1");
 			Ui.Sql("DELETE FROM tb_Svar WHERE ID = 1");
 			Assert.Single(Zpravy(() => Ui.Click(f, "obnovitToolStripMenuItem_Click")));
-			Assert.Equal(new[] { "", "3" }, new[] { Bunka("col_CasSvar", 0), Bunka("col_CasSvar", 1) });
-			Assert.Equal("3 0,14", Soucty);
+			Assert.Equal(new[] { "", "3,00" }, new[] { Bunka("col_CasSvar", 0), Bunka("col_CasSvar", 1) });
+			Assert.Equal("3,00 0,14", Soucty);
 		}
 
 		[Fact]
@@ -195,9 +195,9 @@ namespace TPV.Tests
 			NovyRadek("Koutový a4", "1");
 			var texty = Uloz("toolStripMenuItem3_Click", "Rám");
 			Assert.Equal(new[] { "Uloženo pod číslem: 1" }, texty);
-			Assert.Equal("Svarovani|Rám|MAG (135)|True|6,6|0,74",
+			Assert.Equal("Svarovani|Rám|MAG (135)|True|6,60|0,74",
 				Ui.Sql("SELECT Typ||'|'||Nazev||'|'||H_Col1||'|'||H_Col2||'|'||H_Col3||'|'||H_Col4 FROM tb_SaveHead", true));
-			Assert.Equal("col_idSvar@1|col_DelkaS@2|col_chkPredehrev@True|col_CasSvar@3,6;col_idSvar@2|col_DelkaS@1|col_chkPredehrev@False|col_CasSvar@3",
+			Assert.Equal("col_idSvar@1|col_DelkaS@2|col_chkPredehrev@True|col_CasSvar@3,60;col_idSvar@2|col_DelkaS@1|col_chkPredehrev@False|col_CasSvar@3,00",
 				Ui.Sql("SELECT group_concat(col1||'|'||col3||'|'||col6||'|'||col9, ';') FROM (SELECT * FROM tb_SaveGrid WHERE fk_Head = 1 ORDER BY rowid)", true));
 			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
 		}
@@ -207,7 +207,8 @@ namespace TPV.Tests
 		{
 			NovyRadek("Koutový a3", "2", predehrev: true);
 			NovyRadek("Koutový a4", "1");
-			Uloz("toolStripMenuItem3_Click", "Rám");
+			// a note with one '@' is a head field, not a "column@value" cell
+			Uloz("toolStripMenuItem3_Click", "Rám", "info@firma.cz");
 			Ui.Modal(() => Ui.Click(f, "toolStripMenuItemVycistit_Click"), d => { d.DialogResult = DialogResult.Yes; return false; });
 			Ui.Modal(() => Ui.Get<RadioButton>(f, "rbHodniy").Checked = true);
 			Ui.Modal(() => Ui.Click(f, "toolStripMenuItem2_Click"), d =>
@@ -220,9 +221,11 @@ namespace TPV.Tests
 				return true;
 			});
 			Assert.True(Ui.Get<RadioButton>(f, "rbMinuty").Checked);
-			Assert.Equal(new[] { "Koutový a3|2|True|3,6", "Koutový a4|1|False|3" }, Grid.Rows.Cast<DataGridViewRow>().Select(r =>
+			Assert.Equal(new[] { "Koutový a3|2|True|3,60", "Koutový a4|1|False|3,00" }, Grid.Rows.Cast<DataGridViewRow>().Select(r =>
 				string.Join("|", new[] { "col_TypSvaru", "col_DelkaS", "col_chkPredehrev", "col_CasSvar" }.Select(c => Bunka(c, r.Index)))));
-			Assert.Equal("6,6 0,74", Soucty);
+			// the flags are check boxes again, so they are drawn ticked
+			Assert.Equal(new object[] { true, false, false, false }, new[] { "col_chkPredehrev", "col_chkPlochy", "col_SvarKratky", "col_Svisly" }.Select(c => Grid[c, 0].FormattedValue));
+			Assert.Equal("6,60 0,74", Soucty);
 			Assert.EndsWith("[Č.: 1 - Rám]", f.Text);
 		}
 

@@ -198,7 +198,7 @@ namespace Paleni
                 dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_1.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_1.Text;
                 dgvOperace["txt_RozmB", iRows].Value = frm.txtRozmB_1.Text;
-                dgvOperace["txt_Propal", iRows].Value = frm.chkPropal1.Checked.ToString();
+                dgvOperace["txt_Propal", iRows].Value = frm.chkPropal1.Checked;
                 dgvOperace["txt_Popis", iRows].Value = $"Pálit P{frm.txtTl_1.Text}X{frm.txtRozmA_1.Text}-{frm.txtRozmB_1.Text}";
             }
 
@@ -210,7 +210,7 @@ namespace Paleni
                 dgvOperace["txt_Tloustka", iRows].Value = frm.txtTl_2.Text;
                 dgvOperace["txt_RozmA", iRows].Value = frm.txtRozmA_2.Text;
                 dgvOperace["txt_RozmB", iRows].Value = frm.txtRozmB_2.Text;
-                dgvOperace["txt_Propal", iRows].Value = frm.chkPropal2.Checked.ToString();
+                dgvOperace["txt_Propal", iRows].Value = frm.chkPropal2.Checked;
 
                 // An empty inner diameter means a solid circle, which VypoctiCas also treats that
                 // way.
@@ -1080,17 +1080,17 @@ namespace Paleni
                                 {
                                     DataGridViewCell cell= dgvOperace[ss[0], dgvOperace.Rows.Count - 1];
 
-                                    // An empty stored checkbox becomes "false" so that bool.Parse
-                                    // in VypoctiCas does not fail on it.
+                                    // A checkbox gets the stored text as a bool; an empty one
+                                    // becomes false so that bool.Parse in VypoctiCas does not fail on it.
                                     if ( cell.GetType() == typeof(DataGridViewCheckBoxCell))
                                     {
                                             if (!string.IsNullOrEmpty(ss[1]))
                                             {
-                                                dgvOperace[ss[0], dgvOperace.Rows.Count - 1].Value = ss[1];
+                                                dgvOperace[ss[0], dgvOperace.Rows.Count - 1].Value = bool.Parse(ss[1]);
                                             }
                                             else
                                             {
-                                                dgvOperace[ss[0], dgvOperace.Rows.Count - 1].Value = "false";
+                                                dgvOperace[ss[0], dgvOperace.Rows.Count - 1].Value = false;
 
                                             }
                                     }

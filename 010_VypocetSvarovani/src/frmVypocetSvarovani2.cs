@@ -273,8 +273,8 @@ namespace VypocetSvarovani
             dgvOperace["col_TypSvaru", r].Value = dlgz.cboTypSvaru.Text;
             dgvOperace["col_DelkaS", r].Value = dlgz.txtDelka.Text;
             dgvOperace["col_Poznamka", r].Value = dlgz.txtPoznamka.Text;
-            dgvOperace["col_chkPlochy", r].Value = dlgz.chkPlochy.Checked.ToString();
-            dgvOperace["col_chkPredehrev", r].Value = dlgz.chkPredehrev.Checked.ToString();
+            dgvOperace["col_chkPlochy", r].Value = dlgz.chkPlochy.Checked;
+            dgvOperace["col_chkPredehrev", r].Value = dlgz.chkPredehrev.Checked;
             dgvOperace["col_SvarKratky", r].Value = dlgz.ChkSvarKratky.Checked;
             dgvOperace["col_Svisly", r].Value = dlgz.chkPolohaSvisla.Checked;
             // Factors are reread before each calculation, so a change in tb_SvarOst applies to the
@@ -288,8 +288,8 @@ namespace VypocetSvarovani
             try
             {
                 double pre = 1.0;
-                // Check columns hold either a bool or its text. FormattedValue gives "True" or "False"
-                // for both, which bool.Parse accepts.
+                // Check columns hold a bool. FormattedValue gives "True" or "False", which
+                // bool.Parse accepts.
                 if (bool.Parse(dgvOperace["col_chkPredehrev", r].FormattedValue.ToString()))
                 { pre = predehrev; }
                 double pla = 1.0;
@@ -512,11 +512,11 @@ namespace VypocetSvarovani
                     for (int r = 0; r < dt.Rows.Count; r++)
                     {
                         dgvOperace.Rows.Add(1);
-                        // The last three columns of the joined table are skipped. Each stored cell
-                        // is "columnName@value", so header columns without '@' are ignored. A
-                        // value that itself contains '@' splits into more than two parts and is
-                        // dropped.
-                        for (int c = 0; c < dt.Columns.Count - 3; c++)
+                        // Only the grid columns (col1 on) are read, the last three of the joined
+                        // table skipped. Each stored cell is "columnName@value"; a check-box cell
+                        // gets the value as a bool. A value that itself contains '@' splits into
+                        // more than two parts and is dropped.
+                        for (int c = dt.Columns.IndexOf("col1"); c < dt.Columns.Count - 3; c++)
                         {
                             string h = dt.Rows[r][c].ToString();
                             int n = h.IndexOf('@');
@@ -525,7 +525,10 @@ namespace VypocetSvarovani
                                 string[] hs = h.Split('@');
                                 if (hs.Length == 2)
                                 {
-                                    dgvOperace[hs[0], r].Value = hs[1];
+                                    if (dgvOperace[hs[0], r] is DataGridViewCheckBoxCell)
+                                        dgvOperace[hs[0], r].Value = bool.Parse(hs[1]);
+                                    else
+                                        dgvOperace[hs[0], r].Value = hs[1];
                                 }
                             }
                         }
