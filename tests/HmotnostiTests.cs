@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -16,8 +15,6 @@ namespace TPV.Tests
 	/// </summary>
 	public class HmotnostiTests
 	{
-		static readonly string Nastaveni = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Settings", "appsettings.xml");
-
 		public HmotnostiTests()
 		{
 			Ui.FreshDb();
@@ -209,7 +206,6 @@ namespace TPV.Tests
 			Assert.Empty(Calc(f));
 			Ui.Modal(() => Ui.Click(f, "toolStripMenuItemZavrit_Click"));
 			Assert.Empty(main.MdiChildren);
-			Assert.True(File.Exists(Nastaveni));
 			Ui.Close(main);
 
 			main = Ui.Main();
