@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -263,6 +264,43 @@ namespace TPV.Tests
 			Assert.Contains(typeof(SettingsForm), met);
 			Assert.IsType<System.Data.SQLite.SQLiteException>(Assert.Single(((AggregateException)error).InnerExceptions));
 			Ui.Close(main);
+		}
+
+		/// <summary>TPV.exe's own start: the Settings dialog's Load stops at its hidden query, and the error is shown and logged while the main window stays open.</summary>
+		[Fact]
+		public void ProgramStartShowsAWindowsErrorLogsItAndStaysOpen()
+		{
+			// Mono keeps the handlers in one static field; the tests' own is put back afterwards.
+			var handlers = typeof(Application).GetField("ThreadException", BindingFlags.Static | BindingFlags.NonPublic);
+			object tests = handlers.GetValue(null);
+			int logged = Logged("OptionsLoad");
+			bool open = false;
+			int step = 0;
+			var timer = new Timer { Interval = 500 };
+			timer.Tick += (s, e) =>
+			{
+				var main = Application.OpenForms.OfType<MainForm>().SingleOrDefault(f => f.Visible);
+				var settings = Application.OpenForms.OfType<SettingsForm>().SingleOrDefault();
+				if (main == null)
+					return;
+				// Clicked outside the tick, so the tick can close the dialog once its Load has failed.
+				if (step++ == 0)
+					main.BeginInvoke((Action)(() => Item<RibbonButton>(main, "buttonSettings").PerformClick()));
+				else if (settings != null)
+					settings.Close();
+				else
+				{
+					timer.Stop();
+					open = main.Visible;
+					main.Close();
+				}
+			};
+			timer.Start();
+			var (messages, _) = Messages(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null), f => f is SettingsForm);
+			handlers.SetValue(null, tests);
+			Assert.Contains(messages, m => m.StartsWith("SQL logic error"));
+			Assert.Equal(logged + 1, Logged("OptionsLoad"));
+			Assert.True(open);
 		}
 
 		[Fact]

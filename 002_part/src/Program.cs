@@ -28,6 +28,8 @@ namespace tpv
 
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // An error in a window's event shows, goes to the log and the program goes on (Mono would end it).
+                Application.ThreadException += (sender, e) => new tpv.ErrToLog(e.Exception, true, "TPV výpočty");
                 Application.Run(new MainForm());
             }
             catch (Exception ex)
