@@ -312,6 +312,8 @@ namespace System.Windows.Forms
 		private void Rebuild()
 		{
 			rebuildPending = false;
+			if (IsDisposed)
+				return;
 			topStrip.SuspendLayout();
 			List<ToolStripItem> oldItems = new List<ToolStripItem>();
 			foreach (ToolStripItem old in topStrip.Items)
