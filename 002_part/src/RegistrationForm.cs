@@ -105,7 +105,7 @@ public sealed class RegistrationForm : Form {
         AutoScaleDimensions = new SizeF(6f, 13f);
         AutoScaleMode = AutoScaleMode.Font;
         CancelButton = cancelButton;
-        ClientSize = new Size(646, 114);
+        ClientSize = new Size(646, 160);
         Controls.Add(cancelButton);
         Controls.Add(okButton);
         Controls.Add(headerLabel);
