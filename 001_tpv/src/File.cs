@@ -475,7 +475,7 @@ namespace tpv
 
     public class print
     {
-        PrintDocument printDocument1 = new PrintDocument();
+        protected PrintDocument printDocument1 = new PrintDocument();
         DataGridView dataGridView1;
         StringFormat strFormat; //Used to format the grid rows.
         ArrayList arrColumnLefts = new ArrayList();//Used to save left coordinates of columns
@@ -540,6 +540,15 @@ namespace tpv
             printDocument1.DocumentName = this.documentName;
             // Set before the dialogs so that they open with this orientation.
             printDocument1.DefaultPageSettings.Landscape = LandscapeFormatIsActive;
+            // Mono's preview draws each page on a sheet of the paper's upright size and cuts a landscape
+            // page off at the side, so the preview gets a landscape page as upright paper turned sideways.
+            printDocument1.QueryPageSettings += (sender, e) =>
+            {
+                if (!e.PageSettings.Landscape || !printDocument1.PrintController.IsPreview) return;
+                PaperSize papir = e.PageSettings.PaperSize;
+                e.PageSettings.PaperSize = new PaperSize(papir.PaperName, papir.Height, papir.Width);
+                e.PageSettings.Landscape = false;
+            };
             if (this.usePreview == true)
             {
                 System.Windows.Forms.PrintPreviewDialog ppd = new System.Windows.Forms.PrintPreviewDialog();
@@ -555,7 +564,7 @@ namespace tpv
             }
         }
 
-        private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        protected virtual void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             try
             {
@@ -582,7 +591,7 @@ namespace tpv
                         // Overwritten for each column, so the header height kept is the last
                         // visible column's measured text height plus 11.
                         iHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText,
-                                    GridCol.InheritedStyle.Font, iTmpWidth).Height) + 11;
+                                    GridCol.InheritedStyle.Font ?? this.dataGridView1.Font, iTmpWidth).Height) + 11;
 
                         // The lists are indexed by visible-column order. The header and cell loops
                         // skip hidden columns the same way, so iCount lines up with these entries.
@@ -648,8 +657,8 @@ namespace tpv
                                     new Rectangle((int)arrColumnLefts[iCount], iTopMargin,
                                     (int)arrColumnWidths[iCount], iHeaderHeight));
 
-                                e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font,
-                                    new SolidBrush(GridCol.InheritedStyle.ForeColor),
+                                e.Graphics.DrawString(GridCol.HeaderText, GridCol.InheritedStyle.Font ?? this.dataGridView1.Font,
+                                    new SolidBrush(GridCol.InheritedStyle.ForeColor.IsEmpty ? this.dataGridView1.ForeColor : GridCol.InheritedStyle.ForeColor),
                                     new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
                                     (int)arrColumnWidths[iCount], iHeaderHeight), strFormat);
                                 iCount++;
@@ -689,7 +698,7 @@ namespace tpv
                                     DataAlignmentFormat.Alignment = StringAlignment.Center;
                                 }
 
-                                e.Graphics.DrawString(Cel.FormattedValue.ToString(), Cel.InheritedStyle.Font,
+                                e.Graphics.DrawString(Cel.FormattedValue.ToString(), Cel.InheritedStyle.Font ?? this.dataGridView1.Font,
                                         new SolidBrush(Cel.InheritedStyle.ForeColor),
                                         new RectangleF((int)arrColumnLefts[iCount],
                                         (float)iTopMargin, (int)arrColumnWidths[iCount],
