@@ -1082,7 +1082,12 @@ namespace tpv
                 if (dgv_new.Columns.Count == 0)
                 {
                     foreach (DataGridViewColumn _DataCol in dgv_org.Columns)
-                        dgv_new.Columns.Add(_DataCol.Clone() as DataGridViewColumn);
+                    {
+                        // Mono's Clone keeps the original's header cell; the copy gets one of its own.
+                        DataGridViewColumn _NewCol = _DataCol.Clone() as DataGridViewColumn;
+                        _NewCol.HeaderCell = (DataGridViewColumnHeaderCell)_DataCol.HeaderCell.Clone();
+                        dgv_new.Columns.Add(_NewCol);
+                    }
                 }
                 DataGridViewRow Row = new DataGridViewRow();
                 for (int Rowcount = 0; Rowcount < dgv_org.Rows.Count; Rowcount++)
