@@ -41,9 +41,10 @@ namespace VypoctyHmotnosti
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             // This prints a bitmap snapshot of the whole tab control at its on-screen size, with
-            // its top left corner placed at 50,50.
+            // its top left corner placed at 50,50. It is taken from the screen: Mono's DrawToBitmap
+            // leaves out the controls on the tabs.
             Bitmap tabPageImage = new Bitmap(tabControl1.Width, tabControl1.Height);
-            tabControl1.DrawToBitmap(tabPageImage, new Rectangle(0, 0, tabControl1.Width, tabControl1.Height));
+            Graphics.FromImage(tabPageImage).CopyFromScreen(tabControl1.PointToScreen(Point.Empty), Point.Empty, tabControl1.Size);
             Point loc = new Point(50, 50);
             e.Graphics.DrawImage(tabPageImage, loc);
         }
