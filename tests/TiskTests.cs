@@ -9,7 +9,7 @@ using Xunit;
 namespace TPV.Tests
 {
 	/// <summary>
-	/// Printing (issue 16). Print and preview stop at the licence gate, so each test runs what the handler does
+	/// Printing. Print and preview stop at the licence gate, so each test runs what the handler does
 	/// after it; the print dialog is cancelled and the document's pages are drawn into bitmaps (A4 at 100 dpi,
 	/// margins 100), as a printer would get them, with no printer or print server.
 	/// </summary>
@@ -20,7 +20,6 @@ namespace TPV.Tests
 		public TiskTests()
 		{
 			Ui.FreshDb();
-			new tpv.cXML().WriteValue("_845109186", "0.000");
 			main = Ui.Main();
 		}
 
