@@ -6,9 +6,13 @@ set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build TPV.sln -nologo -v q
 cd tests/bin
-rm -f results.xml
 mkdir -p home
-HOME="$PWD/home" LANG=cs_CZ.UTF-8 MONO_IOMAP=all xvfb-run -a mono xunit.console.exe TPV.Tests.dll -noappdomain -parallel none -xml results.xml "$@" || echo "xunit.console exited with $?"
+# Now and then Mono aborts in libgdiplus's font code and then hangs: such a run is ended and run once more.
+for run in 1 2; do
+	rm -f results.xml
+	HOME="$PWD/home" LANG=cs_CZ.UTF-8 MONO_IOMAP=all xvfb-run -a timeout -s KILL 1500 mono xunit.console.exe TPV.Tests.dll -noappdomain -parallel none -xml results.xml "$@" || echo "xunit.console exited with $?"
+	[ -f results.xml ] && break
+done
 python3 - <<'PY'
 import sys, xml.etree.ElementTree as ET
 a = ET.parse('results.xml').getroot().find('assembly')
