@@ -409,6 +409,7 @@ namespace tpv
 			{
 				oConnTransaction.Close();
 			}
+			oConnTransaction = null;
 		}
 
 		/// <summary>
@@ -424,6 +425,7 @@ namespace tpv
 			{
 				oConnTransaction.Close();
 			}
+			oConnTransaction = null;
 		}
 
 		/// <summary>
@@ -548,6 +550,7 @@ namespace tpv
 			oAdapter.SelectCommand = oCommandTransaction;
 			oAdapter.Fill(dt);
 			htParameters.Clear();
+			oCommandTransaction.Parameters.Clear();
 			sQuery = string.Empty;
 			sStoregProcedureName = string.Empty;
 			return dt;
@@ -933,7 +936,7 @@ namespace tpv
 				}
 				if (!string.IsNullOrEmpty(sReturnValueName))
 				{
-					oCommand.Parameters.Add(sReturnValue, DbType.Int32).Direction = ParameterDirection.ReturnValue;
+					oCommand.Parameters.Add(sReturnValueName, DbType.Int32).Direction = ParameterDirection.ReturnValue;
 
 				}
 				if (!string.IsNullOrEmpty(sQuery))
@@ -1006,7 +1009,7 @@ namespace tpv
 			}
 			if (!string.IsNullOrEmpty(sReturnValueName))
 			{
-				oCommandTransaction.Parameters.Add(sReturnValue, DbType.Int32).Direction = ParameterDirection.ReturnValue;
+				oCommandTransaction.Parameters.Add(sReturnValueName, DbType.Int32).Direction = ParameterDirection.ReturnValue;
 
 			}
 			if (!string.IsNullOrEmpty(sQuery))
