@@ -504,6 +504,7 @@ namespace tpv
             System.Windows.Forms.PrintDialog pd = new System.Windows.Forms.PrintDialog();
             pd.Document = printDocument1; //add the document to the dialog box...        
             pd.UseEXDialog = true;
+            printDocument1.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler((sender, e) =>
             {
