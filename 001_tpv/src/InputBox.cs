@@ -90,6 +90,7 @@ namespace tpv
         {
             // Ignore stays as the result when the window closes by any way other than the two
             // buttons, such as the title-bar close.
+            FormResponse = new InputBoxResult();
             FormResponse.ReturnCode = DialogResult.Ignore;
             FormResponse.Text = string.Empty;
             TextBoxUserResponse.Text = FormDefaultResponse;
