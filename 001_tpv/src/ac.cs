@@ -1044,7 +1044,7 @@ public class ADO
     public void ExcecuteCommandTransaction()
     {
         // Pokud neexistuje spojeni
-        if (this.cd_connection == null)
+        if ((this.cd_connection == null) || (this.cd_connection.State != System.Data.ConnectionState.Open))
         {
             this.cd_connection = new System.Data.OleDb.OleDbConnection(this.cs_connection);
             this.cd_command = this.cd_connection.CreateCommand();
@@ -1079,7 +1079,10 @@ public class ADO
 
         // Query batch
         if ((this.cs_query != System.String.Empty) && (this.cs_query != null))
+        {
+            this.cd_command.CommandType = System.Data.CommandType.Text;
             this.cd_command.CommandText = this.cs_query;
+        }
         else // Procedura
         {
             this.cd_command.CommandType = System.Data.CommandType.StoredProcedure;
