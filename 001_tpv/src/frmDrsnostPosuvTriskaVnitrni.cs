@@ -93,8 +93,11 @@ namespace tpv
                     db.SetQuery = "INSERT INTO Hodnoty_drsnosti_posuv_triska (R_ID, Drsnost_Min, Drsnost_Max, Posuv_Min_mm_ot, Posuv_Max_mm_ot, Triska_Min, Triska_Max, Pomer_D_L, Pr_Nadzvik_tolerance) VALUES (@ID, @Drsnost_Min, @Drsnost_Max, @Posuv_Min, @Posuv_Max, @Triska_Min, @Triska_Max, @Pomer_D_L, @Prum_Nadzvik)";
                     db.AddParameter("@ID", this.recordId);
                     db.AddParameterAsDouble("@Drsnost_Min", this.txtDrsnost.Text);
+                    db.AddParameterAsDouble("@Drsnost_Max", this.txtDrsnost.Text);
                     db.AddParameterAsDouble("@Posuv_Min", this.txtPosuv.Text);
+                    db.AddParameterAsDouble("@Posuv_Max", this.txtPosuv.Text);
                     db.AddParameterAsDouble("@Triska_Min", this.txtTriska.Text);
+                    db.AddParameterAsDouble("@Triska_Max", this.txtTriska.Text);
                     db.AddParameterAsDouble("@Pomer_D_L", this.txtPomerDL.Text);
                     db.AddParameterAsDouble("@Prum_Nadzvik", this.txtVelikostPr.Text);
                     db.AddParameter("@Datum_editace", DateTime.Now);
