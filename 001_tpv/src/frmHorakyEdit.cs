@@ -48,6 +48,7 @@ namespace tpv
 
             this._numericPocet.Value = (decimal)pocet;
             this._numericPocet.ReadOnly = true;
+            this._numericPocet.Enabled = false;
 
             this._koeficient.Text = koeficient.ToString();
             _lblGradient.Text = "UPRAVIT DEFINICI";
