@@ -106,7 +106,7 @@ namespace tpv
             this.tbSubOstatniOceneniMontAPrace.SubScriptText = "5";
             this.tbSubOstatniOceneniMontAPrace.TabIndex = 30;
             this.tbSubOstatniOceneniMontAPrace.TabStop = false;
-            this.tbSubOstatniOceneniMontAPrace.Text = "Ostatni ocenění mont. a prácí [%]";
+            this.tbSubOstatniOceneniMontAPrace.Text = "Hmotnostní stěhovací koeficient K";
             // 
             // tbSubHmot0TrideNad1000
             // 
