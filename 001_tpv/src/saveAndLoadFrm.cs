@@ -81,7 +81,10 @@ namespace tpv
                     if (ctrl is ComboBox)
                     {
                         ComboBox cbo = (ComboBox)ctrl;
-                        cbo.SelectedIndex = int.Parse(pair.Value);
+                        if (_cboIndexvalue)
+                            cbo.SelectedIndex = int.Parse(pair.Value);
+                        else
+                            cbo.SelectedValue = pair.Value;
                     }
                     if (ctrl is NumericUpDown)
                     {
@@ -372,7 +375,7 @@ namespace tpv
                                 }
                                 else
                                 {
-                                    Xml.WriteValue("/Nastaveni/" + frmName + "/" + ctrl.Name, cbo.SelectedValue.ToString());
+                                    Xml.WriteValue("/Nastaveni/" + frmName + "/" + ctrl.Name, cbo.SelectedValue == null ? cbo.SelectedIndex.ToString() : cbo.SelectedValue.ToString());
                                 }
                             }
                             else
