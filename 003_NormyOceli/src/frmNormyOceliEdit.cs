@@ -96,12 +96,12 @@ namespace NormyOceli
                 try
                 {
                     ado.SetQuery = @"INSERT INTO tb_Normy_oceli 
-                                    (WNr, DIN, EN_10027-1, DIN_SEW, CSN, datum, MachineName, UserName, LogonName)
-                                    VALUES (@WNr, @DIN, @EN_10027-1, @DIN_SEW, @CSN, @datum, @MachineName, @UserName, @LogonName)";
+                                    (WNr, DIN, [EN_10027-1], DIN_SEW, CSN, datum, MachineName, UserName, LogonName)
+                                    VALUES (@WNr, @DIN, @EN_10027_1, @DIN_SEW, @CSN, @datum, @MachineName, @UserName, @LogonName)";
                     // Values are stored trimmed, matching the blank check above.
                     ado.AddParameter("@WNr", txtWNr.Text.Trim());
                     ado.AddParameter("@DIN", txtDIN.Text.Trim());
-                    ado.AddParameter("@EN_10027-1", txtEn.Text.Trim());
+                    ado.AddParameter("@EN_10027_1", txtEn.Text.Trim());
                     ado.AddParameter("@DIN_SEW", txtDIN_SEW.Text.Trim());
                     ado.AddParameter("@CSN", txtCSN.Text.Trim());
                     // Each save stamps local time, machine, Windows user and application logon, so
@@ -129,8 +129,8 @@ namespace NormyOceli
                     // so the archive keeps the values as they stood before this edit; running the
                     // UPDATE first would archive the new values.
                     ado.SetQuery = @"INSERT INTO tb_Normy_oceli_H 
-                                    (id_NormyOceli, WNr, DIN, EN_10027-1, DIN_SEW, CSN, datum, MachineName, UserName, LogonName)
-                                    SELECT id, WNr, DIN, EN_10027-1, DIN_SEW, CSN, datum, MachineName, UserName, LogonName FROM tb_Normy_oceli WHERE id=@id";
+                                    (id_NormyOceli, WNr, DIN, [EN_10027-1], DIN_SEW, CSN, datum, MachineName, UserName, LogonName)
+                                    SELECT id, WNr, DIN, [EN_10027-1], DIN_SEW, CSN, datum, MachineName, UserName, LogonName FROM tb_Normy_oceli WHERE id=@id";
                     ado.AddParameter("@id", id);
                     // The archive insert and the update run in one transaction, so neither is kept
                     // unless both succeed.
@@ -138,10 +138,10 @@ namespace NormyOceli
 
                     ado.SetQuery = @"UPDATE tb_Normy_oceli SET WNr=@WNr, 
                                                         DIN=@DIN,
-                                                        EN_10027-1=@EN_10027-1,
+                                                        [EN_10027-1]=@EN_10027_1,
                                                         DIN_SEW=@DIN_SEW, 
                                                         CSN=@CSN                                                        
-                                                        ISO=@ISO, 
+                                                        , ISO=ISO, 
                                                         datum=@datum, 
                                                         MachineName=@machineName, 
                                                         UserName=@userName,
@@ -150,7 +150,7 @@ namespace NormyOceli
                     ado.AddParameter("@id", id);
                     ado.AddParameter("@WNr", txtWNr.Text.Trim());
                     ado.AddParameter("@DIN", txtDIN.Text.Trim());
-                    ado.AddParameter("@EN_10027-1", txtEn.Text.Trim());
+                    ado.AddParameter("@EN_10027_1", txtEn.Text.Trim());
                     ado.AddParameter("@DIN_SEW", txtDIN_SEW.Text.Trim());
                     ado.AddParameter("@CSN", txtCSN.Text.Trim());
                     ado.AddParameter("@datum", DateTime.Now);
