@@ -31,10 +31,10 @@ namespace VypocetSvarovani
         private double svisly;
         private int indexCboZpusobSvar;
         /// <summary>
-        /// Static, so every instance of this form shares it. Id -1 means the grid has not been
+        /// Each instance of this form has its own. Id -1 means the grid has not been
         /// saved or opened from a saved record, and Ulozit then inserts a new header.
         /// </summary>
-        private static ulozeni Ulozeni;
+        private ulozeni Ulozeni;
         #endregion
 
         #region Konstruktor
@@ -595,10 +595,6 @@ namespace VypocetSvarovani
                         #region UPDATE
                         // On update, the old grid lines are deleted and all current rows are
                         // written again, so the row order and count match the screen.
-                        obj.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@id";
-                        obj.AddParameter("@id", Ulozeni.Id);
-                        obj.ExecuteCommand();
-
                         obj.SetQuery = @"UPDATE [tb_SaveHead]
 	                                    SET [Typ] = @Typ
 		                                    ,[Cis_Zak] = @Cis_Zak
@@ -693,6 +689,12 @@ namespace VypocetSvarovani
 
                     obj = new AdoSQLite();
                     obj.SetConnStringToSaveDb();
+                    if (Ulozeni.Id != -1)
+                    {
+                        obj.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@fk_Head";
+                        obj.AddParameter("@fk_Head", k);
+                        obj.ExcecuteCommandTransaction();
+                    }
                     for (int i = 0; i < dgvOperace.Rows.Count; i++)
                     {
                         string temp1 = "";
