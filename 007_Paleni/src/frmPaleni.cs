@@ -25,7 +25,7 @@ namespace Paleni
         /// </summary>
         bool bHlaskaIndexPocHor;
         string sFormat = tpv.fce.GetFormat();
-        static tpv.ulozeni Ulozeni;
+        tpv.ulozeni Ulozeni;
         string sModul = tpv.ModulyProg.ModulyProgramu.Paleni.ToString();
 
         public frmPaleni()
@@ -1164,12 +1164,9 @@ namespace Paleni
 
                         if (Ulozeni.Id != -1)
                         {
-                            // On overwrite the old grid rows are deleted first and the head is
-                            // updated in place. The grid rows are then written again under the
+                            // On overwrite the head is updated in place. The old grid rows are
+                            // deleted in the grid's transaction below and written again under the
                             // same id.
-                            sql.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@id";
-                            sql.AddParameter("@id", Ulozeni.Id);
-                            sql.ExecuteCommand();
                             sql.SetQuery = @"UPDATE [tb_SaveHead]
 	                                    SET [Typ] = @Typ
 		                                    ,[Cis_Zak] = @Cis_Zak
@@ -1277,6 +1274,12 @@ namespace Paleni
 
                     sql = new tpv.AdoSQLite();
                     sql.SetConnStringToSaveDb();
+                    if (Ulozeni.Id != -1)
+                    {
+                        sql.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@fk_Head";
+                        sql.AddParameter("@fk_Head", Save_Id);
+                        sql.ExcecuteCommandTransaction();
+                    }
                     for (int row = 0; row < dgvOperace.Rows.Count; row++)
                     {
                         string first_part, second_part;
