@@ -24,7 +24,7 @@ namespace Profily
 
         private bool bHlaskaIndexPocHor;
 
-        private static ulozeni Ulozeni;
+        private ulozeni Ulozeni;
 
         private IContainer components;
 
@@ -1093,9 +1093,6 @@ namespace Profily
                     }
                     if (Ulozeni.Id != -1)
                     {
-                        sqlite.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@id";
-                        sqlite.AddParameter("@id", Ulozeni.Id);
-                        sqlite.ExecuteCommand();
                         sqlite.SetQuery = "UPDATE [tb_SaveHead]\r\n\t                                    SET [Typ] = @Typ\r\n\t\t                                    ,[Cis_Zak] = @Cis_Zak\r\n\t\t                                    ,[Cis_Vykr] = @Cis_Vykr\r\n\t\t                                    ,[Nazev] = @Nazev\r\n\t\t                                    ,[Poznamka] = @Poznamka\r\n\t\t                                    ,[MachineName] = @MachineName\r\n\t\t                                    ,[UserName] = @UserName\r\n\t\t                                    ,[LogonName] = @LogonName\r\n\t\t                                    ,[Datum] = @Datum\t\t                                    \r\n\t\t                                    ,[H_Col1] = @Col1\r\n\t\t                                    ,[H_Col2] = @Col2\r\n\t\t                                    ,[H_Col3] = @Col3\r\n\t\t                                    ,[H_Col4] = @Col4\r\n\t\t                                    ,[H_Col5] = @Col5\r\n\t\t                                    ,[H_Col6] = @Col6\t\t                                    \t\t                                    \r\n\t\t                                    ,[H_Col7] = @Col7\r\n\t\t                                    ,[H_Col8] = @Col8\t\t                                    \r\n\t                                    WHERE id=@id";
                         sqlite.AddParameter("@id", Ulozeni.Id);
                     }
@@ -1152,6 +1149,12 @@ namespace Profily
                     }
                     sqlite = new AdoSQLite();
                     sqlite.SetConnStringToSaveDb();
+                    if (Ulozeni.Id != -1)
+                    {
+                        sqlite.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@fk_Head";
+                        sqlite.AddParameter("@fk_Head", num2);
+                        sqlite.ExcecuteCommandTransaction();
+                    }
                     for (int i = 0; i < dgvOperace.Rows.Count; i++)
                     {
                         string text = "";
