@@ -230,6 +230,19 @@ namespace TPV.Tests
 		}
 
 		[Fact]
+		public void SaveOverwritesItsOwnRecordWhileASecondWindowIsOpen()
+		{
+			NovyRadek("Koutový a3", "2");
+			Uloz("toolStripMenuItem3_Click", "Rám");
+			// a second welding window, as MainForm opens one more when Ctrl is held
+			var druhe = new frmVypocetSvarovani2 { MdiParent = main };
+			Ui.Modal(() => druhe.Show());
+			NovyRadek("Koutový a4", "1");
+			Assert.Equal(new[] { "Číslo : 1 Rám bylo úspěšně aktualizováno" }, Uloz("toolStripMenuItem3_Click", "Rám"));
+			Assert.Equal("1|2", Ui.Sql("SELECT COUNT(*)||'|'||(SELECT COUNT(*) FROM tb_SaveGrid WHERE fk_Head = 1) FROM tb_SaveHead", true));
+		}
+
+		[Fact]
 		public void SaveAsStopsAtFiveRecordsWithoutLicence()
 		{
 			NovyRadek("Koutový a3", "2");
