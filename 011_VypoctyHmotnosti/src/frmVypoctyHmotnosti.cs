@@ -548,7 +548,7 @@ namespace VypoctyHmotnosti
                     // Burning time for holes is a fixed time per hole plus the hole perimeter in
                     // metres (diameter mm / 1000 × π) times the count, the time per metre and the
                     // torch coefficient.
-                    dPalOtvory += double.Parse(txtPrumer.Text) / 1000 * 3.141592653589793 * System.Convert.ToDouble(numPocetOtvoru.Value) * dCasPaleni * dKoefHoraku;
+                    dPalOtvory += double.Parse(txtPrumer.Text) / 1000 * Math.PI * System.Convert.ToDouble(numPocetOtvoru.Value) * dCasPaleni * dKoefHoraku;
                 }
 
                 //formatovani
@@ -581,9 +581,9 @@ namespace VypoctyHmotnosti
                     // The diameter is in dm. Halving it gives the radius, and dividing by 10 gives
                     // metres, so pl6 is one face in m², pl5 is the outer rim in m² and pl3 is the
                     // circumference in dm.
-                    pl6 = 3.141592653589793 * System.Math.Pow((dSirka / 2) / 10, 2);
-                    pl5 = 2 * 3.141592653589793 * ((dSirka / 2) / 10) * (dTloustka / 10);
-                    pl3 = 3.141592653589793 * dSirka;
+                    pl6 = Math.PI * System.Math.Pow((dSirka / 2) / 10, 2);
+                    pl5 = 2 * Math.PI * ((dSirka / 2) / 10) * (dTloustka / 10);
+                    pl3 = Math.PI * dSirka;
 
                     // An empty inner diameter was parsed as 0 and means a full disc. Any other
                     // value is treated as the hole of a ring.
@@ -592,7 +592,7 @@ namespace VypoctyHmotnosti
                         // string.Format with "{0:" + sFormat + "}" means the FormatEn column must
                         // hold a valid .NET numeric format string. Otherwise a FormatException is
                         // thrown and shown by the catch block.
-                        txtPlechyHmotnost.Text = string.Format("{0:" + sFormat + "}", 3.141592653589793 * System.Math.Pow((dSirka + dpropal) / 2, 2) * dTloustka * dHustota * dPocetKs);
+                        txtPlechyHmotnost.Text = string.Format("{0:" + sFormat + "}", Math.PI * System.Math.Pow((dSirka + dpropal) / 2, 2) * dTloustka * dHustota * dPocetKs);
                         double pl1 = (pl6 * 2 + pl5) * dPocetKs;
                         txtPlechyNatPlocha.Text = string.Format("{0:" + sFormat + "}", pl1);
                         txtPlechyCasPaleni.Text = string.Format("{0:" + sFormat + "}", (pl3 * dCasPaleni / 10 * dKoefHoraku + dCasPaleniOtvory + dPalOtvory) * dPocetKs);
@@ -602,13 +602,13 @@ namespace VypoctyHmotnosti
                     }
                     else//kod pro mezikruzi
                     {
-                        double pl4 = 3.141592653589793 * System.Math.Pow((dDelka / 2) / 10, 2);
-                        double pl5b = 2 * 3.141592653589793 * ((dDelka / 2) / 10) * (dTloustka / 10);
-                        double pl3b = 3.141592653589793 * dDelka;
+                        double pl4 = Math.PI * System.Math.Pow((dDelka / 2) / 10, 2);
+                        double pl5b = 2 * Math.PI * ((dDelka / 2) / 10) * (dTloustka / 10);
+                        double pl3b = Math.PI * dDelka;
 
                         // The burn-off widens the outer disc and shrinks the hole, so both
                         // allowances add mass.
-                        txtPlechyHmotnost.Text = string.Format("{0:" + sFormat + "}", ((3.141592653589793 * System.Math.Pow((dSirka + dpropal) / 2, 2) * dTloustka * dHustota) - (3.141592653589793 * System.Math.Pow((dDelka - dpropal) / 2, 2) * dTloustka * dHustota)) * dPocetKs);
+                        txtPlechyHmotnost.Text = string.Format("{0:" + sFormat + "}", ((Math.PI * System.Math.Pow((dSirka + dpropal) / 2, 2) * dTloustka * dHustota) - (Math.PI * System.Math.Pow((dDelka - dpropal) / 2, 2) * dTloustka * dHustota)) * dPocetKs);
 
                         double pl1 = ((pl6 - pl4) * 2 + pl5 + pl5b) * dPocetKs;
                         txtPlechyNatPlocha.Text = string.Format("{0:" + sFormat + "}", pl1);
@@ -1113,7 +1113,7 @@ namespace VypoctyHmotnosti
                             }
                             // Only the outer surface (π·D·length) counts, divided by 100 to give
                             // m². The bore and the ends are left out.
-                            txtProfOstNatPlocha.Text = (3.141592653589793 * dVyslR1 * (dVyslR2 - dProrezPr) / 100 * dPocetKs).ToString(sFormat);
+                            txtProfOstNatPlocha.Text = (Math.PI * dVyslR1 * (dVyslR2 - dProrezPr) / 100 * dPocetKs).ToString(sFormat);
                             txtProfOstCasRezani.Text = (dCas * dPocetKs).ToString(sFormat);
                             txtProfOstCasTrysk.Text = (Double.Parse(txtProfOstNatPlocha.Text) * dCasTryskani).ToString(sFormat);
                         }
