@@ -243,8 +243,8 @@ namespace Profily
         private void dgvOperace_DragDrop(object sender, DragEventArgs e)
         {
             Point point = dgvOperace.PointToClient(new Point(e.X, e.Y));
-            int num = dgvOperace.HitTest(point.X, point.Y).RowIndex;
-            if ((num < 0) & (Control.ModifierKeys != Keys.Control))
+            int iCilovyRadek = dgvOperace.HitTest(point.X, point.Y).RowIndex;
+            if ((iCilovyRadek < 0) & (Control.ModifierKeys != Keys.Control))
             {
                 return;
             }
@@ -267,13 +267,13 @@ namespace Profily
                 {
                     dataGridViewRow2.Cells[i].Value = dataGridViewRow.Cells[i].Value;
                 }
-                if (num == -1)
+                if (iCilovyRadek == -1)
                 {
                     dgvOperace.Rows.Add(dataGridViewRow2);
                 }
                 else
                 {
-                    dgvOperace.Rows.Insert(num, dataGridViewRow2);
+                    dgvOperace.Rows.Insert(iCilovyRadek, dataGridViewRow2);
                 }
             }
             else
@@ -282,7 +282,7 @@ namespace Profily
                 // The row is removed first so that it can be inserted again. Insert fails for a
                 // row that still belongs to the grid.
                 dgvOperace.Rows.RemoveAt(rowIndexFromMouseDown);
-                dgvOperace.Rows.Insert(num, value);
+                dgvOperace.Rows.Insert(iCilovyRadek, value);
             }
             SumaCasu();
         }
@@ -373,56 +373,56 @@ namespace Profily
             {
                 return;
             }
-            int num;
+            int iRadek;
             if (row == -1)
             {
                 dgvOperace.Rows.Add(1);
-                num = dgvOperace.Rows.Count - 1;
+                iRadek = dgvOperace.Rows.Count - 1;
             }
             else
             {
-                num = row;
+                iRadek = row;
             }
             // The Tag of the selected dialog tab decides which input set is copied and, later,
             // which calculation branch VypoctiCas takes.
-            string text = frmZadaniProfily2.tabOperace.SelectedTab.Tag.ToString();
-            dgvOperace["col_id_Operace", num].Value = text;
-            dgvOperace["col_Popis", num].Value = frmZadaniProfily2.tabOperace.SelectedTab.Text;
-            if (text == "Profily")
+            string sOperace = frmZadaniProfily2.tabOperace.SelectedTab.Tag.ToString();
+            dgvOperace["col_id_Operace", iRadek].Value = sOperace;
+            dgvOperace["col_Popis", iRadek].Value = frmZadaniProfily2.tabOperace.SelectedTab.Text;
+            if (sOperace == "Profily")
             {
-                dgvOperace["col_Pocet", num].Value = frmZadaniProfily2.numPocetProfil.Value.ToString();
-                dgvOperace["col_Profil", num].Value = frmZadaniProfily2.cboProfil.SelectedValue;
-                dgvOperace["col_RozmA", num].Value = frmZadaniProfily2.cboProfilRozmer.SelectedValue;
-                dgvOperace["col_Delka", num].Value = frmZadaniProfily2.txtProfilDelka.Text;
+                dgvOperace["col_Pocet", iRadek].Value = frmZadaniProfily2.numPocetProfil.Value.ToString();
+                dgvOperace["col_Profil", iRadek].Value = frmZadaniProfily2.cboProfil.SelectedValue;
+                dgvOperace["col_RozmA", iRadek].Value = frmZadaniProfily2.cboProfilRozmer.SelectedValue;
+                dgvOperace["col_Delka", iRadek].Value = frmZadaniProfily2.txtProfilDelka.Text;
                 // The length is also stored in RozmC, which the calculation reads as its length or
                 // target-weight input.
-                dgvOperace["col_RozmC", num].Value = frmZadaniProfily2.txtProfilDelka.Text;
-                dgvOperace["col_Prorez", num].Value = ((!frmZadaniProfily2.chkProfilProrez.Checked) ? "NE" : "ANO");
-                dgvOperace["col_VypHmDelky", num].Value = frmZadaniProfily2.cboVypocetHmDel.SelectedIndex.ToString();
-                dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfil.Text} {frmZadaniProfily2.cboProfilRozmer.Text}";
+                dgvOperace["col_RozmC", iRadek].Value = frmZadaniProfily2.txtProfilDelka.Text;
+                dgvOperace["col_Prorez", iRadek].Value = ((!frmZadaniProfily2.chkProfilProrez.Checked) ? "NE" : "ANO");
+                dgvOperace["col_VypHmDelky", iRadek].Value = frmZadaniProfily2.cboVypocetHmDel.SelectedIndex.ToString();
+                dgvOperace["col_Popis", iRadek].Value = $"Profil {frmZadaniProfily2.cboProfil.Text} {frmZadaniProfily2.cboProfilRozmer.Text}";
             }
-            if (text == "ProfilyOst")
+            if (sOperace == "ProfilyOst")
             {
-                dgvOperace["col_Pocet", num].Value = frmZadaniProfily2.numPocetProfilOst.Value.ToString();
-                dgvOperace["col_Profil", num].Value = frmZadaniProfily2.cboProfilOst.SelectedValue;
-                dgvOperace["col_RozmA", num].Value = frmZadaniProfily2.txtProfilOstR1.Text;
-                dgvOperace["col_RozmB", num].Value = frmZadaniProfily2.txtProfilOstR2.Text;
-                dgvOperace["col_Delka", num].Value = frmZadaniProfily2.txtProfilOstR3.Text;
-                dgvOperace["col_RozmC", num].Value = frmZadaniProfily2.txtProfilOstR3.Text;
-                dgvOperace["col_Prorez", num].Value = ((!frmZadaniProfily2.chkProrezOst.Checked) ? "NE" : "ANO");
-                dgvOperace["col_VypHmDelky", num].Value = frmZadaniProfily2.cboVypocetHmDelOst.SelectedIndex.ToString();
+                dgvOperace["col_Pocet", iRadek].Value = frmZadaniProfily2.numPocetProfilOst.Value.ToString();
+                dgvOperace["col_Profil", iRadek].Value = frmZadaniProfily2.cboProfilOst.SelectedValue;
+                dgvOperace["col_RozmA", iRadek].Value = frmZadaniProfily2.txtProfilOstR1.Text;
+                dgvOperace["col_RozmB", iRadek].Value = frmZadaniProfily2.txtProfilOstR2.Text;
+                dgvOperace["col_Delka", iRadek].Value = frmZadaniProfily2.txtProfilOstR3.Text;
+                dgvOperace["col_RozmC", iRadek].Value = frmZadaniProfily2.txtProfilOstR3.Text;
+                dgvOperace["col_Prorez", iRadek].Value = ((!frmZadaniProfily2.chkProrezOst.Checked) ? "NE" : "ANO");
+                dgvOperace["col_VypHmDelky", iRadek].Value = frmZadaniProfily2.cboVypocetHmDelOst.SelectedIndex.ToString();
                 // Custom profile types 1 and 2 take two dimensions and describe them as AxB. Other
                 // types show only A.
                 if (int.Parse(frmZadaniProfily2.cboProfilOst.SelectedValue.ToString()) <= 2)
                 {
-                    dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}X{frmZadaniProfily2.txtProfilOstR2.Text}";
+                    dgvOperace["col_Popis", iRadek].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}X{frmZadaniProfily2.txtProfilOstR2.Text}";
                 }
                 else
                 {
-                    dgvOperace["col_Popis", num].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}";
+                    dgvOperace["col_Popis", iRadek].Value = $"Profil {frmZadaniProfily2.cboProfilOst.Text} {frmZadaniProfily2.txtProfilOstR1.Text}";
                 }
             }
-            VypoctiCas(num);
+            VypoctiCas(iRadek);
             SumaCasu();
         }
 
@@ -443,44 +443,44 @@ namespace Profily
                 sFormat = fce.GetFormat();
                 dgvOperace.Rows[r].ErrorText = "";
                 string operace = dgvOperace["col_id_Operace", r].FormattedValue.ToString();
-                string text = dgvOperace["col_Pocet", r].Value.ToString();
-                string text2 = dgvOperace.Rows[r].Cells["col_RozmA"].FormattedValue.ToString();
-                string text3 = dgvOperace.Rows[r].Cells["col_RozmB"].FormattedValue.ToString();
-                string text4 = dgvOperace.Rows[r].Cells["col_RozmC"].FormattedValue.ToString();
-                string text5 = dgvOperace.Rows[r].Cells["col_Delka"].FormattedValue.ToString();
+                string sPocet = dgvOperace["col_Pocet", r].Value.ToString();
+                string sRozmA = dgvOperace.Rows[r].Cells["col_RozmA"].FormattedValue.ToString();
+                string sRozmB = dgvOperace.Rows[r].Cells["col_RozmB"].FormattedValue.ToString();
+                string sRozmC = dgvOperace.Rows[r].Cells["col_RozmC"].FormattedValue.ToString();
+                string sDelka = dgvOperace.Rows[r].Cells["col_Delka"].FormattedValue.ToString();
                 string prorez = dgvOperace.Rows[r].Cells["col_Prorez"].FormattedValue.ToString();
-                string text6 = dgvOperace.Rows[r].Cells["col_VypHmDelky"].FormattedValue.ToString();
-                if (text2 == "")
+                string sVypHmDelky = dgvOperace.Rows[r].Cells["col_VypHmDelky"].FormattedValue.ToString();
+                if (sRozmA == "")
                 {
-                    text2 = "0";
+                    sRozmA = "0";
                 }
-                if (text3 == "")
+                if (sRozmB == "")
                 {
-                    text3 = "0";
+                    sRozmB = "0";
                 }
-                if (text4 == "")
+                if (sRozmC == "")
                 {
-                    text4 = "0";
+                    sRozmC = "0";
                 }
-                if (text5 == "")
+                if (sDelka == "")
                 {
-                    text5 = "0";
+                    sDelka = "0";
                 }
                 // Empty dimension cells were replaced by "0" above so these parses do not throw. A
                 // non-numeric count or dimension still throws, and the catch at the end reports it
                 // without updating the row.
-                int num = int.Parse(text);
-                double num2 = double.Parse(text2);
-                double num3 = double.Parse(text3);
-                double num4 = double.Parse(text4);
-                double num5 = double.Parse(text5);
-                bool num6 = fce.IsProrezNeboPropal(prorez);
-                int num7 = int.Parse(text6);
+                int iPocet = int.Parse(sPocet);
+                double dRozmA = double.Parse(sRozmA);
+                double dRozmB = double.Parse(sRozmB);
+                double dRozmC = double.Parse(sRozmC);
+                double dDelka = double.Parse(sDelka);
+                bool bProrez = fce.IsProrezNeboPropal(prorez);
+                int iVypHmDelky = int.Parse(sVypHmDelky);
                 AdoSQLite adoSQLite = new AdoSQLite();
                 if (operace == "Profily")
                 {
                     adoSQLite.SetQuery = "SELECT koeficient FROM tb_Pily WHERE id=@id_P;\r\n                                    SELECT Koeficient_R FROM tb_Koeficient_obrobitelnosti WHERE Obrobitelnost=@id_O; \r\n                               SELECT hustota FROM tb_Hustota WHERE id=@id_H ;\r\n                                SELECT CasTryskani FROM tb_CasTryskani WHERE id=@id_T;\r\n                                SELECT Hm1M, Plocha, prorez, CasRez FROM tb_Profily WHERE Id = @T  AND Vymaz = 0;  ";
-                    adoSQLite.AddParameter("@T", text2);
+                    adoSQLite.AddParameter("@T", sRozmA);
                     adoSQLite.AddParameter("@id_P", cboPila.SelectedValue);
                     // This parameter name has no "@", unlike the others, and binds to @id_O in the
                     // query.
@@ -491,7 +491,7 @@ namespace Profily
                 else
                 {
                     adoSQLite.SetQuery = "SELECT koeficient FROM tb_Pily WHERE id=@id_P;\r\n                                SELECT Koeficient_R FROM tb_Koeficient_obrobitelnosti WHERE Obrobitelnost=@id_O;\r\n                               SELECT hustota FROM tb_Hustota WHERE id=@id_H ;\r\n                                SELECT CasTryskani FROM tb_CasTryskani WHERE id=@id_T;\r\n                                SELECT prorez FROM tb_Prorez WHERE @T  BETWEEN tl_Mat_Od AND tl_Mat_Do  AND Vymaz = 0 ";
-                    adoSQLite.AddParameter("@T", text2);
+                    adoSQLite.AddParameter("@T", sRozmA);
                     adoSQLite.AddParameter("@id_P", cboPila.SelectedValue);
                     adoSQLite.AddParameter("id_O", cboObrobitelnost.Text);
                     adoSQLite.AddParameter("@id_H", cboHustota.SelectedValue);
@@ -501,61 +501,61 @@ namespace Profily
                 // All four dimensions are divided by 100 before use, and lengths are multiplied
                 // back by 100 when written to col_Delka. For example, a length of 1500 entered in
                 // the dialog becomes 15.0 here and is shown again as 1500.
-                num2 /= 100.0;
-                num3 /= 100.0;
-                num4 /= 100.0;
-                num5 /= 100.0;
-                double num9;
-                double num8 = 0.0;
-                double num15;
-                double num16;
-                double num12;
+                dRozmA /= 100.0;
+                dRozmB /= 100.0;
+                dRozmC /= 100.0;
+                dDelka /= 100.0;
+                double dCasRezani;
+                double dProrez = 0.0;
+                double dPlocha;
+                double dHmotnost1M;
+                double dCasTryskani;
                 // Tables 0 to 3 are assumed to hold at least one row each, for saw, machinability,
                 // density and blasting in that order. An empty result throws, and the whole row is
                 // left unchanged apart from its cleared error text.
-                double num10 = double.Parse(dataSet.Tables[0].Rows[0][0].ToString());
-                double num13 = double.Parse(dataSet.Tables[1].Rows[0][0].ToString());
-                double num14 = double.Parse(dataSet.Tables[2].Rows[0][0].ToString());
-                num12 = double.Parse(dataSet.Tables[3].Rows[0][0].ToString());
+                double dKoefPily = double.Parse(dataSet.Tables[0].Rows[0][0].ToString());
+                double dKoefObrob = double.Parse(dataSet.Tables[1].Rows[0][0].ToString());
+                double dHustota = double.Parse(dataSet.Tables[2].Rows[0][0].ToString());
+                dCasTryskani = double.Parse(dataSet.Tables[3].Rows[0][0].ToString());
                 if (operace == "Profily")
                 {
                     if (dataSet.Tables[4].Rows.Count > 0)
                     {
-                        if (num6)
+                        if (bProrez)
                         {
-                            num8 = double.Parse(dataSet.Tables[4].Rows[0]["Prorez"].ToString()) / 100.0;
+                            dProrez = double.Parse(dataSet.Tables[4].Rows[0]["Prorez"].ToString()) / 100.0;
                         }
-                        num15 = double.Parse(dataSet.Tables[4].Rows[0]["Plocha"].ToString());
-                        num16 = double.Parse(dataSet.Tables[4].Rows[0]["Hm1M"].ToString());
+                        dPlocha = double.Parse(dataSet.Tables[4].Rows[0]["Plocha"].ToString());
+                        dHmotnost1M = double.Parse(dataSet.Tables[4].Rows[0]["Hm1M"].ToString());
                         // The tabulated weight per metre is scaled by the selected density
                         // relative to 7.85, so a profile listed at 10 kg/m with a density of 2.7
                         // becomes 10 / 7.85 * 2.7 ≈ 3.44 kg/m.
-                        num16 = num16 / 7.85 * num14;
-                        num9 = double.Parse(dataSet.Tables[4].Rows[0]["CasRez"].ToString());
+                        dHmotnost1M = dHmotnost1M / 7.85 * dHustota;
+                        dCasRezani = double.Parse(dataSet.Tables[4].Rows[0]["CasRez"].ToString());
                         // Mode 0 takes the entered length and adds the kerf allowance. Any other
                         // mode treats RozmC as a target weight and derives the length from the
                         // weight per metre.
-                        if (num7 == 0)
+                        if (iVypHmDelky == 0)
                         {
-                            num5 = num4 + num8;
+                            dDelka = dRozmC + dProrez;
                         }
                         else
                         {
-                            num5 = num4 * 100.0 / num16 * 1000.0;
-                            num5 /= 100.0;
+                            dDelka = dRozmC * 100.0 / dHmotnost1M * 1000.0;
+                            dDelka /= 100.0;
                         }
                         // The displayed length leaves out the kerf allowance, while the weights
-                        // below use num5, which includes it.
-                        dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
-                        dgvOperace["col_Rezani", r].Value = (num9 * num10 * num13 * (double)num).ToString(sFormat);
+                        // below use dDelka, which includes it.
+                        dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
+                        dgvOperace["col_Rezani", r].Value = (dCasRezani * dKoefPily * dKoefObrob * (double)iPocet).ToString(sFormat);
                         // Coated area uses the tabulated perimeter value times the net length. For
                         // example, a value of 0.5 with a net length of 15.0 and 4 pieces gives 0.5
                         // * 15 / 10 * 4 = 3.0.
-                        dgvOperace["col_NatPlocha", r].Value = (num15 * (num5 - num8) / 10.0 * (double)num).ToString(sFormat);
-                        dgvOperace["col_Tryskani", r].Value = (num15 * (num5 - num8) / 10.0 * num12 * (double)num).ToString(sFormat);
-                        dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                        dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
-                        dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
+                        dgvOperace["col_NatPlocha", r].Value = (dPlocha * (dDelka - dProrez) / 10.0 * (double)iPocet).ToString(sFormat);
+                        dgvOperace["col_Tryskani", r].Value = (dPlocha * (dDelka - dProrez) / 10.0 * dCasTryskani * (double)iPocet).ToString(sFormat);
+                        dgvOperace["col_Hmotnost_M", r].Value = dHmotnost1M.ToString(sFormat);
+                        dgvOperace["col_Hmotnost_Ks", r].Value = (dDelka / 10.0 * dHmotnost1M).ToString(sFormat);
+                        dgvOperace["col_Hmotnost", r].Value = (dDelka / 10.0 * dHmotnost1M * (double)iPocet).ToString(sFormat);
                     }
                     else
                     {
@@ -569,8 +569,8 @@ namespace Profily
                 {
                     // For custom profiles, col_Profil selects the shape formula below: 1, 2, 3 or
                     // anything else.
-                    int num17 = int.Parse(dgvOperace["col_Profil", r].FormattedValue.ToString());
-                    if (num6)
+                    int iTypProfilu = int.Parse(dgvOperace["col_Profil", r].FormattedValue.ToString());
+                    if (bProrez)
                     {
                         // A missing kerf row for this thickness is only recorded as row error
                         // text. Kerf then stays 0, and the calculation carries on.
@@ -581,74 +581,74 @@ namespace Profily
                         }
                         else
                         {
-                            num8 = double.Parse(dataSet.Tables[4].Rows[0]["Prorez"].ToString()) / 100.0;
+                            dProrez = double.Parse(dataSet.Tables[4].Rows[0]["Prorez"].ToString()) / 100.0;
                         }
                     }
                     adoSQLite = new AdoSQLite();
-                    double num18;
-                    double num19;
+                    double dHmotnostVnitrni;
+                    double dHmotnostVnejsi;
                     double num20;
-                    switch (num17)
+                    switch (iTypProfilu)
                     {
                         case 1:
                             {
-                                double num21 = num2;
-                                double num22 = num3;
-                                num20 = num4;
+                                double dStranaA = dRozmA;
+                                double dStranaB = dRozmB;
+                                num20 = dRozmC;
                                 adoSQLite = new AdoSQLite();
                                 adoSQLite.SetQuery = "SELECT Cas FROM tb_Rezani \r\n                                       WHERE @tl  BETWEEN tl_Mat_Od AND tl_Mat_Do AND Vymaz = 0 LIMIT 1";
                                 // Cutting time for shape 1 is looked up by the average of A and B,
                                 // converted back to the entered scale. For example, A = 40 and B =
                                 // 20 are looked up at 30.
-                                adoSQLite.AddParameter("@tl", (num21 + num22) / 2.0 * 100.0);
+                                adoSQLite.AddParameter("@tl", (dStranaA + dStranaB) / 2.0 * 100.0);
                                 DataTable dataTable2 = adoSQLite.ReturnDataTable();
                                 if (dataTable2.Rows.Count == 0)
                                 {
                                     DataGridViewRow dataGridViewRow2 = dgvOperace.Rows[r];
                                     dataGridViewRow2.ErrorText += "Pro uvedený rozměr není nastaven čas řezání!";
-                                    num9 = 0.0;
+                                    dCasRezani = 0.0;
                                 }
                                 else
                                 {
-                                    num9 = double.Parse(dataTable2.Rows[0][0].ToString());
+                                    dCasRezani = double.Parse(dataTable2.Rows[0][0].ToString());
                                 }
-                                num9 *= num10 * num13;
+                                dCasRezani *= dKoefPily * dKoefObrob;
                                 // Weight per metre here is A * B * 10 * density in the scaled
                                 // units. For example, A = 0.4, B = 0.2 and density 7.85 give 6.28.
-                                num16 = num21 * num22 * 10.0 * num14;
-                                if (num7 == 0)
+                                dHmotnost1M = dStranaA * dStranaB * 10.0 * dHustota;
+                                if (iVypHmDelky == 0)
                                 {
-                                    num5 += num8;
+                                    dDelka += dProrez;
                                 }
                                 else
                                 {
                                     // In weight mode, the target weight is divided by the mass of
                                     // a unit length to get the length.
-                                    num5 = num20 / (num21 * num22 * num14) * 10000.0;
-                                    num5 /= 100.0;
+                                    dDelka = num20 / (dStranaA * dStranaB * dHustota) * 10000.0;
+                                    dDelka /= 100.0;
                                 }
-                                num20 = num5;
-                                dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
-                                dgvOperace["col_Rezani", r].Value = (num9 * (double)num).ToString(sFormat);
+                                num20 = dDelka;
+                                dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
+                                dgvOperace["col_Rezani", r].Value = (dCasRezani * (double)iPocet).ToString(sFormat);
                                 // Coated area is the full surface of a rectangular block,
                                 // including both end faces, times the piece count.
-                                num15 = 2.0 * (num21 * num22 + num22 * (num20 - num8) + num21 * (num20 - num8)) / 100.0 * (double)num;
-                                dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
-                                dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
-                                dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
-                                dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
+                                dPlocha = 2.0 * (dStranaA * dStranaB + dStranaB * (num20 - dProrez) + dStranaA * (num20 - dProrez)) / 100.0 * (double)iPocet;
+                                dgvOperace["col_NatPlocha", r].Value = dPlocha.ToString(sFormat);
+                                dgvOperace["col_Tryskani", r].Value = (dPlocha * dCasTryskani).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_M", r].Value = dHmotnost1M.ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (dDelka / 10.0 * dHmotnost1M).ToString(sFormat);
+                                dgvOperace["col_Hmotnost", r].Value = (dDelka / 10.0 * dHmotnost1M * (double)iPocet).ToString(sFormat);
                                 break;
                             }
                         case 2:
                             {
-                                double num31 = num2;
-                                double num32 = num3;
-                                double num33 = num4;
+                                double dPrumerVnejsi = dRozmA;
+                                double dTloustkaSteny = dRozmB;
+                                double dDelkaNeboHm = dRozmC;
                                 // For shape 2, a wall thickness at or above half the diameter stops
                                 // the calculation. The row keeps its old values, and no error text
                                 // is set.
-                                if (num32 * 2.0 >= num31)
+                                if (dTloustkaSteny * 2.0 >= dPrumerVnejsi)
                                 {
                                     MessageBox.Show("Tloušťka trubky je větší něž průměr!", "Chyba zadání!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                     return;
@@ -656,163 +656,164 @@ namespace Profily
                                 adoSQLite = new AdoSQLite();
                                 adoSQLite.SetQuery = "SELECT [RezTrubkyT], rezTrubkyS FROM tb_RezOst;";
                                 DataTable dataTable3 = adoSQLite.ReturnDataTable();
-                                double num34;
+                                double dKoefRezTrubky;
                                 // Which tb_RezOst factor is used depends on the wall-to-diameter
                                 // ratio, split at 0.1. Only the first row of that table is read,
                                 // and an empty table throws.
-                                if (num3 / num2 >= 0.1)
+                                if (dRozmB / dRozmA >= 0.1)
                                 {
-                                    num34 = double.Parse(dataTable3.Rows[0][1].ToString());
+                                    dKoefRezTrubky = double.Parse(dataTable3.Rows[0][1].ToString());
                                 }
                                 else
                                 {
-                                    num34 = double.Parse(dataTable3.Rows[0][0].ToString());
+                                    dKoefRezTrubky = double.Parse(dataTable3.Rows[0][0].ToString());
                                 }
                                 // The inner diameter is the outer diameter minus two walls. For
                                 // example, 0.6 - 2 * 0.05 = 0.5.
-                                double num35 = num31 - num32 * 2.0;
+                                double dPrumerVnitrni = dPrumerVnejsi - dTloustkaSteny * 2.0;
                                 adoSQLite = new AdoSQLite();
                                 adoSQLite.SetQuery = "SELECT Cas FROM tb_Rezani \r\n                                       WHERE @tl  BETWEEN tl_Mat_Od AND tl_Mat_Do AND Vymaz = 0 LIMIT 1";
-                                adoSQLite.AddParameter("@tl", num31 * 100.0);
+                                adoSQLite.AddParameter("@tl", dPrumerVnejsi * 100.0);
                                 DataTable dataTable4 = adoSQLite.ReturnDataTable();
                                 if (dataTable4.Rows.Count == 0)
                                 {
                                     DataGridViewRow dataGridViewRow3 = dgvOperace.Rows[r];
                                     dataGridViewRow3.ErrorText += "Pro uvedený rozměr není nastaven čas řezání!";
-                                    num9 = 0.0;
+                                    dCasRezani = 0.0;
                                 }
                                 else
                                 {
-                                    num9 = double.Parse(dataTable4.Rows[0][0].ToString());
+                                    dCasRezani = double.Parse(dataTable4.Rows[0][0].ToString());
                                 }
-                                num9 *= num34 * num10 * num13;
+                                dCasRezani *= dKoefRezTrubky * dKoefPily * dKoefObrob;
                                 // Weight per metre is the area of the outer circle minus the area
                                 // of the inner circle, times 10 * density. 0.785398… is π/4.
-                                num16 = 0.78539816339744828 * Math.Pow(num31, 2.0) * 10.0 * num14 - 0.78539816339744828 * Math.Pow(num35, 2.0) * 10.0 * num14;
-                                if (num7 == 0)
+                                dHmotnost1M = 0.78539816339744828 * Math.Pow(dPrumerVnejsi, 2.0) * 10.0 * dHustota - 0.78539816339744828 * Math.Pow(dPrumerVnitrni, 2.0) * 10.0 * dHustota;
+                                if (iVypHmDelky == 0)
                                 {
-                                    num5 += num8;
-                                    num33 += num8;
-                                    num19 = 0.78539816339744828 * Math.Pow(num31, 2.0) * num33 * num14;
-                                    num18 = 0.78539816339744828 * Math.Pow(num35, 2.0) * num33 * num14;
+                                    dDelka += dProrez;
+                                    dDelkaNeboHm += dProrez;
+                                    dHmotnostVnejsi = 0.78539816339744828 * Math.Pow(dPrumerVnejsi, 2.0) * dDelkaNeboHm * dHustota;
+                                    dHmotnostVnitrni = 0.78539816339744828 * Math.Pow(dPrumerVnitrni, 2.0) * dDelkaNeboHm * dHustota;
                                 }
                                 else
                                 {
-                                    num19 = 0.78539816339744828 * Math.Pow(num31, 2.0) * num14;
-                                    num18 = 0.78539816339744828 * Math.Pow(num35, 2.0) * num14;
-                                    num5 = num33 / (num19 - num18) * 10000.0;
+                                    dHmotnostVnejsi = 0.78539816339744828 * Math.Pow(dPrumerVnejsi, 2.0) * dHustota;
+                                    dHmotnostVnitrni = 0.78539816339744828 * Math.Pow(dPrumerVnitrni, 2.0) * dHustota;
+                                    dDelka = dDelkaNeboHm / (dHmotnostVnejsi - dHmotnostVnitrni) * 10000.0;
                                     // This intermediate col_Delka value is overwritten a few lines
                                     // below.
-                                    dgvOperace["col_Delka", r].Value = (num5 - num8).ToString(sFormat);
-                                    num5 /= 100.0;
+                                    dgvOperace["col_Delka", r].Value = (dDelka - dProrez).ToString(sFormat);
+                                    dDelka /= 100.0;
                                 }
-                                num33 = num5;
-                                dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
-                                dgvOperace["col_Rezani", r].Value = (num9 * (double)num).ToString(sFormat);
+                                dDelkaNeboHm = dDelka;
+                                dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
+                                dgvOperace["col_Rezani", r].Value = (dCasRezani * (double)iPocet).ToString(sFormat);
                                 // Coated area counts only the outer surface of the tube, π * D *
                                 // net length, times the piece count.
-                                num15 = 3.1415926535897931 * num31 * (num33 - num8) / 100.0 * (double)num;
-                                dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
-                                dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
-                                dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
-                                dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
+                                dPlocha = Math.PI * dPrumerVnejsi * (dDelkaNeboHm - dProrez) / 100.0 * (double)iPocet;
+                                dgvOperace["col_NatPlocha", r].Value = dPlocha.ToString(sFormat);
+                                dgvOperace["col_Tryskani", r].Value = (dPlocha * dCasTryskani).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_M", r].Value = dHmotnost1M.ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (dDelka / 10.0 * dHmotnost1M).ToString(sFormat);
+                                dgvOperace["col_Hmotnost", r].Value = (dDelka / 10.0 * dHmotnost1M * (double)iPocet).ToString(sFormat);
                                 break;
                             }
                         case 3:
                             {
-                                double num23 = num2;
-                                double num24 = num3;
+                                double dPrumer = dRozmA;
+                                double dDelkaNeboHm = dRozmB;
                                 // For shape 3, B is the length, and C is used neither as the
                                 // length nor as the target weight.
-                                num5 = num24;
+                                dDelka = dDelkaNeboHm;
                                 adoSQLite = new AdoSQLite();
                                 adoSQLite.SetQuery = "SELECT Cas FROM tb_Rezani \r\n                                       WHERE @tl  BETWEEN tl_Mat_Od AND tl_Mat_Do AND Vymaz = 0 LIMIT 1";
-                                adoSQLite.AddParameter("@tl", num23 * 100.0);
+                                adoSQLite.AddParameter("@tl", dPrumer * 100.0);
                                 DataTable dataTable = adoSQLite.ReturnDataTable();
                                 if (dataTable.Rows.Count == 0)
                                 {
                                     DataGridViewRow dataGridViewRow = dgvOperace.Rows[r];
                                     dataGridViewRow.ErrorText += "Pro uvedený rozměr není nastaven čas řezání!";
-                                    num9 = 0.0;
+                                    dCasRezani = 0.0;
                                 }
                                 else
                                 {
-                                    num9 = double.Parse(dataTable.Rows[0][0].ToString());
+                                    dCasRezani = double.Parse(dataTable.Rows[0][0].ToString());
                                 }
-                                num9 *= num10 * num13;
-                                num16 = 0.78539816339744828 * Math.Pow(num23, 2.0) * 10.0 * num14;
-                                if (num7 == 0)
+                                dCasRezani *= dKoefPily * dKoefObrob;
+                                dHmotnost1M = 0.78539816339744828 * Math.Pow(dPrumer, 2.0) * 10.0 * dHustota;
+                                if (iVypHmDelky == 0)
                                 {
-                                    num5 += num8;
-                                    num20 = 0.78539816339744828 * Math.Pow(num23, 2.0) * (num24 + num8) * num14;
+                                    dDelka += dProrez;
+                                    num20 = 0.78539816339744828 * Math.Pow(dPrumer, 2.0) * (dDelkaNeboHm + dProrez) * dHustota;
                                 }
                                 else
                                 {
-                                    num20 = 0.78539816339744828 * Math.Pow(num23, 2.0) * num14;
-                                    num5 = num24 / num20 * 10000.0;
-                                    num5 /= 100.0;
-                                    dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
+                                    num20 = 0.78539816339744828 * Math.Pow(dPrumer, 2.0) * dHustota;
+                                    dDelka = dDelkaNeboHm / num20 * 10000.0;
+                                    dDelka /= 100.0;
+                                    dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
                                 }
-                                num24 = num5;
-                                dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
-                                dgvOperace["col_Rezani", r].Value = (num9 * (double)num).ToString(sFormat);
+                                dDelkaNeboHm = dDelka;
+                                dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
+                                dgvOperace["col_Rezani", r].Value = (dCasRezani * (double)iPocet).ToString(sFormat);
                                 // Coated area is the full round-bar surface, 2πr(r + L), so both
                                 // end faces are included.
-                                num15 = 6.2831853071795862 * (num23 / 2.0) * (num23 / 2.0 + (num24 - num8)) / 100.0 * (double)num;
-                                dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
-                                dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
-                                dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
-                                dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
+                                dPlocha = 6.2831853071795862 * (dPrumer / 2.0) * (dPrumer / 2.0 + (dDelkaNeboHm - dProrez)) / 100.0 * (double)iPocet;
+                                dgvOperace["col_NatPlocha", r].Value = dPlocha.ToString(sFormat);
+                                dgvOperace["col_Tryskani", r].Value = (dPlocha * dCasTryskani).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_M", r].Value = dHmotnost1M.ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (dDelka / 10.0 * dHmotnost1M).ToString(sFormat);
+                                dgvOperace["col_Hmotnost", r].Value = (dDelka / 10.0 * dHmotnost1M * (double)iPocet).ToString(sFormat);
                                 break;
                             }
                         default:
                             {
-                                // The default shape uses fixed factors with the value of A: num25
-                                // in the section area and num26 in the perimeter.
-                                double num25 = 3.4641;
-                                double num26 = 1.1547;
-                                double num27 = num2;
-                                double num28 = num3;
-                                double num29 = Math.Pow(num27 / 2.0, 2.0);
-                                num5 = num28;
+                                // The default shape uses fixed factors with the value of A:
+                                // dKoefPrurezu in the section area and dKoefObvodu in the
+                                // perimeter.
+                                double dKoefPrurezu = 3.4641;
+                                double dKoefObvodu = 1.1547;
+                                double dSirka = dRozmA;
+                                double dDelkaNeboHm = dRozmB;
+                                double dPolovinaSirkyNa2 = Math.Pow(dSirka / 2.0, 2.0);
+                                dDelka = dDelkaNeboHm;
                                 adoSQLite = new AdoSQLite();
                                 adoSQLite.SetQuery = "SELECT Cas FROM tb_Rezani \r\n                                       WHERE @tl  BETWEEN tl_Mat_Od AND tl_Mat_Do AND Vymaz = 0 LIMIT 1";
-                                adoSQLite.AddParameter("@tl", num27 * 100.0);
+                                adoSQLite.AddParameter("@tl", dSirka * 100.0);
                                 DataTable dataTable5 = adoSQLite.ReturnDataTable();
                                 if (dataTable5.Rows.Count == 0)
                                 {
                                     DataGridViewRow dataGridViewRow4 = dgvOperace.Rows[r];
                                     dataGridViewRow4.ErrorText += "Pro uvedený rozměr není nastaven čas řezání!";
-                                    num9 = 0.0;
+                                    dCasRezani = 0.0;
                                 }
                                 else
                                 {
-                                    num9 = double.Parse(dataTable5.Rows[0][0].ToString());
+                                    dCasRezani = double.Parse(dataTable5.Rows[0][0].ToString());
                                 }
-                                num9 *= num10 * num13;
-                                num16 = num29 * num25 * 10.0 * num14;
-                                if (num7 == 0)
+                                dCasRezani *= dKoefPily * dKoefObrob;
+                                dHmotnost1M = dPolovinaSirkyNa2 * dKoefPrurezu * 10.0 * dHustota;
+                                if (iVypHmDelky == 0)
                                 {
-                                    num5 += num8;
+                                    dDelka += dProrez;
                                 }
                                 else
                                 {
-                                    num5 = num28 / (num29 * num25 * num14) * 10000.0;
-                                    num5 /= 100.0;
+                                    dDelka = dDelkaNeboHm / (dPolovinaSirkyNa2 * dKoefPrurezu * dHustota) * 10000.0;
+                                    dDelka /= 100.0;
                                 }
-                                num28 = num5;
-                                dgvOperace["col_Delka", r].Value = ((num5 - num8) * 100.0).ToString(sFormat);
-                                dgvOperace["col_Rezani", r].Value = (num9 * (double)num).ToString(sFormat);
-                                // Coated area is A / 2 * num26 * 6 times the net length, divided
-                                // by 10 and multiplied by the piece count.
-                                num15 = num27 / 10.0 / 2.0 * num26 * 6.0 * (num28 - num8) / 10.0 * (double)num;
-                                dgvOperace["col_NatPlocha", r].Value = num15.ToString(sFormat);
-                                dgvOperace["col_Tryskani", r].Value = (num15 * num12).ToString(sFormat);
-                                dgvOperace["col_Hmotnost_M", r].Value = num16.ToString(sFormat);
-                                dgvOperace["col_Hmotnost_Ks", r].Value = (num5 / 10.0 * num16).ToString(sFormat);
-                                dgvOperace["col_Hmotnost", r].Value = (num5 / 10.0 * num16 * (double)num).ToString(sFormat);
+                                dDelkaNeboHm = dDelka;
+                                dgvOperace["col_Delka", r].Value = ((dDelka - dProrez) * 100.0).ToString(sFormat);
+                                dgvOperace["col_Rezani", r].Value = (dCasRezani * (double)iPocet).ToString(sFormat);
+                                // Coated area is A / 2 * dKoefObvodu * 6 times the net length,
+                                // divided by 10 and multiplied by the piece count.
+                                dPlocha = dSirka / 10.0 / 2.0 * dKoefObvodu * 6.0 * (dDelkaNeboHm - dProrez) / 10.0 * (double)iPocet;
+                                dgvOperace["col_NatPlocha", r].Value = dPlocha.ToString(sFormat);
+                                dgvOperace["col_Tryskani", r].Value = (dPlocha * dCasTryskani).ToString(sFormat);
+                                dgvOperace["col_Hmotnost_M", r].Value = dHmotnost1M.ToString(sFormat);
+                                dgvOperace["col_Hmotnost_Ks", r].Value = (dDelka / 10.0 * dHmotnost1M).ToString(sFormat);
+                                dgvOperace["col_Hmotnost", r].Value = (dDelka / 10.0 * dHmotnost1M * (double)iPocet).ToString(sFormat);
                                 break;
                             }
                     }
@@ -830,44 +831,44 @@ namespace Profily
         /// </summary>
         private void SumaCasu()
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
+            double dRezani = 0.0;
+            double dTryskani = 0.0;
+            double dNatPlocha = 0.0;
+            double dHmotnostKs = 0.0;
+            double dHmotnost = 0.0;
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
-                string text = dgvOperace.Rows[i].Cells["col_Rezani"].FormattedValue.ToString();
-                if (fce.IsDouble(text))
+                string sHodnota = dgvOperace.Rows[i].Cells["col_Rezani"].FormattedValue.ToString();
+                if (fce.IsDouble(sHodnota))
                 {
-                    num += double.Parse(text);
+                    dRezani += double.Parse(sHodnota);
                 }
-                text = dgvOperace.Rows[i].Cells["col_Tryskani"].FormattedValue.ToString();
-                if (fce.IsDouble(text))
+                sHodnota = dgvOperace.Rows[i].Cells["col_Tryskani"].FormattedValue.ToString();
+                if (fce.IsDouble(sHodnota))
                 {
-                    num2 += double.Parse(text);
+                    dTryskani += double.Parse(sHodnota);
                 }
-                text = dgvOperace.Rows[i].Cells["col_NatPlocha"].FormattedValue.ToString();
-                if (fce.IsDouble(text))
+                sHodnota = dgvOperace.Rows[i].Cells["col_NatPlocha"].FormattedValue.ToString();
+                if (fce.IsDouble(sHodnota))
                 {
-                    num3 += double.Parse(text);
+                    dNatPlocha += double.Parse(sHodnota);
                 }
-                text = dgvOperace.Rows[i].Cells["col_Hmotnost_Ks"].FormattedValue.ToString();
-                if (fce.IsDouble(text))
+                sHodnota = dgvOperace.Rows[i].Cells["col_Hmotnost_Ks"].FormattedValue.ToString();
+                if (fce.IsDouble(sHodnota))
                 {
                     // The per-piece weight total is accumulated, but no label shows it.
-                    num4 += double.Parse(text);
+                    dHmotnostKs += double.Parse(sHodnota);
                 }
-                text = dgvOperace.Rows[i].Cells["col_Hmotnost"].FormattedValue.ToString();
-                if (fce.IsDouble(text))
+                sHodnota = dgvOperace.Rows[i].Cells["col_Hmotnost"].FormattedValue.ToString();
+                if (fce.IsDouble(sHodnota))
                 {
-                    num5 += double.Parse(text);
+                    dHmotnost += double.Parse(sHodnota);
                 }
             }
-            lblRezani.Text = string.Format("{0:" + sFormat + "}", num);
-            lblTryskani.Text = string.Format("{0:" + sFormat + "}", num2);
-            lblNatPlocha.Text = string.Format("{0:" + sFormat + "}", num3);
-            lblHmotnost.Text = string.Format("{0:" + sFormat + "}", num5);
+            lblRezani.Text = string.Format("{0:" + sFormat + "}", dRezani);
+            lblTryskani.Text = string.Format("{0:" + sFormat + "}", dTryskani);
+            lblNatPlocha.Text = string.Format("{0:" + sFormat + "}", dNatPlocha);
+            lblHmotnost.Text = string.Format("{0:" + sFormat + "}", dHmotnost);
         }
 
         /// <summary>
@@ -881,13 +882,13 @@ namespace Profily
             {
                 return;
             }
-            int num = dgvOperace.Columns.Count - 1;
-            if (e.ColumnIndex == num)
+            int iPosledniSloupec = dgvOperace.Columns.Count - 1;
+            if (e.ColumnIndex == iPosledniSloupec)
             {
                 dgvOperace.Rows.RemoveAt(e.RowIndex);
                 SumaCasu();
             }
-            else if (e.ColumnIndex == num - 1)
+            else if (e.ColumnIndex == iPosledniSloupec - 1)
             {
                 if (!fce.HlaskaPocRadku(sModul, dgvOperace))
                 {
@@ -906,7 +907,7 @@ namespace Profily
                 }
                 SumaCasu();
             }
-            else if (e.ColumnIndex == num - 2)
+            else if (e.ColumnIndex == iPosledniSloupec - 2)
             {
                 Zadani(e.RowIndex);
             }
@@ -914,16 +915,16 @@ namespace Profily
 
         private void dgvOperace_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            int num = dgvOperace.Columns.Count - 1;
-            if (e.ColumnIndex == num)
+            int iPosledniSloupec = dgvOperace.Columns.Count - 1;
+            if (e.ColumnIndex == iPosledniSloupec)
             {
                 dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = "Odstranit";
             }
-            else if (e.ColumnIndex == num - 1)
+            else if (e.ColumnIndex == iPosledniSloupec - 1)
             {
                 dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = "Kopírovat";
             }
-            else if (e.ColumnIndex == num - 2)
+            else if (e.ColumnIndex == iPosledniSloupec - 2)
             {
                 dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = "Editovat";
             }
@@ -942,8 +943,8 @@ namespace Profily
             }
             // Double-clicks on the three image columns are ignored here, because CellContentClick
             // already handles them.
-            int num = dgvOperace.Columns.Count;
-            if (e.ColumnIndex <= num - 4)
+            int iPocetSloupcu = dgvOperace.Columns.Count;
+            if (e.ColumnIndex <= iPocetSloupcu - 4)
             {
                 Zadani(e.RowIndex);
             }
@@ -976,20 +977,20 @@ namespace Profily
                 DialogResult dialogResult = frmLoad2.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
-                    int num = fce.SelectedRow(frmLoad2.dgvMrizka);
-                    if (num == -1)
+                    int iVybranyRadek = fce.SelectedRow(frmLoad2.dgvMrizka);
+                    if (iVybranyRadek == -1)
                     {
                         return;
                     }
                     // Recalculation is suppressed while the combo boxes and labels are set from
                     // the saved data.
                     bDontRunHandler = true;
-                    int num2 = int.Parse(frmLoad2.dgvMrizka["dgv_Col_Id", num].Value.ToString());
-                    Ulozeni.Id = num2;
+                    int iIdHlavicky = int.Parse(frmLoad2.dgvMrizka["dgv_Col_Id", iVybranyRadek].Value.ToString());
+                    Ulozeni.Id = iIdHlavicky;
                     AdoSQLite adoSQLite = new AdoSQLite();
                     adoSQLite.SetConnStringToSaveDb();
                     adoSQLite.SetQuery = "SELECT * FROM tb_SaveHead H LEFT JOIN tb_SaveGrid G ON H.Id = G.fk_Head WHERE H.Id=@id";
-                    adoSQLite.AddParameter("@id", num2);
+                    adoSQLite.AddParameter("@id", iIdHlavicky);
                     DataTable dataTable = adoSQLite.ReturnDataTable();
                     Ulozeni.Cis_Vykr = dataTable.Rows[0]["Cis_Vykr"].ToString();
                     Ulozeni.Cis_Zak = dataTable.Rows[0]["Cis_Zak"].ToString();
@@ -1011,13 +1012,13 @@ namespace Profily
                         dgvOperace.Rows.Add(1);
                         for (int j = 0; j < dataTable.Columns.Count; j++)
                         {
-                            string text = dataTable.Rows[i][j].ToString();
-                            if (text.IndexOf('@') != -1)
+                            string sBunka = dataTable.Rows[i][j].ToString();
+                            if (sBunka.IndexOf('@') != -1)
                             {
-                                string[] array = text.Split('@');
-                                if (array.Length == 2 && dgvOperace.Columns.Contains(array[0]))
+                                string[] poleSloupecHodnota = sBunka.Split('@');
+                                if (poleSloupecHodnota.Length == 2 && dgvOperace.Columns.Contains(poleSloupecHodnota[0]))
                                 {
-                                    dgvOperace[array[0], dgvOperace.Rows.Count - 1].Value = array[1];
+                                    dgvOperace[poleSloupecHodnota[0], dgvOperace.Rows.Count - 1].Value = poleSloupecHodnota[1];
                                 }
                             }
                         }
@@ -1135,45 +1136,45 @@ namespace Profily
                     sqlite.AddParameter("@col7", lblNatPlocha.Text);
                     sqlite.AddParameter("@col8", lblHmotnost.Text);
                     sqlite.ExecuteCommand();
-                    int num2;
+                    int iIdHlavicky;
                     if (Ulozeni.Id == -1)
                     {
                         sqlite = new AdoSQLite();
                         sqlite.SetConnStringToSaveDb();
                         sqlite.SetQuery = "SELECT MAX(id) FROM tb_SaveHead ";
-                        num2 = int.Parse(sqlite.ReturnOneValue());
+                        iIdHlavicky = int.Parse(sqlite.ReturnOneValue());
                     }
                     else
                     {
-                        num2 = Ulozeni.Id;
+                        iIdHlavicky = Ulozeni.Id;
                     }
                     sqlite = new AdoSQLite();
                     sqlite.SetConnStringToSaveDb();
                     if (Ulozeni.Id != -1)
                     {
                         sqlite.SetQuery = "DELETE FROM [tb_SaveGrid] WHERE fk_Head=@fk_Head";
-                        sqlite.AddParameter("@fk_Head", num2);
+                        sqlite.AddParameter("@fk_Head", iIdHlavicky);
                         sqlite.ExcecuteCommandTransaction();
                     }
                     for (int i = 0; i < dgvOperace.Rows.Count; i++)
                     {
-                        string text = "";
-                        string text2 = "";
+                        string sSloupce = "";
+                        string sParametry = "";
                         // Each row stores every column except the three image columns as
                         // "ColumnName@formatted value" in col1 to colN. This is the format that
                         // loading splits on "@".
                         for (int j = 0; j < dgvOperace.Columns.Count - 3; j++)
                         {
                             sqlite.AddParameter("@Col" + (j + 1), dgvOperace.Columns[j].Name + "@" + dgvOperace[j, i].FormattedValue);
-                            text += "col" + (j + 1) + ",";
-                            text2 = text2 + "@col" + (j + 1) + ",";
+                            sSloupce += "col" + (j + 1) + ",";
+                            sParametry = sParametry + "@col" + (j + 1) + ",";
                         }
-                        sqlite.AddParameter("@fk_Head", num2);
-                        text = text.Substring(0, text.Length - 1);
-                        text2 = text2.Substring(0, text2.Length - 1);
+                        sqlite.AddParameter("@fk_Head", iIdHlavicky);
+                        sSloupce = sSloupce.Substring(0, sSloupce.Length - 1);
+                        sParametry = sParametry.Substring(0, sParametry.Length - 1);
                         // The parameters are added to the same object on every pass. Row inserts
                         // run in one transaction that is committed after the loop.
-                        sqlite.SetQuery = "INSERT INTO tb_SaveGrid (fk_Head, " + text + ") VALUES (@fk_Head, " + text2 + ")";
+                        sqlite.SetQuery = "INSERT INTO tb_SaveGrid (fk_Head, " + sSloupce + ") VALUES (@fk_Head, " + sParametry + ")";
                         sqlite.ExcecuteCommandTransaction();
                     }
                     sqlite.ConfirmTransaction();
@@ -1183,12 +1184,12 @@ namespace Profily
                     Ulozeni.Poznamka = frmSave2.txtPozn.Text;
                     if (Ulozeni.Id != -1)
                     {
-                        MessageBox.Show("Číslo : " + num2 + " " + Ulozeni.Nazev + " bylo úspěšně aktualizováno", "TPV výpočty", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show("Číslo : " + iIdHlavicky + " " + Ulozeni.Nazev + " bylo úspěšně aktualizováno", "TPV výpočty", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
-                        MessageBox.Show("Uloženo pod číslem: " + num2.ToString(), "TPV výpočty", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        Ulozeni.Id = num2;
+                        MessageBox.Show("Uloženo pod číslem: " + iIdHlavicky.ToString(), "TPV výpočty", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        Ulozeni.Id = iIdHlavicky;
                     }
                     fce.TitleForm(this, sModul);
                     Text = Text + " [Č.: " + Ulozeni.Id.ToString() + " - " + Ulozeni.Nazev + "]";
@@ -1396,8 +1397,8 @@ namespace Profily
         private void dgvOperace_MouseMove_1(object sender, MouseEventArgs e)
         {
             DataGridView.HitTestInfo hitTestInfo = dgvOperace.HitTest(e.X, e.Y);
-            int num = dgvOperace.Columns.Count - 1;
-            if (hitTestInfo.ColumnIndex > num - 3)
+            int iPosledniSloupec = dgvOperace.Columns.Count - 1;
+            if (hitTestInfo.ColumnIndex > iPosledniSloupec - 3)
             {
                 dgvOperace.Cursor = Cursors.Hand;
             }
