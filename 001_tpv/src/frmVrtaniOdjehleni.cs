@@ -48,15 +48,15 @@ namespace tpv
         private void Smazat(object sender, EventArgs e)
         {
             // -1 means no row is selected, and then nothing happens.
-            int num = fce.SelectedRow(dataGridView1);
-            if (num == -1)
+            int vybranyRadek = fce.SelectedRow(dataGridView1);
+            if (vybranyRadek == -1)
             {
                 return;
             }
             // Cells are read by the column Names set in InitializeComponent ("id", "prDo", "cas").
             // Renaming a column breaks these lookups.
-            int idVrtaniOdjehleni = int.Parse(dataGridView1["id", num].Value.ToString());
-            string text = dataGridView1["prDo", num].Value.ToString();
+            int idVrtaniOdjehleni = int.Parse(dataGridView1["id", vybranyRadek].Value.ToString());
+            string text = dataGridView1["prDo", vybranyRadek].Value.ToString();
             DialogResult dialogResult = MessageBox.Show("Opravdu chcete smazat záznam " + text + "?", "Otázka", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (dialogResult != DialogResult.Yes)
             {
@@ -89,16 +89,16 @@ namespace tpv
         {
             try
             {
-                int num = fce.SelectedRow(dataGridView1);
-                if (num == -1)
+                int vybranyRadek = fce.SelectedRow(dataGridView1);
+                if (vybranyRadek == -1)
                 {
                     return;
                 }
-                int idVrtaniOdjehleni = int.Parse(dataGridView1["id", num].Value.ToString());
+                int idVrtaniOdjehleni = int.Parse(dataGridView1["id", vybranyRadek].Value.ToString());
                 // Grid values are formatted and parsed with the current culture, so they
                 // round-trip. A parse failure ends in the message box below.
-                double prDo = double.Parse(dataGridView1["prDo", num].Value.ToString());
-                double cas = double.Parse(dataGridView1["cas", num].Value.ToString());
+                double prDo = double.Parse(dataGridView1["prDo", vybranyRadek].Value.ToString());
+                double cas = double.Parse(dataGridView1["cas", vybranyRadek].Value.ToString());
                 frmVrtaniOdjehleniEdit frmVrtaniOdjehleniEdit = new frmVrtaniOdjehleniEdit(idVrtaniOdjehleni, prDo, cas);
                 frmVrtaniOdjehleniEdit.StartPosition = FormStartPosition.CenterParent;
                 DialogResult dialogResult = frmVrtaniOdjehleniEdit.ShowDialog();
@@ -106,7 +106,7 @@ namespace tpv
                 {
                     Nacti();
                     // The row is reselected by its old index, not by id.
-                    dataGridView1.Rows[num].Selected = true;
+                    dataGridView1.Rows[vybranyRadek].Selected = true;
                 }
             }
             catch (Exception ex)
