@@ -167,11 +167,11 @@ namespace tpv
 		/// </summary>
 		private void btnDelete_Click(object a, EventArgs c)
 		{
-			int num = fce.SelectedRow(dgvData);
-			if (num != -1)
+			int vybranyRadek = fce.SelectedRow(dgvData);
+			if (vybranyRadek != -1)
 			{
-				int num2 = int.Parse(dgvData[ac.de(845115179), num].Value.ToString());
-				string text = dgvData[ac.de(845093885), num].Value.ToString();
+				int id = int.Parse(dgvData[ac.de(845115179), vybranyRadek].Value.ToString());
+				string text = dgvData[ac.de(845093885), vybranyRadek].Value.ToString();
 				DialogResult dialogResult = MessageBox.Show(ac.de(845093833) + text + ac.de(845092602), ac.de(845104319), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 				if (dialogResult == DialogResult.Yes)
 				{
@@ -179,10 +179,10 @@ namespace tpv
 					try
 					{
 						adoSQLite.SetQuery = ac.de(845137314);
-						adoSQLite.AddParameter(ac.de(845107201), num2);
+						adoSQLite.AddParameter(ac.de(845107201), id);
 						adoSQLite.ExcecuteCommandTransaction();
 						adoSQLite.SetQuery = ac.de(845136388);
-						adoSQLite.AddParameter(ac.de(845107201), num2);
+						adoSQLite.AddParameter(ac.de(845107201), id);
 						adoSQLite.ExcecuteCommandTransaction();
 						adoSQLite.ConfirmTransaction();
 						LoadData();
@@ -199,11 +199,11 @@ namespace tpv
 		private void btnEdit_Click(object a, EventArgs c)
 		{
 			try {
-				int num = fce.SelectedRow(dgvData);
-				if (num != -1) {
-					int id = int.Parse(dgvData[ac.de(845115179), num].Value.ToString());
-					string rezani = dgvData[ac.de(845093885), num].Value.ToString();
-					double prorezDn = double.Parse(dgvData[ac.de(845107833), num].Value.ToString());
+				int vybranyRadek = fce.SelectedRow(dgvData);
+				if (vybranyRadek != -1) {
+					int id = int.Parse(dgvData[ac.de(845115179), vybranyRadek].Value.ToString());
+					string rezani = dgvData[ac.de(845093885), vybranyRadek].Value.ToString();
+					double prorezDn = double.Parse(dgvData[ac.de(845107833), vybranyRadek].Value.ToString());
 
 					// Range text is read as "from-to"; points become commas before parsing, and a
 					// cell in any other shape throws into the catch below.
@@ -219,7 +219,7 @@ namespace tpv
 						LoadData();
 						// Reselects by index after reload, so the selected row need not be the
 						// edited record.
-						dgvData.Rows[num].Selected = true;
+						dgvData.Rows[vybranyRadek].Selected = true;
 					}
 				}
 			}
