@@ -103,11 +103,11 @@ namespace tpv
 			btnDelete.Text = ac.de(845118433);
 			btnDelete.Click += (a, c) =>
 			{
-				int num = fce.SelectedRow(dgvData);
-				if (num != -1)
+				int vybranyRadek = fce.SelectedRow(dgvData);
+				if (vybranyRadek != -1)
 				{
-					int num2 = int.Parse(dgvData[ac.de(845115179), num].Value.ToString());
-					string text = dgvData[ac.de(845093885), num].Value.ToString();
+					int id = int.Parse(dgvData[ac.de(845115179), vybranyRadek].Value.ToString());
+					string text = dgvData[ac.de(845093885), vybranyRadek].Value.ToString();
 					DialogResult dialogResult = MessageBox.Show(ac.de(845093833) + text + ac.de(845092602), ac.de(845104319), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 					if (dialogResult == DialogResult.Yes)
 					{
@@ -115,10 +115,10 @@ namespace tpv
 						try
 						{
 							adoSQLite.SetQuery = ac.de(845101294);
-							adoSQLite.AddParameter(ac.de(845107201), num2);
+							adoSQLite.AddParameter(ac.de(845107201), id);
 							adoSQLite.ExcecuteCommandTransaction();
 							adoSQLite.SetQuery = ac.de(845101377);
-							adoSQLite.AddParameter(ac.de(845107201), num2);
+							adoSQLite.AddParameter(ac.de(845107201), id);
 							adoSQLite.ExcecuteCommandTransaction();
 							adoSQLite.ConfirmTransaction();
 							LoadData();
@@ -206,11 +206,11 @@ namespace tpv
 		private void btnEdit_Click(object a, EventArgs c)
 		{
 			try {
-				int num = fce.SelectedRow(dgvData);
-				if (num != -1) {
-					int id = int.Parse(dgvData[ac.de(845115179), num].Value.ToString());
-					string prorez = dgvData[ac.de(845093885), num].Value.ToString();
-					double prorezDn = double.Parse(dgvData[ac.de(845101836), num].Value.ToString());
+				int vybranyRadek = fce.SelectedRow(dgvData);
+				if (vybranyRadek != -1) {
+					int id = int.Parse(dgvData[ac.de(845115179), vybranyRadek].Value.ToString());
+					string prorez = dgvData[ac.de(845093885), vybranyRadek].Value.ToString();
+					double prorezDn = double.Parse(dgvData[ac.de(845101836), vybranyRadek].Value.ToString());
 
 					// Range text is read as "from-to"; points become commas, so "1.5-3" parses as
 					// 1.5 and 3 under a comma-decimal culture.
@@ -225,7 +225,7 @@ namespace tpv
 					if (dialogResult == DialogResult.OK) {
 						LoadData();
 						// Reselects by row position, not by id, after the grid is rebuilt.
-						dgvData.Rows[num].Selected = true;
+						dgvData.Rows[vybranyRadek].Selected = true;
 					}
 				}
 			}
