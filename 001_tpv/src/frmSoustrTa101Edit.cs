@@ -53,68 +53,68 @@ namespace tpv
             this.errP.Clear();
             // Set by any failing field. Every field is still checked, so all bad fields are marked
             // in one pass rather than stopping at the first.
-            bool flag = false;
+            bool chyba = false;
             if (!fce.IsDouble(this.txtJ203.Text))
             {
                 this.errP.SetError(this.txtJ203, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ204.Text))
             {
                 this.errP.SetError(this.txtJ204, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ205.Text))
             {
                 this.errP.SetError(this.txtJ205, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ206.Text))
             {
                 this.errP.SetError(this.txtJ206, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ207.Text))
             {
                 this.errP.SetError(this.txtJ207, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ208.Text))
             {
                 this.errP.SetError(this.txtJ208, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ209.Text))
             {
                 this.errP.SetError(this.txtJ209, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ210.Text))
             {
                 this.errP.SetError(this.txtJ210, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ211.Text))
             {
                 this.errP.SetError(this.txtJ211, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ212.Text))
             {
                 this.errP.SetError(this.txtJ212, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ213.Text))
             {
                 this.errP.SetError(this.txtJ213, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
             if (!fce.IsDouble(this.txtJ214.Text))
             {
                 this.errP.SetError(this.txtJ214, ac.de(845107702));
-                flag = true;
+                chyba = true;
             }
-            if (!flag)
+            if (!chyba)
             {
                 AdoSQLite iQLite = new AdoSQLite();
                 try
