@@ -138,22 +138,22 @@ namespace tpv
 			btnSave.TabIndex = 14;
 			btnSave.Text = ac.de(845110381);
 			btnSave.Click += (a, c) => {
-				bool flag = false;
+				bool chyba = false;
 				errorProvider.Clear();
 				if (!fce.IsDouble(txtTlOd.Text)) {
 					errorProvider.SetError(txtTlOd, ac.de(845107702));
-					flag = true;
+					chyba = true;
 				}
 				if (!fce.IsDouble(txtTlDo.Text)) {
 					errorProvider.SetError(txtTlDo, ac.de(845107702));
-					flag = true;
+					chyba = true;
 				}
 				if (!fce.IsDouble(txtProrez.Text)) {
 					errorProvider.SetError(txtProrez, ac.de(845107702));
-					flag = true;
+					chyba = true;
 				}
 				AdoSQLite adoSQLite = new AdoSQLite();
-				if (!flag) {
+				if (!chyba) {
 					adoSQLite = new AdoSQLite();
 					if (id == -1) {
 						try {
