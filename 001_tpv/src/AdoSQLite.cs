@@ -587,10 +587,9 @@ namespace tpv
 				try
 				{
 					conn.Open();
-					// No result row makes ExecuteScalar return null and ToString throw; a DBNull
-					// result gives "". Either failure reaches the caller as an
-					// ApplicationException carrying only the message.
-					string iValue = oCommand.ExecuteScalar().ToString();
+					// No result row and a DBNull result both give "". A failure reaches the
+					// caller as an ApplicationException carrying only the message.
+					string iValue = Convert.ToString(oCommand.ExecuteScalar());
 					return iValue;
 
 				}

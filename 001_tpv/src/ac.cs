@@ -910,7 +910,7 @@ public class ADO
         {
             cd_connection.Open();
 
-            return cd_command.ExecuteScalar().ToString();
+            return System.Convert.ToString(cd_command.ExecuteScalar());
         }
         catch (System.Exception e)
         {
