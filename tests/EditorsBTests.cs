@@ -49,7 +49,7 @@ namespace TPV.Tests
 		{
 			var t = f.Controls.OfType<TextBox>().FirstOrDefault();
 			if (t == null || f.Controls.OfType<Button>().All(b => b.DialogResult != DialogResult.OK)) return Ano(f);
-			t.Text = text;
+			if (text != null) t.Text = text;
 			f.Controls.OfType<Button>().First(b => b.DialogResult == DialogResult.OK).PerformClick();
 			return !f.Visible;
 		};
@@ -225,11 +225,14 @@ namespace TPV.Tests
 		public void VrtaniVyrobky_ListsNormsAndChangesOneInPlace()
 		{
 			Sql("INSERT INTO Skup_Art VALUES (5, 7)", "INSERT INTO Artikly VALUES (1, 'KVL-1', 'Deska', 7, 3)",
-				"INSERT INTO Normy (R_ID, ID_Skup_Art, Norma_Celkem) VALUES (100, 5, 1.5)");
+				"INSERT INTO Normy (R_ID, ID_Skup_Art, Norma_Celkem) VALUES (100, 5, 1234.5)");
 			var f = Otevri(new frm_Vrtani_ObsluhaSoustruhu());
 			var g = Ui.Get<DataGridView>(f, "dgwData");
 			Assert.Equal(1, g.Rows.Count);
 			Vyber(g, 0);
+			// OK on the offered norm ("1 234,50", its digits grouped by a no-break space) keeps the number.
+			Ui.Modal(() => Ui.Get<Button>(f, "btnZmenitNormu").PerformClick(), Vstup(null));
+			Assert.Equal(1234.5, Ui.Sql("SELECT Norma_Celkem FROM Normy WHERE R_ID = 100 AND ID_Skup_Art = 5"));
 			Ui.Modal(() => Ui.Get<Button>(f, "btnZmenitNormu").PerformClick(), Vstup("2,25"));
 			Assert.Equal(2.25, Ui.Sql("SELECT Norma_Celkem FROM Normy WHERE R_ID = 100 AND ID_Skup_Art = 5"));
 		}

@@ -264,8 +264,9 @@ namespace tpv
 				// Kontrola na double
 				if (!IsDouble(oValue.ToString())) { throw new ApplicationException("Hodnotu: " + oValue.ToString() + " není možné přiřadit do parametru: " + sKey + ", protože není typu 'double'."); }
 				// Checked with the current culture, then stored as a string with comma turned into
-				// point and spaces dropped: "1 234,5" becomes "1234.5".
-				htParameters[sKey] = oValue.ToString().Replace(',', '.').Replace(" ", string.Empty).Replace(" ", string.Empty);
+				// point and spaces (also the no-break space that groups digits in cs-CZ) dropped:
+				// "1 234,5" becomes "1234.5".
+				htParameters[sKey] = oValue.ToString().Replace(',', '.').Replace(" ", string.Empty).Replace("\u00A0", string.Empty);
 			}
 		}
 
