@@ -272,6 +272,11 @@ namespace TPV.Tests
 			}, "HEA"));
 			Assert.Equal("HEA", C<ComboBox>(list, "cboProfil").Text);
 			Assert.Equal(new[] { "HEA 100" }, Column(g, "Nazev"));
+			// The next new profile is offered the groups only, not the profile just saved.
+			List<string> groups = null;
+			Run(() => Ui.Click(list, "BtnInsert_Click"), d => groups = C<ComboBox>(d, "cboProfil").Items.Cast<System.Data.DataRowView>().Select(r => r[1].ToString()).ToList());
+			Assert.Contains("HEA", groups);
+			Assert.DoesNotContain("HEA 100", groups);
 
 			string from = null;
 			Pick(g, "Nazev", "HEA 100");

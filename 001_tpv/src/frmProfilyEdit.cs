@@ -544,7 +544,7 @@ namespace tpv
             this.Load += (a, c) =>
             {
                 AdoSQLite ad = new AdoSQLite();
-                ad.SetQuery = "SELECT id,nazev FROM Profily order by nazev";
+                ad.SetQuery = "SELECT id,nazev FROM Profily WHERE VisItem IS NULL order by nazev";
                 System.Data.DataTable dt = ad.ReturnDataTable();
 
                 cboProfil.DataSource = dt;
